@@ -10,56 +10,80 @@ internal partial class Module1 {
     /// </summary>
     internal static void InitCopy1()
     {
-        global::Module1.axr = global::Module1.axt;
+        global::Module1.doubleValue1 = global::Module1.doubleValue2;
     }
 
     internal static void InitYes1()
     {
-        global::Module1.azn = global::vc_attributes.YesNoMaybe.Yes;
+        global::Module1.yesNoMaybe24 = global::vc_attributes.YesNoMaybe.Yes;
     }
 
     internal static void InitNo1()
     {
-        global::Module1.azl = global::vc_attributes.YesNoMaybe.No;
+        global::Module1.yesNoMaybe23 = global::vc_attributes.YesNoMaybe.No;
     }
 
     internal static void InitMaybe1()
     {
-        global::Module1.azj = global::vc_attributes.YesNoMaybe.Maybe;
+        global::Module1.yesNoMaybe22 = global::vc_attributes.YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess1()
     {
-        global::Module1.azh = global::vc_attributes.AccessType.NoAccess;
+        global::Module1.accessType32 = global::vc_attributes.AccessType.NoAccess;
     }
 
     internal static void InitRead1()
     {
-        global::Module1.azf = global::vc_attributes.AccessType.Read;
+        global::Module1.accessType31 = global::vc_attributes.AccessType.Read;
     }
 
     internal static void InitWrite1()
     {
-        global::Module1.azd = global::vc_attributes.AccessType.Write;
+        global::Module1.accessType30 = global::vc_attributes.AccessType.Write;
     }
 
     internal static void InitReadWrite1()
     {
-        global::Module1.azb = global::vc_attributes.AccessType.ReadWrite;
+        global::Module1.accessType29 = global::vc_attributes.AccessType.ReadWrite;
     }
 
     internal static void InitInfinity1()
     {
-        global::Module1.ayz = double.PositiveInfinity;
+        global::Module1.doubleValue4 = double.PositiveInfinity;
     }
 
     internal static void InitInfinityCopy1()
     {
-        global::Module1.ayx = global::Module1.ayz;
+        global::Module1.doubleValue3 = global::Module1.doubleValue4;
     }
 
+    /// <summary>
+    /// Sets the globals that the C++ runtime set before main: every parameterless Init* method
+    /// and the INIT_* ones that only set a global.
+    /// </summary>
     internal static void INIT_GLOBAL()
     {
+        foreach (global::System.Reflection.MethodInfo methode in typeof(global::Module1).GetMethods(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic))
+        {
+            if (methode.Name.StartsWith("Init") && methode.GetParameters().Length == 0)
+            {
+                methode.Invoke(null, null);
+            }
+        }
+        INIT_M_PWM();
+        INIT_RAP_HAUT();
+        INIT_TEST_TEMPS_TCPIP();
+        INIT_RALRONIX();
+        INIT_VALID_LCD();
+        INIT_RALSARO();
+        INIT_VALIDITE_PT1000();
+        INIT_MES2DIGIT();
+        INIT_M_NV();
+        INIT_M_NVDC();
+        INIT_M_TYPE_EPA();
+        INIT_M_TYPEW();
+        INIT_NB_DIGIT();
     }
 
     internal static void INIT_COEF_EPA_PARTIEL()
@@ -76,47 +100,47 @@ internal partial class Module1 {
 
     internal static void InitYes2()
     {
-        global::Module1.bbo = global::vc_attributes.YesNoMaybe.Yes;
+        global::Module1.yesNoMaybe27 = global::vc_attributes.YesNoMaybe.Yes;
     }
 
     internal static void InitNo2()
     {
-        global::Module1.bbm = global::vc_attributes.YesNoMaybe.No;
+        global::Module1.yesNoMaybe26 = global::vc_attributes.YesNoMaybe.No;
     }
 
     internal static void InitMaybe2()
     {
-        global::Module1.bbk = global::vc_attributes.YesNoMaybe.Maybe;
+        global::Module1.yesNoMaybe25 = global::vc_attributes.YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess2()
     {
-        global::Module1.bbi = global::vc_attributes.AccessType.NoAccess;
+        global::Module1.accessType36 = global::vc_attributes.AccessType.NoAccess;
     }
 
     internal static void InitRead2()
     {
-        global::Module1.bbg = global::vc_attributes.AccessType.Read;
+        global::Module1.accessType35 = global::vc_attributes.AccessType.Read;
     }
 
     internal static void InitWrite2()
     {
-        global::Module1.bbe = global::vc_attributes.AccessType.Write;
+        global::Module1.accessType34 = global::vc_attributes.AccessType.Write;
     }
 
     internal static void InitReadWrite2()
     {
-        global::Module1.bbc = global::vc_attributes.AccessType.ReadWrite;
+        global::Module1.accessType33 = global::vc_attributes.AccessType.ReadWrite;
     }
 
     internal static void InitInfinity2()
     {
-        global::Module1.bba = double.PositiveInfinity;
+        global::Module1.doubleValue6 = double.PositiveInfinity;
     }
 
     internal static void InitInfinityCopy2()
     {
-        global::Module1.bay = global::Module1.bba;
+        global::Module1.doubleValue5 = global::Module1.doubleValue6;
     }
 
     internal static void InitV_LOG_EPA()
@@ -598,56 +622,48 @@ internal partial class Module1 {
 
     internal static void InitYes3()
     {
-        global::Module1.bcs = global::vc_attributes.YesNoMaybe.Yes;
+        global::Module1.yesNoMaybe30 = global::vc_attributes.YesNoMaybe.Yes;
     }
 
     internal static void InitNo3()
     {
-        global::Module1.bcq = global::vc_attributes.YesNoMaybe.No;
+        global::Module1.yesNoMaybe29 = global::vc_attributes.YesNoMaybe.No;
     }
 
     internal static void InitMaybe3()
     {
-        global::Module1.bco = global::vc_attributes.YesNoMaybe.Maybe;
+        global::Module1.yesNoMaybe28 = global::vc_attributes.YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess3()
     {
-        global::Module1.bcm = global::vc_attributes.AccessType.NoAccess;
+        global::Module1.accessType40 = global::vc_attributes.AccessType.NoAccess;
     }
 
     internal static void InitRead3()
     {
-        global::Module1.bck = global::vc_attributes.AccessType.Read;
+        global::Module1.accessType39 = global::vc_attributes.AccessType.Read;
     }
 
     internal static void InitWrite3()
     {
-        global::Module1.bci = global::vc_attributes.AccessType.Write;
+        global::Module1.accessType38 = global::vc_attributes.AccessType.Write;
     }
 
     internal static void InitReadWrite3()
     {
-        global::Module1.bcg = global::vc_attributes.AccessType.ReadWrite;
+        global::Module1.accessType37 = global::vc_attributes.AccessType.ReadWrite;
     }
 
-    /// <summary>
-    /// Passes the search straight to cwl and returns its pointer unchanged.
-    /// </summary>
-    internal unsafe static sbyte* strchr(sbyte* _Str, int _Ch)
-    {
-        sbyte* resultat = global::Module1.cwl(_Str, _Ch);
-        return resultat;
-    }
 
     internal static void InitInfinity3()
     {
-        global::Module1.bce = double.PositiveInfinity;
+        global::Module1.doubleValue8 = double.PositiveInfinity;
     }
 
     internal static void InitInfinityCopy3()
     {
-        global::Module1.bcc = global::Module1.bce;
+        global::Module1.doubleValue7 = global::Module1.doubleValue8;
     }
 
     internal static void InitNombreDigit6()
@@ -1833,42 +1849,42 @@ internal partial class Module1 {
 
     internal static void InitYes4()
     {
-        global::Module1.buz = global::vc_attributes.YesNoMaybe.Yes;
+        global::Module1.yesNoMaybe36 = global::vc_attributes.YesNoMaybe.Yes;
     }
 
     internal static void InitNo4()
     {
-        global::Module1.bux = global::vc_attributes.YesNoMaybe.No;
+        global::Module1.yesNoMaybe35 = global::vc_attributes.YesNoMaybe.No;
     }
 
     internal static void InitMaybe4()
     {
-        global::Module1.buv = global::vc_attributes.YesNoMaybe.Maybe;
+        global::Module1.yesNoMaybe34 = global::vc_attributes.YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess4()
     {
-        global::Module1.but = global::vc_attributes.AccessType.NoAccess;
+        global::Module1.accessType48 = global::vc_attributes.AccessType.NoAccess;
     }
 
     internal static void InitRead4()
     {
-        global::Module1.bur = global::vc_attributes.AccessType.Read;
+        global::Module1.accessType47 = global::vc_attributes.AccessType.Read;
     }
 
     internal static void InitWrite4()
     {
-        global::Module1.bup = global::vc_attributes.AccessType.Write;
+        global::Module1.accessType46 = global::vc_attributes.AccessType.Write;
     }
 
     internal static void InitReadWrite4()
     {
-        global::Module1.bun = global::vc_attributes.AccessType.ReadWrite;
+        global::Module1.accessType45 = global::vc_attributes.AccessType.ReadWrite;
     }
 
     internal static void InitInfinity4()
     {
-        global::Module1.bul = double.PositiveInfinity;
+        global::Module1.doubleValue10 = double.PositiveInfinity;
     }
 
     /// <summary>
@@ -1896,7 +1912,7 @@ internal partial class Module1 {
 
     internal static void InitInfinityCopy4()
     {
-        global::Module1.buj = global::Module1.bul;
+        global::Module1.doubleValue9 = global::Module1.doubleValue10;
     }
 
     internal static float exp(float _X)
@@ -1998,16 +2014,16 @@ internal partial class Module1 {
 
     internal static void InitYes5()
     {
-        global::Module1.bvr = global::vc_attributes.YesNoMaybe.Yes;
+        global::Module1.yesNoMaybe39 = global::vc_attributes.YesNoMaybe.Yes;
     }
 
     internal static void InitNo5()
     {
-        global::Module1.bvp = global::vc_attributes.YesNoMaybe.No;
+        global::Module1.yesNoMaybe38 = global::vc_attributes.YesNoMaybe.No;
     }
 
     internal static void InitMaybe5()
     {
-        global::Module1.bvn = global::vc_attributes.YesNoMaybe.Maybe;
+        global::Module1.yesNoMaybe37 = global::vc_attributes.YesNoMaybe.Maybe;
     }
 }

@@ -2,32 +2,32 @@ internal unsafe partial class Module1
 {
 	internal static void InitNoAccess()
 	{
-		Module1.bvl = vc_attributes.AccessType.NoAccess;
+		Module1.accessType52 = vc_attributes.AccessType.NoAccess;
 	}
 
 	internal static void InitRead()
 	{
-		Module1.bvj = vc_attributes.AccessType.Read;
+		Module1.accessType51 = vc_attributes.AccessType.Read;
 	}
 
 	internal static void InitWrite()
 	{
-		Module1.bvh = vc_attributes.AccessType.Write;
+		Module1.accessType50 = vc_attributes.AccessType.Write;
 	}
 
 	internal static void InitReadWrite()
 	{
-		Module1.bvf = vc_attributes.AccessType.ReadWrite;
+		Module1.accessType49 = vc_attributes.AccessType.ReadWrite;
 	}
 
 	internal static void InitInfinity()
 	{
-		Module1.bvd = double.PositiveInfinity;
+		Module1.doubleValue12 = double.PositiveInfinity;
 	}
 
 	internal static void InitHugeValue()
 	{
-		Module1.bvb = Module1.bvd;
+		Module1.doubleValue11 = Module1.doubleValue12;
 	}
 
 	internal static void MODIF_ONOFF_LOG()

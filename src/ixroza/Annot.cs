@@ -141,6 +141,10 @@ namespace ixroza
 		{
 			Close();
 		}
-		
+
+		// Placeholders until the issue "Live display and record control" fills them.
+		public void Init() { }
+		public void MOD_TEXT() { }
+		public void LANCE_ANNOT() { }
 	}
 }

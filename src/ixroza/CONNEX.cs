@@ -347,5 +347,13 @@ namespace ixroza
         private void label1_Click(object sender, EventArgs e)
         {
         }
-    }
+
+		// Placeholders until the issue "Recorder link" fills them.
+		public void init() { }
+		public void VALID_CONNEX(sbyte NumAppareil) { }
+		public void BLOCAGE_CLAVIER() { }
+		public void CHANGE_DATE() { }
+		public void OPEN_SPT() { }
+		public void SAVE_SPT() { }
+	}
 }

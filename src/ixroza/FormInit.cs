@@ -1366,6 +1366,11 @@ namespace ixroza
 				  }
 		    }
 
-	  }
+		// Placeholders until the issue "Configuration" fills them.
+		public void init() { }
+		public void CHANGE_APPAREIL(sbyte Appareil) { }
+		public void CHANGE_CARTE(sbyte Emplacement, sbyte TypeCarte) { }
+		public void VALID() { }
+	}
 	  //************************************************end partial class
 }

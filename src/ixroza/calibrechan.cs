@@ -384,5 +384,11 @@ namespace ixroza
 		}
 	
 		#endregion
+
+		// Placeholders until the issue "Channels" fills them.
+		public void Init() { }
+		public void MODIF_RANGE() { }
+		public void MODIF_POSITION() { }
+		public void APPEL_UNITE_RZ(sbyte Type) { }
 	}
 }

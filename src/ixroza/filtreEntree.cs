@@ -190,5 +190,8 @@ namespace ixroza
 			else
 				base.Dispose( disposing );
 		}
+
+		// Placeholders until the issue "Channels" fills them.
+		public void Init() { }
 	}
 }

@@ -2,7 +2,7 @@ using System.Drawing;
 
 namespace ixroza
 {
-    public class graphTXT
+    public partial class graphTXT
     {
         public Graphics g;
         public Font FontMessage;

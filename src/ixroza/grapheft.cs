@@ -329,7 +329,8 @@ namespace ixroza
             // skipped until both sides are positive.
             if ((LargeurImage > 0) && (HauteurImage > 0))
             {
-                NewBitmap = new Bitmap(LargeurImage, HauteurImage, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                // 32 bits: Mono's libgdiplus draws nothing for a 24-bit bitmap painted at its own size.
+                NewBitmap = new Bitmap(LargeurImage, HauteurImage, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
                 InitialiserSurface();
             }
         }

@@ -361,5 +361,16 @@ namespace ixroza
             if (e.KeyChar == '\r')
                 this.MODIF_SHUNT();
         }
-    }
+
+		// Placeholders until the issue "Channels" fills them.
+		public void Init() { }
+		public void CHANGER_TYPEENTREE() { }
+		public void CHANGER_TYPE2() { }
+		public void CHANGER_TYPE3() { }
+		public void CHANGER_FILTRE() { }
+		public void CHANGER_COMPENSATION() { }
+		public void CHANGE_RESISTANCE_PT100() { }
+		public void MODIF_NUM_FILTRE() { }
+		public void MODIF_SHUNT() { }
+	}
 }

@@ -1,0 +1,155 @@
+using System.Runtime.InteropServices;
+
+// The C structures behind Module1's globals. Offsets that the code reads through raw pointers
+// are fixed here with FieldOffset; the rest of each block is left opaque.
+
+/// <summary>
+/// One channel bit per input: bit e lives in word e >> 5, bit e & 31. 0-71 are the inputs,
+/// 72-95 the functions.
+/// </summary>
+public unsafe struct tOn_Off
+{
+	public fixed uint Mot[4];
+}
+
+/// <summary>
+/// Screen reticle: NbRetic bands, each between its lower and upper edge (in 1/40 mm of the
+/// 10000-unit paper height), and for each channel the band it is drawn in.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 770)]
+public unsafe struct tReticEcran
+{
+	[FieldOffset(0)] public sbyte NbRetic;
+	[FieldOffset(2)] public fixed short Bas[96];
+	[FieldOffset(194)] public fixed ushort Haut[96];
+	[FieldOffset(386)] public fixed short Reserve[96];
+	[FieldOffset(578)] public fixed sbyte NumRetic[96];
+	[FieldOffset(674)] public fixed sbyte NumReticLog[96];
+}
+
+/// <summary>Logic trigger: level bits, then don't-care bits, one bit per logic channel.</summary>
+public struct tTrigLog
+{
+	public int Niveau;
+	public int Indifferent;
+}
+
+[StructLayout(LayoutKind.Explicit, Size = 96)]
+public struct tTrigger
+{
+	[FieldOffset(88)] public tTrigLog Logique;
+}
+
+/// <summary>Window position: X (0 or less means never set), Y, and a validity flag.</summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct tFenetreIHMPosition
+{
+	public short X;
+	public short Y;
+	public sbyte Etat;
+	public short Largeur;
+	public short Hauteur;
+}
+
+/// <summary>What the program keeps between two starts.</summary>
+public struct tContexteIHM
+{
+	public tFenetreIHMPosition Fenetre;
+	public sbyte Langue;
+}
+
+/// <summary>
+/// The recorder configuration, as saved to a .cnf file and exchanged with the recorder. A valid
+/// one has 33 in its first short.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 12008)]
+public unsafe struct tConfig
+{
+	[FieldOffset(0)] public short Validite;
+	[FieldOffset(2)] public sbyte Appareil;
+	[FieldOffset(4)] public fixed sbyte Carte[6];
+	[FieldOffset(76)] public tOn_Off OnOff;
+	[FieldOffset(92)] public sbyte ValidFonction;
+	[FieldOffset(96)] public fixed sbyte NomVoie[96 * 20];
+	[FieldOffset(4184)] public fixed int Couleur[96];
+	[FieldOffset(10512)] public tReticEcran Retic;
+	[FieldOffset(12000)] public int CouleurFond;
+	[FieldOffset(12004)] public int CouleurGrille;
+}
+
+// Declaration-only application types: the code only stores and copies them.
+public enum _tTemps { }
+public enum _tVitesse { }
+public enum _TypeAcquis { }
+public enum _ModeRecup { }
+public struct tDate { public short Annee; public sbyte Mois, Jour; }
+public struct tHorloge { public sbyte Heure, Minute, Seconde; }
+public struct tConfPilot { }
+public struct tConfBase { }
+public struct tConfApp { }
+public struct tSauveDefBloc { }
+public struct tBlocEPASup { }
+public struct tBorneMalloc { }
+public unsafe struct ManagedBuffer { public fixed sbyte Buffer[128]; }
+
+// Winsock structures, in their 32-bit Windows layout.
+public unsafe struct sockaddr_in
+{
+	public short sin_family;
+	public ushort sin_port;
+	public uint sin_addr;
+	public fixed byte sin_zero[8];
+}
+
+public unsafe struct sockaddr
+{
+	public ushort sa_family;
+	public fixed byte sa_data[14];
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 400)]
+public struct WSAData
+{
+	public ushort wVersion;
+	public ushort wHighVersion;
+}
+
+public unsafe struct fd_set
+{
+	public uint fd_count;
+	public fixed uint fd_array[64];
+}
+
+public struct timeval
+{
+	public int tv_sec;
+	public int tv_usec;
+}
+
+// What the C++ compiler and runtime left behind; nothing reads these.
+public struct _tiddata { }
+public struct FrameInfo { }
+public struct PMD { }
+public struct _EXCEPTION_POINTERS { }
+public struct tagACTCTXW { }
+public struct HINSTANCE__ { }
+public struct __type_info_node { }
+public struct _s__RTTICompleteObjectLocator { }
+public struct _s__RTTIClassHierarchyDescriptor { }
+public struct _s__RTTIBaseClassDescriptor2 { }
+public struct m { }
+public struct o { }
+
+internal static class b
+{
+	internal static class Progress
+	{
+		internal enum State { }
+	}
+}
+
+namespace vc_attributes
+{
+	public enum AccessType { NoAccess, Read, Write, ReadWrite }
+	public enum YesNoMaybe { No, Maybe, Yes }
+}

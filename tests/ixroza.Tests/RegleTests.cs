@@ -1,0 +1,79 @@
+using Xunit;
+
+/// <summary>The rules that the drawing rests on: on/off masks, reticle coherence, colours.</summary>
+public unsafe class RegleTests
+{
+	[Fact]
+	public void Le_masque_marche_arret_range_chaque_entree_dans_son_mot()
+	{
+		tOn_Off masque = default(tOn_Off);
+		Module1.AJOUT_ONOFF(&masque, 40);
+		Module1.AJOUT_ONOFF(&masque, 80);
+		Assert.Equal(1u << 8, masque.Mot[1]);
+		Assert.Equal(1, Module1.TST_B_ONOFF(masque, 40));
+		Assert.Equal(0, Module1.TST_B_ONOFF(masque, 41));
+		Assert.Equal(1, Module1.NB_ONOFF_ENTREE(masque));
+		Assert.Equal(2, Module1.VRAI_NB_ONOFF_TOTAL(masque));
+		Module1.ENLEVE_ONOFF(&masque, 40);
+		Assert.Equal(0, Module1.TST_B_ONOFF(masque, 40));
+	}
+
+	[Fact]
+	public void La_coherence_eteint_les_entrees_qui_n_existent_pas()
+	{
+		Module1.Enregistreur = 0;
+		Module1.Entree_Maximum = 12;
+		tOn_Off masque = default(tOn_Off);
+		Module1.PLEIN_ONOFF(&masque);
+		Module1.AJOUT_ONOFF(&masque, 75);
+		Module1.AJOUT_ONOFF(&masque, 100);
+		Module1.COHER_ONOFF(&masque);
+		Assert.Equal(12, Module1.NB_ONOFF_ENTREE(masque));
+		Assert.Equal(1, Module1.TST_B_ONOFF(masque, 75));
+		Assert.Equal(0, Module1.TST_B_ONOFF(masque, 100));
+	}
+
+	[Fact]
+	public void Le_reticule_est_remis_en_ordre()
+	{
+		Module1.INIT_VAR_IMPRIMANTE_DEBUT();
+		tReticEcran retic = default(tReticEcran);
+		Module1.RESET_RETICULE(&retic);
+		Assert.Equal(1, retic.NbRetic);
+		Assert.Equal(0, retic.Bas[0]);
+		Assert.Equal(10000, retic.Haut[0]);
+		retic.NbRetic = 2;
+		retic.Bas[1] = 8000;
+		retic.Haut[1] = 3000;
+		retic.Bas[0] = -5;
+		retic.Haut[0] = 12000;
+		retic.NumRetic[3] = 2;
+		retic.NumRetic[4] = 1;
+		Module1.COHER_RETIC_(&retic);
+		Assert.Equal(3000, retic.Bas[1]);
+		Assert.Equal(8000, retic.Haut[1]);
+		Assert.Equal(0, retic.Bas[0]);
+		Assert.Equal(10000, retic.Haut[0]);
+		Assert.Equal(0, retic.NumRetic[3]);
+		Assert.Equal(1, retic.NumRetic[4]);
+		retic.NbRetic = 0;
+		Module1.COHER_RETIC_(&retic);
+		Assert.Equal(1, retic.NbRetic);
+	}
+
+	[Fact]
+	public void Les_couleurs_se_composent_en_rrggbb_et_s_inversent()
+	{
+		Module1.INIT_COUL();
+		int couleur = Module1.BLACK;
+		Module1.CHANGE_ROUGE(&couleur, 0x12);
+		Module1.CHANGE_VERT(&couleur, 0x34);
+		Assert.Equal(0x123400, couleur);
+		Assert.Equal(0x12, Module1.RECUP_COULEUR_ROUGE(couleur));
+		Module1.InverseCouleur = 0;
+		Assert.Equal(unchecked((int)0xFFFFFFFF), Module1.RECUP_COULEUR(Module1.WHITE));
+		Module1.InverseCouleur = 1;
+		Assert.Equal(unchecked((int)0xFF000000), Module1.RECUP_COULEUR(Module1.WHITE));
+		Module1.InverseCouleur = 0;
+	}
+}
