@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # ./build.sh test  : builds the program and its tests, runs the tests under Xvfb.
-# ./build.sh start : builds the program and starts it under Mono (under Xvfb when there is no display).
+# ./build.sh start : builds the program, starts the stand-in recorder of stubs/ and the program
+#                   under Mono (under Xvfb when there is no display).
 set -euo pipefail
 cd "$(dirname "$0")"
 
@@ -35,6 +36,9 @@ start)
 	dotnet build src -c Release -nologo -v q
 	programme=src/bin/Release/net48/ixroza.exe
 	shift
+	# The recorder is not on this machine: its stand-in answers on 127.0.0.1.
+	python3 stubs/enregistreur.py &
+	trap 'kill $! 2>/dev/null' EXIT
 	if [ -n "${DISPLAY:-}" ]; then
 		mono "$programme" "$@"
 	else

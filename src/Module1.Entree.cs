@@ -9,7 +9,4 @@ internal partial class Module1
 	internal static void CALCUL_FLOAT(sbyte Entree) { }
 	internal static void COHER_FONC_XY(sbyte Fonction) { }
 	internal static void CALCUL_FONC_XY(sbyte Fonction) { }
-	// Placeholders until the issue "Configuration" fills them.
-	internal static void COHERENCE() { }
-	internal static byte COHER_CARACTERE(byte Car) { return Car; }
 }

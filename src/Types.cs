@@ -34,9 +34,22 @@ public struct tTrigLog
 	public int Indifferent;
 }
 
+/// <summary>
+/// The trigger: its type, two analog thresholds on a channel with their edge or level, the
+/// pre-trigger share and inhibition, and the logic pattern.
+/// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 96)]
 public struct tTrigger
 {
+	[FieldOffset(0)] public sbyte Type;
+	[FieldOffset(1)] public sbyte Voie1;
+	[FieldOffset(2)] public sbyte Front1;
+	[FieldOffset(3)] public sbyte Voie2;
+	[FieldOffset(4)] public sbyte Front2;
+	[FieldOffset(8)] public float Seuil1;
+	[FieldOffset(12)] public float Seuil2;
+	[FieldOffset(16)] public sbyte PreTrigger;
+	[FieldOffset(17)] public sbyte Inhibition;
 	[FieldOffset(88)] public tTrigLog Logique;
 }
 
@@ -66,12 +79,34 @@ public struct tContexteIHM
 public unsafe struct tConfig
 {
 	[FieldOffset(0)] public short Validite;
+	// Hardware: the model (Enregistreur), the card of each slot and the model 2 options.
 	[FieldOffset(2)] public sbyte Appareil;
+	[FieldOffset(3)] public sbyte ImpExterne;
 	[FieldOffset(4)] public fixed sbyte Carte[6];
+	[FieldOffset(10)] public sbyte OptionPT100;
+	[FieldOffset(11)] public sbyte OnA4Voie;
 	[FieldOffset(76)] public tOn_Off OnOff;
 	[FieldOffset(92)] public sbyte ValidFonction;
+	// Per entry (0-71 inputs, 72-95 functions).
 	[FieldOffset(96)] public fixed sbyte NomVoie[96 * 20];
+	[FieldOffset(2016)] public fixed float Range[96];
+	[FieldOffset(2400)] public fixed float Zero[96];
+	[FieldOffset(2784)] public fixed sbyte Position[96];
+	[FieldOffset(2880)] public fixed sbyte TypeEntree[96];
+	[FieldOffset(2976)] public fixed sbyte Type2[96];
+	[FieldOffset(3072)] public fixed sbyte Type3[96];
+	[FieldOffset(3168)] public fixed sbyte Filtre[96];
+	[FieldOffset(3264)] public fixed float FiltreNum[96];
+	[FieldOffset(3648)] public fixed sbyte Compensation[96];
+	[FieldOffset(3744)] public fixed short ResistPT100[96];
+	[FieldOffset(3936)] public fixed sbyte Unite[96];
 	[FieldOffset(4184)] public fixed int Couleur[96];
+	[FieldOffset(4568)] public fixed float Shunt[96];
+	// Functions 72-95: their operation and the two entries they combine.
+	[FieldOffset(4952)] public fixed sbyte FoncType[24];
+	[FieldOffset(4976)] public fixed sbyte FoncEntX[24];
+	[FieldOffset(5000)] public fixed sbyte FoncEntY[24];
+	[FieldOffset(8000)] public tTrigger Trigger;
 	[FieldOffset(10512)] public tReticEcran Retic;
 	[FieldOffset(12000)] public int CouleurFond;
 	[FieldOffset(12004)] public int CouleurGrille;

@@ -4,18 +4,18 @@
 internal static unsafe class a
 {
 	internal struct n { internal fixed sbyte v[512]; } // rttiData2
-	internal struct ah { internal fixed sbyte v[512]; } // VraiTabIP
-	internal struct ai { internal fixed sbyte v[512]; } // ID_SOCKET
-	internal struct aj { internal fixed sbyte v[512]; } // BufferTCPIP
+	internal struct ah { internal fixed sbyte v[16 * 16]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // VraiTabIP
+	internal struct ai { internal fixed uint v[16]; public uint this[int i] { get { return v[i]; } set { v[i] = value; } } } // ID_SOCKET
+	internal struct aj { internal fixed sbyte v[131072]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // BufferTCPIP
 	internal struct at { internal fixed sbyte v[256]; } // M_FilterSPT
 	internal struct bc { internal fixed sbyte v[256]; } // M_PWM
-	internal struct bl { internal fixed sbyte v[256]; } // Message_IDN
+	internal struct bl { internal fixed sbyte v[100]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // Message_IDN
 	internal struct bn { internal fixed sbyte v[512]; } // SeuilFreq
 	internal struct bo { internal fixed sbyte v[256]; } // MessPeldeVan
 	internal struct bp { internal fixed sbyte v[256]; } // M_ADR_WEB
 	internal struct bq { internal fixed sbyte v[256]; } // M_NomLogiciel
-	internal struct br { internal fixed sbyte v[256]; } // NomFichierConf
-	internal struct bs { internal fixed sbyte v[256]; } // NomFichierSPT
+	internal struct br { internal fixed sbyte v[260]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // NomFichierConf
+	internal struct bs { internal fixed sbyte v[260]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // NomFichierSPT
 	internal struct bt { internal fixed sbyte v[256]; } // MessageUtil
 	internal struct bu { internal fixed sbyte v[256]; } // RepertoireSetUp
 	internal struct ca { internal fixed sbyte v[512]; } // Mes2Digit
@@ -43,23 +43,23 @@ internal static unsafe class a
 	internal struct cx { internal fixed sbyte v[512]; } // InitParamMono
 	internal struct cy { internal fixed sbyte v[256]; } // MessReponse
 	internal struct cz { internal fixed sbyte v[256]; } // M_J
-	internal struct da { internal fixed sbyte v[512]; } // TabBaseDeTempsfloat
+	internal struct da { internal fixed float v[25]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabBaseDeTempsfloat
 	internal struct db { internal fixed sbyte v[256]; } // M_Recycled
 	internal struct dc { internal fixed sbyte v[512]; } // Mesure3F
 	internal struct dd { internal fixed sbyte v[512]; } // Mesure3FMemo
 	internal struct de { internal fixed sbyte v[512]; } // CoefDecalageRMS
 	internal struct df { internal fixed sbyte v[256]; } // M_Fonc
 	internal struct dg { internal fixed sbyte v[256]; } // M_Entree
-	internal struct dh { internal fixed sbyte v[512]; } // SavPresCarte
+	internal struct dh { internal fixed sbyte v[6]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // SavPresCarte
 	internal struct di { internal fixed sbyte v[512]; } // V_LOG_EPA
 	internal struct dj { internal fixed sbyte v[512]; } // AnnotTrig
 	internal struct dk { internal fixed sbyte v[512]; } // TabEntMem
-	internal struct dl { internal fixed sbyte v[256]; } // NomFichierRecupREC
+	internal struct dl { internal fixed sbyte v[260]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // NomFichierRecupREC
 	internal struct dm { internal fixed sbyte v[512]; } // SauveDefbloc
-	internal struct dn { internal fixed sbyte v[512]; } // SavCalibreMem
-	internal struct dp { internal fixed sbyte v[512]; } // SavShunt_Therm_3fil
-	internal struct dq { internal fixed sbyte v[512]; } // SavACDC_Comp
-	internal struct dr { internal fixed sbyte v[512]; } // SavTypeEntreeMenu
+	internal struct dn { internal fixed float v[96]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // SavCalibreMem
+	internal struct dp { internal fixed float v[96]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // SavShunt_Therm_3fil
+	internal struct dq { internal fixed sbyte v[96]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // SavACDC_Comp
+	internal struct dr { internal fixed sbyte v[96]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // SavTypeEntreeMenu
 	internal struct ds { internal fixed sbyte v[512]; } // UnitFoncMem
 	internal struct dt { internal fixed sbyte v[256]; } // NomVoieMem
 	internal struct du { internal fixed sbyte v[512]; } // MaxVoieMem
@@ -135,11 +135,11 @@ internal static unsafe class a
 	internal struct gm { internal fixed sbyte v[512]; } // timebuf
 	internal struct gn { internal fixed sbyte v[512]; } // datebuf
 	internal struct go { internal fixed sbyte v[512]; } // AncPosition10msec
-	internal struct gq { internal fixed sbyte v[512]; } // NumeroPremiereVoie
-	internal struct gr { internal fixed sbyte v[512]; } // NbVoieParCarte
-	internal struct gs { internal fixed sbyte v[512]; } // PresenceCarte
+	internal struct gq { internal fixed sbyte v[6]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // NumeroPremiereVoie
+	internal struct gr { internal fixed sbyte v[6]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // NbVoieParCarte
+	internal struct gs { internal fixed sbyte v[6]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // PresenceCarte
 	internal struct gt { internal fixed sbyte v[512]; } // PositionCarte
-	internal struct gu { internal fixed sbyte v[512]; } // TabFiltreDMM
+	internal struct gu { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabFiltreDMM
 	internal struct gv { internal fixed sbyte v[512]; } // TabEntDMM
 	internal struct gw { internal fixed sbyte v[512]; } // TabEntTempsReel
 	internal struct gx { internal fixed sbyte v[512]; } // TabEntGraphe
@@ -153,7 +153,7 @@ internal static unsafe class a
 	internal struct hf { internal fixed sbyte v[512]; } // TabGabarit
 	internal struct hg { internal fixed sbyte v[512]; } // TabCycRef
 	internal struct hh { internal fixed ushort v[96 * Module1.cLongueurCyc]; } // TabCyclique
-	internal struct hi { internal fixed sbyte v[512]; } // ConfigBELDANIX
+	internal struct hi { internal fixed sbyte v[12]; public sbyte this[int i] { get { return v[i]; } set { v[i] = value; } } } // ConfigBELDANIX
 	internal struct hk { internal fixed sbyte v[256]; } // M_FoncThermo
 	internal struct hl { internal fixed sbyte v[512]; } // TabFormat
 	internal struct kr { internal fixed sbyte v[256]; } // M_InverseCouleur
@@ -379,18 +379,18 @@ internal static unsafe class a
 	internal struct tf { internal fixed sbyte v[256]; } // M_OpenFile
 	internal struct tg { internal fixed sbyte v[256]; } // M_FileMenu
 	internal struct th { internal fixed sbyte v[512]; } // TabCalNorm
-	internal struct ti { internal fixed sbyte v[512]; } // TabMaxZeroJauge
-	internal struct tj { internal fixed sbyte v[512]; } // TabMinZeroJauge
-	internal struct tk { internal fixed sbyte v[512]; } // TabMaxRangeJauge
-	internal struct tl { internal fixed sbyte v[512]; } // TabMinRangeJauge
-	internal struct tn { internal fixed sbyte v[512]; } // TabMaxZeroMux
-	internal struct to { internal fixed sbyte v[512]; } // TabMinZeroMux
-	internal struct tp { internal fixed sbyte v[512]; } // TabMaxRangeMux
-	internal struct tq { internal fixed sbyte v[512]; } // TabMinRangeMux
-	internal struct tr { internal fixed sbyte v[512]; } // TabMaxZero
-	internal struct ts { internal fixed sbyte v[512]; } // TabMinZero
-	internal struct tt { internal fixed sbyte v[512]; } // TabMaxRange
-	internal struct tu { internal fixed sbyte v[512]; } // TabMinRange
+	internal struct ti { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMaxZeroJauge
+	internal struct tj { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMinZeroJauge
+	internal struct tk { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMaxRangeJauge
+	internal struct tl { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMinRangeJauge
+	internal struct tn { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMaxZeroMux
+	internal struct to { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMinZeroMux
+	internal struct tp { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMaxRangeMux
+	internal struct tq { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMinRangeMux
+	internal struct tr { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMaxZero
+	internal struct ts { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMinZero
+	internal struct tt { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMaxRange
+	internal struct tu { internal fixed float v[16]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // TabMinRange
 	internal struct tv { internal fixed sbyte v[512]; } // CoefGainVraiDerive
 	internal struct tw { internal fixed sbyte v[512]; } // CentreGround
 	internal struct tx { internal fixed sbyte v[512]; } // Coeff_RAZ

@@ -10,6 +10,8 @@ namespace ixroza
 		public void MODIF_NUM_GRA(sbyte NumGra) { }
 		public void BELDANIX_GRAPHIQUE(sbyte NumBELDANIX) { }
 		public void BARRE_OUTIL() { }
+		public void INIT_VITESSE() { }
+		public void CYCLE_TIMER1() { }
 		// Placeholder until the issue "Trigger setup and reticle setup" fills it.
 		public void APPEL_RETICULE() { }
 	}

@@ -38,6 +38,7 @@ namespace ixroza
 			}
 			LIRE_CONTEXTE();
 			CHANGE_LANGUE(Module1.ContexteIHM.Langue);
+			INIT_VITESSE();
 			Init_Graphique();
 			Modif();
 			MaxMillisec = 1;
@@ -196,6 +197,7 @@ namespace ixroza
 				return;
 			}
 			Inc100Millisec = 0;
+			CYCLE_TIMER1();
 		}
 
 		private void LIBERE_GRAPHE_FT()
