@@ -12,7 +12,5 @@ namespace ixroza
 		public void BARRE_OUTIL() { }
 		public void INIT_VITESSE() { }
 		public void CYCLE_TIMER1() { }
-		// Placeholder until the issue "Trigger setup and reticle setup" fills it.
-		public void APPEL_RETICULE() { }
 	}
 }
