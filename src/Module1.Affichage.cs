@@ -48,7 +48,7 @@ internal unsafe partial class Module1
 
 	internal static int VRAI_TST_B_ONOFF(tOn_Off OnOff, sbyte Entree)
 	{
-		if (Entree < 0 || Entree >= 128)
+		if (Entree < 0)
 		{
 			return 0;
 		}

@@ -329,6 +329,78 @@ internal unsafe partial class Module1
 		}
 	}
 
+	/// <summary>Sends the key lock chosen in ConfPilot to recorder NumAppareil.</summary>
+	internal static int ENVOI_BLOCAGE_CLAVIER(sbyte NumAppareil)
+	{
+		return ECHANGE_TCPIP(NumAppareil, "CLAVIER " + ConfPilot.BlocageClavier, null);
+	}
+
+	/// <summary>Sets recorder NumAppareil's clock to the PC's.</summary>
+	internal static int ENVOI_DATE(sbyte NumAppareil)
+	{
+		return ECHANGE_TCPIP(NumAppareil, System.DateTime.Now.ToString("'DATE 'yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), null);
+	}
+
+	/// <summary>
+	/// Reads a .spt connection file: the recorder's address and the pilot options, one
+	/// "name=value" line each. False when the file cannot be read.
+	/// </summary>
+	internal static bool LIRE_SPT(string Fichier)
+	{
+		string[] lignes;
+		try
+		{
+			lignes = System.IO.File.ReadAllLines(Fichier);
+		}
+		catch (System.Exception)
+		{
+			return false;
+		}
+		foreach (string ligne in lignes)
+		{
+			int egal = ligne.IndexOf('=');
+			if (egal < 0)
+			{
+				continue;
+			}
+			string valeur = ligne.Substring(egal + 1).Trim();
+			switch (ligne.Substring(0, egal).Trim())
+			{
+				case "IP":
+					MODIF_ADRESSE_IP(0, valeur);
+					break;
+				case "BLOCAGE":
+					ConfPilot.BlocageClavier = (sbyte)(valeur == "1" ? 1 : 0);
+					break;
+				case "DATE":
+					ConfPilot.MiseAHeure = (sbyte)(valeur == "1" ? 1 : 0);
+					break;
+			}
+		}
+		fixed (sbyte* nom = NomFichierSPT.v)
+		{
+			COPIE_TEXTE(nom, Fichier, 260);
+		}
+		return true;
+	}
+
+	internal static bool ECRIRE_SPT(string Fichier)
+	{
+		try
+		{
+			System.IO.File.WriteAllLines(Fichier, new string[] { "IP=" + ADRESSE_IP(0), "BLOCAGE=" + ConfPilot.BlocageClavier, "DATE=" + ConfPilot.MiseAHeure });
+		}
+		catch (System.Exception)
+		{
+			return false;
+		}
+		fixed (sbyte* nom = NomFichierSPT.v)
+		{
+			COPIE_TEXTE(nom, Fichier, 260);
+		}
+		return true;
+	}
+
 	/// <summary>The connection and the hardware cannot change while the PC pilots the recorder.</summary>
 	internal static void AFF_CHG_REMOTE_IMPOSSIBLE()
 	{

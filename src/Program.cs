@@ -6,7 +6,8 @@ namespace ixroza
 	internal static class Program
 	{
 		/// <summary>
-		/// Starts the main window; a second copy of the program stops at once.
+		/// Starts the main window; a second copy of the program stops at once. A .spt connection
+		/// file given as argument (how the system opens one) sets the recorder's address.
 		/// </summary>
 		[STAThread]
 		private static void Main(string[] args)
@@ -20,6 +21,10 @@ namespace ixroza
 			catch (Form1.DejaDemarre)
 			{
 				return;
+			}
+			if (args.Length > 0 && Module1.LIRE_SPT(args[0]))
+			{
+				fenetre.Modif();
 			}
 			Application.Run(fenetre);
 		}

@@ -119,7 +119,8 @@ public enum _TypeAcquis { }
 public enum _ModeRecup { }
 public struct tDate { public short Annee; public sbyte Mois, Jour; }
 public struct tHorloge { public sbyte Heure, Minute, Seconde; }
-public struct tConfPilot { }
+/// <summary>How the PC pilots the recorder: lock its keys, set its clock from the PC.</summary>
+public struct tConfPilot { public sbyte BlocageClavier; public sbyte MiseAHeure; }
 public struct tConfBase { }
 public struct tConfApp { }
 public struct tSauveDefBloc { }

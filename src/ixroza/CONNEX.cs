@@ -348,12 +348,171 @@ namespace ixroza
         {
         }
 
-		// Placeholders until the issue "Recorder link" fills them.
-		public void init() { }
-		public void VALID_CONNEX(sbyte NumAppareil) { }
-		public void BLOCAGE_CLAVIER() { }
-		public void CHANGE_DATE() { }
-		public void OPEN_SPT() { }
-		public void SAVE_SPT() { }
+		/// <summary>While init sets the controls, their change handlers do nothing.</summary>
+		private bool initEnCours;
+
+		/// <summary>
+		/// Shows recorder 0's address in the four boxes and the pilot options.
+		/// </summary>
+		public void init()
+		{
+			initEnCours = true;
+			TEXTE_SI(label1, Module1.TEXTE(ref Module1.M_AdrIP));
+			TEXTE_SI(checkBoxBlocage, Module1.TEXTE(ref Module1.M_BlocageClavier));
+			TEXTE_SI(checkBoxDate, Module1.TEXTE(ref Module1.M_ChangeDate));
+			TEXTE_SI(buttonValid, Module1.TEXTE(ref Module1.M_Valider));
+			TEXTE_SI(buttonAbort, Module1.TEXTE(ref Module1.M_Annuler));
+			string[] octets = Module1.ADRESSE_IP(0).Split('.');
+			MaskedTextBox[] cases = CASES();
+			for (int i = 0; i < 4; i++)
+			{
+				cases[i].Text = i < octets.Length ? octets[i].PadLeft(3, '0') : "000";
+			}
+			checkBoxBlocage.Checked = Module1.ConfPilot.BlocageClavier == 1;
+			checkBoxDate.Checked = Module1.ConfPilot.MiseAHeure == 1;
+			initEnCours = false;
+			maskedTextBox1.Select();
+		}
+
+		private static void TEXTE_SI(Control Controle, string Texte)
+		{
+			if (Texte != "")
+			{
+				Controle.Text = Texte;
+			}
+		}
+
+		private MaskedTextBox[] CASES()
+		{
+			return new MaskedTextBox[] { maskedTextBox1, maskedTextBox2, maskedTextBox3, maskedTextBox4 };
+		}
+
+		/// <summary>
+		/// Checks the four bytes (a byte above 255 comes back as 255, and the user is warned),
+		/// stores the address as recorder NumAppareil's, connects and reads the recorder, then
+		/// closes; an address or a recorder that does not answer is reported and the dialog stays.
+		/// </summary>
+		public void VALID_CONNEX(sbyte NumAppareil)
+		{
+			string adresse;
+			if (ADRESSE_CASES(out adresse) != 0)
+			{
+				MessageBox.Show(Module1.TEXTE(ref Module1.M_Nb0_255), Module1.TEXTE(ref Module1.M_Attention), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+			Module1.ARRET_TCPIP();
+			Module1.MODIF_ADRESSE_IP(NumAppareil, adresse);
+			Cursor = Cursors.WaitCursor;
+			int reponse = Module1.RECUP_CONFIGURATION_APPAREIL(NumAppareil);
+			if (reponse == 0)
+			{
+				Module1.ENVOI_BLOCAGE_CLAVIER(NumAppareil);
+				if (Module1.ConfPilot.MiseAHeure == 1)
+				{
+					Module1.ENVOI_DATE(NumAppareil);
+				}
+			}
+			Cursor = Cursors.Default;
+			if (reponse == Module1.cErrLiaison || reponse == Module1.cErrAdresse)
+			{
+				MessageBox.Show(Module1.TEXTE(ref Module1.M_AdresseRepondpas), adresse, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+			else if (reponse != 0)
+			{
+				MessageBox.Show(Module1.TEXTE(ref Module1.M_AppareilRepondpas), adresse, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+			else
+			{
+				Close();
+			}
+		}
+
+		/// <summary>
+		/// Puts each box's byte through COHER_ADR_IP, shows the repaired bytes and gives the
+		/// address; non-zero when a byte had to be repaired.
+		/// </summary>
+		private unsafe sbyte ADRESSE_CASES(out string Adresse)
+		{
+			MaskedTextBox[] cases = CASES();
+			sbyte* octet = stackalloc sbyte[4];
+			sbyte erreur = 0;
+			Adresse = "";
+			for (int i = 0; i < 4; i++)
+			{
+				Module1.COPIE_TEXTE(octet, cases[i].Text.Trim().PadLeft(3, '0'), 4);
+				erreur |= Module1.COHER_ADR_IP(octet);
+				cases[i].Text = new string(octet);
+				Adresse += (i == 0 ? "" : ".") + int.Parse(new string(octet));
+			}
+			return erreur;
+		}
+
+		/// <summary>Locks or unlocks the recorder's keys while the PC pilots it.</summary>
+		public void BLOCAGE_CLAVIER()
+		{
+			if (initEnCours)
+			{
+				return;
+			}
+			Module1.ConfPilot.BlocageClavier = (sbyte)(checkBoxBlocage.Checked ? 1 : 0);
+			if (Module1.ID_SOCKET[0] != 0)
+			{
+				Module1.ENVOI_BLOCAGE_CLAVIER(0);
+			}
+		}
+
+		/// <summary>Sets the recorder's clock from the PC, now if connected and at each connection.</summary>
+		public void CHANGE_DATE()
+		{
+			if (initEnCours)
+			{
+				return;
+			}
+			Module1.ConfPilot.MiseAHeure = (sbyte)(checkBoxDate.Checked ? 1 : 0);
+			if (Module1.ConfPilot.MiseAHeure == 1 && Module1.ID_SOCKET[0] != 0)
+			{
+				Module1.ENVOI_DATE(0);
+			}
+		}
+
+		private string FILTRE_SPT()
+		{
+			string filtre = Module1.TEXTE(ref Module1.M_FilterSPT);
+			return filtre != "" ? filtre : "*.spt|*.spt";
+		}
+
+		/// <summary>Reads a .spt connection file and shows what it holds.</summary>
+		public void OPEN_SPT()
+		{
+			openFileDialog1.Filter = FILTRE_SPT();
+			openFileDialog1.FileName = "";
+			if (openFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				if (Module1.LIRE_SPT(openFileDialog1.FileName))
+				{
+					init();
+				}
+				else
+				{
+					MessageBox.Show(Module1.TEXTE(ref Module1.M_ImpossibleOuvrirFic), openFileDialog1.FileName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+			}
+		}
+
+		/// <summary>Writes the address in the boxes and the options to a .spt connection file.</summary>
+		public void SAVE_SPT()
+		{
+			string adresse;
+			ADRESSE_CASES(out adresse);
+			saveFileDialog1.Filter = FILTRE_SPT();
+			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				Module1.MODIF_ADRESSE_IP(0, adresse);
+				if (!Module1.ECRIRE_SPT(saveFileDialog1.FileName))
+				{
+					MessageBox.Show(Module1.TEXTE(ref Module1.M_FileErreur), saveFileDialog1.FileName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+			}
+		}
 	}
 }

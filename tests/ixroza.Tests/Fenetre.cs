@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
 using System.IO;
 using System.Windows.Forms;
 using ixroza;
@@ -47,5 +49,59 @@ internal static class Fenetre
 			}
 		}
 		return false;
+	}
+
+	/// <summary>A field of a form, private ones included.</summary>
+	internal static T Champ<T>(object Objet, string Nom)
+	{
+		return (T)Objet.GetType().GetField(Nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Objet);
+	}
+}
+
+/// <summary>
+/// Answers the modal windows that open while it lives, from a timer: Action gets each one (to
+/// fill it in), then the window is closed if it is still open. Ouvertes lists them.
+/// </summary>
+internal sealed class Reponse : IDisposable
+{
+	private readonly Timer minuterie = new Timer();
+	internal readonly List<Form> Ouvertes = new List<Form>();
+
+	internal Reponse(Action<Form> Action = null)
+	{
+		minuterie.Interval = 100;
+		minuterie.Tick += (s, e) =>
+		{
+			foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+			{
+				if (f.Modal && !Ouvertes.Contains(f))
+				{
+					Ouvertes.Add(f);
+					Action?.Invoke(f);
+					if (!f.IsDisposed && f.Visible)
+					{
+						f.Close();
+					}
+				}
+			}
+		};
+		minuterie.Start();
+	}
+
+	public void Dispose()
+	{
+		minuterie.Stop();
+		minuterie.Dispose();
+	}
+}
+
+internal static class FormesOuvertes
+{
+	internal static IEnumerable<Form> Cast(this FormCollection Formes)
+	{
+		foreach (Form f in Formes)
+		{
+			yield return f;
+		}
 	}
 }
