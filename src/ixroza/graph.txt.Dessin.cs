@@ -49,6 +49,40 @@ namespace ixroza
 			}
 		}
 
+		/// <summary>
+		/// Writes in the right half of each cell the current value of its channel (its last
+		/// fetched sample), in the channel's colour, formatted by MESSAGE_ENTREE_APRES_ETAL_BORNER.
+		/// </summary>
+		public void AFFICHE_VALEURS()
+		{
+			int dernier = Math.Min((int)Module1.PointeurCyclique, Module1.cLongueurCyc) - 1;
+			if (g == null || dernier < 0)
+			{
+				return;
+			}
+			sbyte* Message = stackalloc sbyte[100];
+			int rang = 0;
+			fixed (ushort* tab = Module1.TabCyclique.v)
+			{
+				for (sbyte e = 0; e < 96; e++)
+				{
+					if (!ENTREE_ON(e))
+					{
+						continue;
+					}
+					int x = DebutX + rang / NombreEntreeParColonne * LargeurColonne + LargeurColonne / 2;
+					int y = DebutY + rang % NombreEntreeParColonne * HauteurFont;
+					bar(x, y, LargeurColonne - LargeurColonne / 2, HauteurFont);
+					Module1.MESSAGE_ENTREE_APRES_ETAL_BORNER(Message, e, tab[e * Module1.cLongueurCyc + dernier]);
+					using (SolidBrush pinceau = new SolidBrush(Color.FromArgb(Module1.RECUP_COULEUR(Module1.Config.Couleur[e]))))
+					{
+						g.DrawString(new string(Message), FontMessage, pinceau, x, y);
+					}
+					rang++;
+				}
+			}
+		}
+
 		/// <summary>The same rule as the graph pane: functions show only when they are enabled.</summary>
 		public static bool ENTREE_ON(sbyte Entree)
 		{

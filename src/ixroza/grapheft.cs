@@ -226,7 +226,7 @@ namespace ixroza
 
             gp = Graphics.FromImage(NewBitmap);
 
-            FontBaseDetemps = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, 0);
+            FontBaseDetemps = new Font("Microsoft Sans Serif", 8 + 2 * Module1.Num_BELDANIX_GRAPHE, FontStyle.Regular, GraphicsUnit.Point, 0);
 
             // The height of a sample string sets the text line height used for layout.
             SizeF stringSize = gp.MeasureString("Toto", FontBaseDetemps);
