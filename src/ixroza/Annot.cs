@@ -142,9 +142,58 @@ namespace ixroza
 			Close();
 		}
 
-		// Placeholders until the issue "Live display and record control" fills them.
-		public void Init() { }
-		public void MOD_TEXT() { }
-		public void LANCE_ANNOT() { }
+		/// <summary>Set while MOD_TEXT rewrites the text, so the change it raises is ignored.</summary>
+		private sbyte ModifTexteEnCours;
+
+		/// <summary>The title, Enter to start, Escape to close, the typing in the text box.</summary>
+		public void Init()
+		{
+			string titre = Module1.TEXTE(ref Module1.M_Annotation);
+			if (titre != "")
+			{
+				Text = titre;
+			}
+			AcceptButton = button1;
+			CancelButton = button2;
+			ActiveControl = textBox1;
+		}
+
+		/// <summary>
+		/// Keeps the annotation within its 30 characters, each one the recorder can take: the
+		/// others are replaced through COHER_CARACTERE.
+		/// </summary>
+		public void MOD_TEXT()
+		{
+			if (ModifTexteEnCours == 1)
+			{
+				return;
+			}
+			ModifTexteEnCours = 1;
+			string texte = textBox1.Text;
+			char[] caracteres = new char[System.Math.Min(texte.Length, textBox1.MaxLength)];
+			for (int i = 0; i < caracteres.Length; i++)
+			{
+				// A character outside ISO 8859-1 goes to COHER_CARACTERE as 0, which it replaces.
+				caracteres[i] = (char)Module1.COHER_CARACTERE(texte[i] < 256 ? (byte)texte[i] : (byte)0);
+			}
+			string propre = new string(caracteres);
+			if (propre != texte)
+			{
+				int position = textBox1.SelectionStart;
+				textBox1.Text = propre;
+				textBox1.SelectionStart = System.Math.Min(position, propre.Length);
+			}
+			ModifTexteEnCours = 0;
+		}
+
+		/// <summary>
+		/// Sends the annotation to the recording under way and closes. It runs inside the bracket
+		/// of CHANGE_RECORD, which already holds the tick.
+		/// </summary>
+		public void LANCE_ANNOT()
+		{
+			Module1.ECHANGE_TCPIP(0, "ANNOT " + textBox1.Text, null);
+			Close();
+		}
 	}
 }
