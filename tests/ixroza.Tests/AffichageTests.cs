@@ -286,16 +286,23 @@ public unsafe class AffichageTests
 		Enregistreur r = new Enregistreur();
 		using (Form1 f = Connecte())
 		{
-			Module1.ModeRemote = 1;
-			f.CYCLE_TIMER1();
-			r.Dispose();
-			int erreurs = Module1.NombreErreurTCPIP;
-			Assert.NotNull(Dialogue(f.CYCLE_TIMER1, d => d.Close()));
-			Assert.True(Module1.NombreErreurTCPIP > erreurs);
-			Assert.Null(Dialogue(f.CYCLE_TIMER1, d => d.Close()));
-			Assert.Equal(0, Module1.ArretTimer);
-			Module1.ModeRemote = 0;
-			f.Close();
+			try
+			{
+				Module1.ModeRemote = 1;
+				f.CYCLE_TIMER1();
+				r.Dispose();
+				int erreurs = Module1.NombreErreurTCPIP;
+				Assert.NotNull(Dialogue(f.CYCLE_TIMER1, d => d.Close()));
+				Assert.True(Module1.NombreErreurTCPIP > erreurs);
+				Assert.Null(Dialogue(f.CYCLE_TIMER1, d => d.Close()));
+				Assert.Equal(0, Module1.ArretTimer);
+			}
+			finally
+			{
+				Module1.ModeRemote = 0;
+				r.Dispose();
+				f.Close();
+			}
 		}
 	}
 
