@@ -178,7 +178,7 @@ namespace ixroza
 
 		private void releaseToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-
+			MOD_RELEASE_LOGICIEL();
 		}
 
 		private void toolStripButtonFTP_Click(object sender, System.EventArgs e)
