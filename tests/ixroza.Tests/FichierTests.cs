@@ -101,6 +101,22 @@ public unsafe class FichierTests
 	}
 
 	[Fact]
+	public void A_propos_montre_les_versions_lues_de_l_enregistreur()
+	{
+		using (Enregistreur enregistreur = new Enregistreur())
+		using (HelpForm h = new HelpForm())
+		{
+			string textes = string.Join("|", h.Controls.OfType<Label>().Select(l => l.Text));
+			Assert.Contains("3.1", textes);
+			Assert.Contains("Stand-in recorder 2", textes);
+			Assert.Contains("1.4", textes);
+		}
+		// The Aide test entry: no picture is ready to print directly.
+		Module1.TEST_PRINT_PICT();
+		Assert.Equal(0, Module1.Valid_BMPDirect);
+	}
+
+	[Fact]
 	public void La_mise_a_jour_passe_le_logiciel_puis_redemarre_l_enregistreur()
 	{
 		string logiciel = Module1.FICHIER_LOGICIEL();
