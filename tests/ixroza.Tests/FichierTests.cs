@@ -50,6 +50,44 @@ public unsafe class FichierTests
 	}
 
 	[Fact]
+	public void L_impression_dessine_les_deux_volets_sur_une_page_a_l_italienne()
+	{
+		using (Form1 f = Fenetre.Ouvrir())
+		{
+			// No printer here, and Mono prints nothing without one: the document's page is drawn into
+			// an image of an A4 landscape page, 1/100 inch a pixel, with margins of one inch.
+			PrintDocument document = Champ<PrintDocument>(f, "printDocument1");
+			using (Bitmap page = new Bitmap(1169, 827))
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				Rectangle marges = new Rectangle(100, 100, 969, 627);
+				PrintPageEventArgs e = new PrintPageEventArgs(g, marges, new Rectangle(0, 0, 1169, 827), document.DefaultPageSettings);
+				e.HasMorePages = true;
+				typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { e });
+				Assert.False(e.HasMorePages);
+				Volets(page, marges);
+				Assert.False(Fenetre.Contient(page, new Rectangle(0, 0, 1169, 100), Module1.DARKGRAY));
+			}
+			f.Close();
+		}
+	}
+
+	[Fact]
+	public void Le_bitmap_enregistre_montre_les_volets()
+	{
+		string fichier = Path.Combine(Fenetre.Dossier(), "volets.bmp");
+		using (Form1 f = Fenetre.Ouvrir())
+		{
+			Assert.Equal(0, f.ECRIRE_BITMAP(fichier));
+			f.Close();
+		}
+		using (Bitmap image = new Bitmap(fichier))
+		{
+			Volets(image, new Rectangle(0, 0, image.Width, image.Height));
+		}
+	}
+
+	[Fact]
 	public void LancerViewer_liste_les_enregistrements_de_l_enregistreur()
 	{
 		using (Enregistreur enregistreur = new Enregistreur())
@@ -101,6 +139,25 @@ public unsafe class FichierTests
 	}
 
 	[Fact]
+	public void FTP_et_aide_sont_confies_au_systeme()
+	{
+		using (Enregistreur enregistreur = new Enregistreur())
+		using (Form1 f = Fenetre.Ouvrir())
+		{
+			Assert.Equal("ftp://127.0.0.1", Form1.ADRESSE_FTP());
+			Assert.Equal(Path.Combine(Application.StartupPath, "ixroza.chm"), Form1.FICHIER_AIDE());
+			// No file browser nor help viewer here: each says so instead of failing.
+			int boites = 0;
+			Fermer(d => boites++);
+			f.APPEL_FTP();
+			Fermer(d => boites++);
+			f.APPEL_CHM();
+			Assert.Equal(2, boites);
+			f.Close();
+		}
+	}
+
+	[Fact]
 	public void A_propos_montre_les_versions_lues_de_l_enregistreur()
 	{
 		using (Enregistreur enregistreur = new Enregistreur())
@@ -136,6 +193,37 @@ public unsafe class FichierTests
 		finally
 		{
 			File.Delete(logiciel);
+		}
+	}
+
+	[Fact]
+	public void La_langue_choisie_revient_au_demarrage_et_les_textes_restent_sans_table()
+	{
+		string dossier = Fenetre.Dossier();
+		try
+		{
+			using (Form1 f = Fenetre.Ouvrir(dossier))
+			{
+				Champ<ToolStripMenuItem>(f, "angToolStripMenuItem").PerformClick();
+				Assert.Equal(1, Module1.ContexteIHM.Langue);
+				f.Close();
+			}
+			Module1.ContexteIHM.Langue = 0;
+			using (Form1 f = Fenetre.Ouvrir(dossier))
+			{
+				Assert.Equal(1, Module1.ContexteIHM.Langue);
+				Assert.True(Champ<ToolStripMenuItem>(f, "angToolStripMenuItem").Checked);
+				Assert.False(Champ<ToolStripMenuItem>(f, "francToolStripMenuItem").Checked);
+				// The tables hold no text: every caption stays as it was.
+				Assert.Equal("Fichier", Champ<ToolStripMenuItem>(f, "fichierToolStripMenuItem").Text);
+				f.Close();
+			}
+			Assert.Equal("File", Form1.LIBELLE("Fichier", "File"));
+			Assert.Equal("Fichier", Form1.LIBELLE("Fichier", ""));
+		}
+		finally
+		{
+			Module1.ContexteIHM.Langue = 0;
 		}
 	}
 }
