@@ -58,9 +58,7 @@ namespace ixroza
 			{
 				conf->Validite = 33;
 				conf->Carte[0] = 1;
-				Module1.Enregistreur = 0;
-				Module1.Entree_Maximum = (byte)Module1.NOMBRE_PAR_CARTE(1);
-				Module1.EntreeTotal = Module1.Entree_Maximum;
+				Module1.INIT_MATERIEL();
 				Module1.PLEIN_ONOFF(&conf->OnOff);
 				for (int e = 0; e < 96; e++)
 				{
