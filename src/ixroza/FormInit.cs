@@ -1366,11 +1366,109 @@ namespace ixroza
 				  }
 		    }
 
-		// Placeholders until the issue "Configuration" fills them.
-		public void init() { }
-		public void CHANGE_APPAREIL(sbyte Appareil) { }
-		public void CHANGE_CARTE(sbyte Emplacement, sbyte TypeCarte) { }
-		public void VALID() { }
+		/// <summary>The model and the slot cards chosen so far; Config gets them only in VALID.</summary>
+		private sbyte AppareilChoisi;
+		private sbyte[] CarteChoisie = new sbyte[6];
+
+		/// <summary>
+		/// The radio of each slot (0-5) and card type (0 none, 1 fast, 2 slow, 3 gauge, 4 1000 V);
+		/// slot 0 has no "none".
+		/// </summary>
+		private RadioButton[,] RADIOS_CARTE()
+		{
+			return new RadioButton[,] {
+				{ null, radioCarteRapide1, radioCarteLente1, radioCarteJauge1, radioCarte1000V1 },
+				{ radioSansCarte2, radioCarteRapide2, radioCarteLente2, radioCarteJauge2, radioCarte1000V2 },
+				{ radioSansCarte3, radioCarteRapide3, radioCarteLente3, radioCarteJauge3, radioCarte1000V3 },
+				{ radioSansCarte4, radioCarteRapide4, radioCarteLente4, radioCarteJauge4, radioCarte1000V4 },
+				{ radioSansCarte5, radioCarteRapide5, radioCarteLente5, radioCarteJauge5, radioCarte1000V5 },
+				{ radioSansCarte6, radioCarteRapide6, radioCarteLente6, radioCarteJauge6, radioCarte1000V6 } };
+		}
+
+		/// <summary>
+		/// Shows the hardware Config holds and keeps it (SavAppareil, SavImpExterne,
+		/// Module1.SavPresCarte) as the dialog found it.
+		/// </summary>
+		public unsafe void init()
+		{
+			ModifInitenCours = 1;
+			SavAppareil = Module1.Config.Appareil;
+			SavImpExterne = Module1.Config.ImpExterne;
+			AppareilChoisi = SavAppareil;
+			radioButton8440.Checked = SavAppareil == 0;
+			radioButtonDAS.Checked = SavAppareil == 1;
+			radioButtonDAS20.Checked = SavAppareil == 2;
+			groupBox_DAS20.Visible = SavAppareil == 2;
+			radioDAS20_1.Checked = Module1.Config.OnA4Voie == 0;
+			radioDAS20_2.Checked = Module1.Config.OnA4Voie != 0;
+			checkBox_DAS20_PT100.Checked = Module1.Config.OptionPT100 != 0;
+			checkBox_DAS20_IMPRIM.Checked = SavImpExterne != 0;
+			RadioButton[,] radios = RADIOS_CARTE();
+			for (int i = 0; i < 6; i++)
+			{
+				Module1.SavPresCarte[i] = Module1.Config.Carte[i];
+				CarteChoisie[i] = Module1.Config.Carte[i];
+				for (int t = 0; t < 5; t++)
+				{
+					if (radios[i, t] != null)
+					{
+						radios[i, t].Checked = CarteChoisie[i] == t;
+					}
+				}
+			}
+			ModifInitenCours = 0;
+		}
+
+		/// <summary>Chooses the model: 0, 1 or 2; model 2 shows its options.</summary>
+		public void CHANGE_APPAREIL(sbyte Appareil)
+		{
+			AppareilChoisi = Appareil;
+			groupBox_DAS20.Visible = Appareil == 2;
+		}
+
+		/// <summary>Chooses the card of slot Emplacement (0-5).</summary>
+		public void CHANGE_CARTE(sbyte Emplacement, sbyte TypeCarte)
+		{
+			CarteChoisie[Emplacement] = TypeCarte;
+		}
+
+		/// <summary>
+		/// Puts the chosen hardware into Config and derives the channels from it; the inputs the
+		/// new hardware adds are switched on, so the main window shows them. Under remote control
+		/// nothing changes.
+		/// </summary>
+		public unsafe void VALID()
+		{
+			if (Module1.ModeRemote == 1)
+			{
+				return;
+			}
+			byte ancienMaximum = Module1.Entree_Maximum;
+			fixed (tConfig* c = &Module1.Config)
+			{
+				c->Appareil = AppareilChoisi;
+				for (int i = 0; i < 6; i++)
+				{
+					c->Carte[i] = CarteChoisie[i];
+				}
+				if (AppareilChoisi == 2)
+				{
+					c->OnA4Voie = (sbyte)(radioDAS20_2.Checked ? 1 : 0);
+					c->OptionPT100 = (sbyte)(checkBox_DAS20_PT100.Checked ? 1 : 0);
+					c->ImpExterne = (sbyte)(checkBox_DAS20_IMPRIM.Checked ? 1 : 0);
+				}
+				Module1.INIT_MATERIEL();
+				if (Module1.Entree_Maximum > ancienMaximum)
+				{
+					for (int e = ancienMaximum; e < Module1.Entree_Maximum; e++)
+					{
+						Module1.AJOUT_ONOFF(&c->OnOff, (sbyte)e);
+					}
+					Module1.COHER_ONOFF(&c->OnOff);
+				}
+			}
+			Module1.ValiditeConfig = 2;
+		}
 	}
 	  //************************************************end partial class
 }
