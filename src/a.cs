@@ -116,8 +116,8 @@ internal static unsafe class a
 	internal struct ft { internal fixed sbyte v[512]; } // VraiCalibreEntree
 	internal struct fu { internal fixed sbyte v[512]; } // ValTriggerNormer
 	internal struct fv { internal fixed sbyte v[512]; } // ValTriggerLCD
-	internal struct fw { internal fixed sbyte v[512]; } // MaxVoie
-	internal struct fx { internal fixed sbyte v[512]; } // MinVoie
+	internal struct fw { internal fixed float v[96]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // MaxVoie
+	internal struct fx { internal fixed float v[96]; public float this[int i] { get { return v[i]; } set { v[i] = value; } } } // MinVoie
 	internal struct fy { internal fixed sbyte v[512]; } // VraiZeroVoie
 	internal struct fz { internal fixed sbyte v[512]; } // VraiRangeVoie
 	internal struct ga { internal fixed sbyte v[512]; } // TabEcranLCD

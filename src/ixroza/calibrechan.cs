@@ -385,10 +385,147 @@ namespace ixroza
 	
 		#endregion
 
-		// Placeholders until the issue "Channels" fills them.
-		public void Init() { }
-		public void MODIF_RANGE() { }
-		public void MODIF_POSITION() { }
-		public void APPEL_UNITE_RZ(sbyte Type) { }
+		/// <summary>
+		/// Shows the range, zero and position of Module1.Entree_Courante from the IHM copies, the
+		/// range and zero each as a mantissa and a power of 1000 (RECHERCHE_AU_PLUS_PRES); the unit
+		/// lists stay hidden until a unit label is clicked.
+		/// </summary>
+		public unsafe void Init()
+		{
+			CalCulModifEnCours = 1;
+			sbyte* nom = stackalloc sbyte[100];
+			Module1.CALCUL_NOM_VOIE(nom, Module1.Entree_Courante);
+			this.label1.Text = new string(nom);
+			TEXTE_SI(this.labelCalibre, Module1.TEXTE(ref Module1.M_Calibre));
+			TEXTE_SI(this.labelZero, Module1.TEXTE(ref Module1.M_Zero));
+			TEXTE_SI(this.labelPosition, Module1.TEXTE(ref Module1.M_Position));
+			TEXTE_SI(this.button1, Module1.TEXTE(ref Module1.M_Retour));
+			float minRange, maxRange, minZero, maxZero;
+			Module1.BORNES_ENTREE(Module1.Entree_Courante, &minRange, &maxRange, &minZero, &maxZero);
+			DebutExpoRange = EXPOSANT(minRange);
+			DebutExpoZero = DebutExpoRange;
+			ExpoRange = EXPOSANT(Module1.RangeIHM);
+			ExpoZero = Module1.FLOAT_EGAL(Module1.ZeroIHM, 0f) == 0 ? EXPOSANT(Module1.fabsf(Module1.ZeroIHM)) : ExpoRange;
+			this.comboBoxUnitRange.Visible = false;
+			this.comboBoxUnitZero.Visible = false;
+			AFFICHE();
+			CalCulModifEnCours = 0;
+		}
+
+		/// <summary>
+		/// Reads the typed range and zero in their chosen units, brings them within the bounds of
+		/// the entry's card and type, and commits them through MODIF_ENTREE.
+		/// </summary>
+		public unsafe void MODIF_RANGE()
+		{
+			if (CalCulModifEnCours == 1)
+			{
+				return;
+			}
+			sbyte e = Module1.Entree_Courante;
+			double valeur;
+			float range = Module1.RangeIHM;
+			float zero = Module1.ZeroIHM;
+			if (Module1.TEST_CONVERSION_DOUBLE(&valeur, this.textBoxCalibre.Text) == 1)
+			{
+				range = (float)(valeur * Module1.pow(1000f, ExpoRange));
+			}
+			if (Module1.TEST_CONVERSION_DOUBLE(&valeur, this.textBoxZero.Text) == 1)
+			{
+				zero = (float)(valeur * Module1.pow(1000f, ExpoZero));
+			}
+			float minRange, maxRange, minZero, maxZero;
+			Module1.BORNES_ENTREE(e, &minRange, &maxRange, &minZero, &maxZero);
+			range = Math.Min(Math.Max(range, minRange), maxRange);
+			zero = Math.Min(Math.Max(zero, minZero), maxZero);
+			Module1.COHER_FLOAT(&range);
+			Module1.COHER_FLOAT(&zero);
+			Module1.Config.Range[e] = range;
+			Module1.Config.Zero[e] = zero;
+			Module1.Config.Unite[e] = ExpoRange;
+			Module1.MODIF_ENTREE();
+			AFFICHE();
+		}
+
+		/// <summary>The zero's position on the band, 0 to 100 %.</summary>
+		public unsafe void MODIF_POSITION()
+		{
+			if (CalCulModifEnCours == 1)
+			{
+				return;
+			}
+			double valeur;
+			if (Module1.TEST_CONVERSION_DOUBLE(&valeur, this.textBoxPosition.Text) == 1)
+			{
+				Module1.Config.Position[Module1.Entree_Courante] = (sbyte)Math.Round(Math.Min(Math.Max(valeur, 0.0), 100.0));
+				Module1.MODIF_ENTREE();
+			}
+			AFFICHE();
+		}
+
+		/// <summary>
+		/// Fills the unit list of the range (Type 0) or of the zero (else) with the powers of 1000
+		/// that the entry's bounds allow, selects the current one and shows it over its label.
+		/// </summary>
+		public unsafe void APPEL_UNITE_RZ(sbyte Type)
+		{
+			ComboBox liste = Type == 0 ? this.comboBoxUnitRange : this.comboBoxUnitZero;
+			sbyte debut = Type == 0 ? DebutExpoRange : DebutExpoZero;
+			sbyte expo = Type == 0 ? ExpoRange : ExpoZero;
+			float minRange, maxRange, minZero, maxZero;
+			Module1.BORNES_ENTREE(Module1.Entree_Courante, &minRange, &maxRange, &minZero, &maxZero);
+			CalCulModifEnCours = 1;
+			liste.Items.Clear();
+			for (int x = debut; x <= EXPOSANT(maxRange); x++)
+			{
+				liste.Items.Add(UNITE((sbyte)x));
+			}
+			liste.SelectedIndex = Math.Min(Math.Max(expo - debut, 0), liste.Items.Count - 1);
+			CalCulModifEnCours = 0;
+			liste.Visible = true;
+			liste.BringToFront();
+			liste.Focus();
+		}
+
+		/// <summary>Writes the IHM copies into the boxes, in the chosen units.</summary>
+		private void AFFICHE()
+		{
+			sbyte garde = CalCulModifEnCours;
+			CalCulModifEnCours = 1;
+			this.textBoxCalibre.Text = (Module1.RangeIHM / Module1.pow(1000f, ExpoRange)).ToString("0.####");
+			this.textBoxZero.Text = (Module1.ZeroIHM / Module1.pow(1000f, ExpoZero)).ToString("0.####");
+			this.textBoxPosition.Text = Module1.PositionEcranIHM.ToString();
+			this.labelUniteRange.Text = UNITE(ExpoRange);
+			this.labelUniteZero.Text = UNITE(ExpoZero);
+			CalCulModifEnCours = garde;
+		}
+
+		/// <summary>The power of 1000 that RECHERCHE_AU_PLUS_PRES gives for a value.</summary>
+		private static unsafe sbyte EXPOSANT(float Valeur)
+		{
+			sbyte unite, precision;
+			Module1.RECHERCHE_AU_PLUS_PRES(&Valeur, &unite, &precision);
+			return unite;
+		}
+
+		/// <summary>
+		/// A power of 1000 as its exponent of ten (left out for 1 when the unit has a text),
+		/// followed by the unit of the entry's type.
+		/// </summary>
+		private static unsafe string UNITE(sbyte Expo)
+		{
+			sbyte type = Module1.Config.TypeEntree[Module1.Entree_Courante];
+			string unite = type == Module1.cTension ? Module1.TEXTE(ref Module1.MessUniteV) : type == Module1.cCourant ? Module1.TEXTE(ref Module1.MessUniteA) : "";
+			return (Expo != 0 || unite == "" ? "E" + (3 * Expo) : "") + unite;
+		}
+
+		/// <summary>Keeps the designed text when the message table gives none.</summary>
+		private static void TEXTE_SI(Control Controle, string Texte)
+		{
+			if (Texte != "")
+			{
+				Controle.Text = Texte;
+			}
+		}
 	}
 }

@@ -168,6 +168,7 @@ namespace ixroza
 
 		private void radioButtonSans_CheckedChanged(object sender, System.EventArgs e)
 		{
+			CHANGER_FILTRE();
 		}
 
 		/// <summary>
@@ -191,7 +192,89 @@ namespace ixroza
 				base.Dispose( disposing );
 		}
 
-		// Placeholders until the issue "Channels" fills them.
-		public void Init() { }
+		/// <summary>1 while Init sets the controls, so their events commit nothing.</summary>
+		private sbyte CalCulModifEnCours;
+
+		/// <summary>
+		/// Checks the filter of Module1.Entree_Courante and joins the radios and the numeric box to
+		/// it: a radio commits its filter, the box (Numeric only) its value on Enter or Leave.
+		/// </summary>
+		public unsafe void Init()
+		{
+			CalCulModifEnCours = 1;
+			string texte = Module1.TEXTE(ref Module1.M_SansFiltre);
+			if (texte != "")
+			{
+				this.radioButtonSans.Text = texte;
+			}
+			texte = Module1.TEXTE(ref Module1.M_Retour);
+			if (texte != "")
+			{
+				this.buttonRetour.Text = texte;
+			}
+			texte = Module1.TEXTE(ref Module1.M_Filtre);
+			if (texte != "")
+			{
+				this.Text = texte;
+			}
+			sbyte e = Module1.Entree_Courante;
+			RADIOS()[Math.Min(Math.Max((int)Module1.Config.Filtre[e], 0), Module1.cFiltreNumerique)].Checked = true;
+			this.textBox1.Text = Module1.Config.FiltreNum[e].ToString();
+			this.textBox1.Enabled = this.radioButtonNum.Checked;
+			this.radioButton10K.CheckedChanged += new System.EventHandler(this.radioButtonSans_CheckedChanged);
+			this.radioButton1K.CheckedChanged += new System.EventHandler(this.radioButtonSans_CheckedChanged);
+			this.radioButton100H.CheckedChanged += new System.EventHandler(this.radioButtonSans_CheckedChanged);
+			this.radioButtonNum.CheckedChanged += new System.EventHandler(this.radioButtonSans_CheckedChanged);
+			this.textBox1.Leave += new System.EventHandler(this.textBox1_Leave);
+			this.textBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			CalCulModifEnCours = 0;
+		}
+
+		/// <summary>The radios in filter order (tConfig.Filtre).</summary>
+		private RadioButton[] RADIOS()
+		{
+			return new RadioButton[] { this.radioButtonSans, this.radioButton10K, this.radioButton1K, this.radioButton100H, this.radioButtonNum };
+		}
+
+		/// <summary>Commits the filter of the checked radio.</summary>
+		public unsafe void CHANGER_FILTRE()
+		{
+			if (CalCulModifEnCours == 1)
+			{
+				return;
+			}
+			int filtre = Array.FindIndex(RADIOS(), r => r.Checked);
+			if (filtre >= 0 && Module1.Config.Filtre[Module1.Entree_Courante] != filtre)
+			{
+				Module1.Config.Filtre[Module1.Entree_Courante] = (sbyte)filtre;
+				Module1.MODIF_ENTREE();
+			}
+			this.textBox1.Enabled = this.radioButtonNum.Checked;
+		}
+
+		/// <summary>Commits the typed numeric filter, brought within cMinFiltreNum..cMaxFiltreNum.</summary>
+		public unsafe void MODIF_NUM_FILTRE()
+		{
+			double valeur;
+			if (Module1.TEST_CONVERSION_DOUBLE(&valeur, this.textBox1.Text) == 1)
+			{
+				Module1.Config.FiltreNum[Module1.Entree_Courante] = (float)Math.Min(Math.Max(valeur, Module1.cMinFiltreNum), Module1.cMaxFiltreNum);
+				Module1.MODIF_ENTREE();
+			}
+			this.textBox1.Text = Module1.Config.FiltreNum[Module1.Entree_Courante].ToString();
+		}
+
+		private void textBox1_Leave(object sender, System.EventArgs e)
+		{
+			MODIF_NUM_FILTRE();
+		}
+
+		private void textBox1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if (e.KeyChar == '\r')
+			{
+				MODIF_NUM_FILTRE();
+			}
+		}
 	}
 }

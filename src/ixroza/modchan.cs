@@ -362,15 +362,229 @@ namespace ixroza
                 this.MODIF_SHUNT();
         }
 
-		// Placeholders until the issue "Channels" fills them.
-		public void Init() { }
-		public void CHANGER_TYPEENTREE() { }
-		public void CHANGER_TYPE2() { }
-		public void CHANGER_TYPE3() { }
-		public void CHANGER_FILTRE() { }
-		public void CHANGER_COMPENSATION() { }
-		public void CHANGE_RESISTANCE_PT100() { }
-		public void MODIF_NUM_FILTRE() { }
-		public void MODIF_SHUNT() { }
+		/// <summary>The input type (tConfig.TypeEntree) of each line of comboType1.</summary>
+		private sbyte[] TypesPermis;
+
+		/// <summary>
+		/// Shows the settings of Module1.Entree_Courante: the types its card allows, its coupling,
+		/// sub-type, filter, compensation, shunt and PT100 resistance, and only the controls its
+		/// type uses.
+		/// </summary>
+		public unsafe void Init()
+		{
+			CalCulModifEnCours = 1;
+			sbyte e = Module1.Entree_Courante;
+			sbyte* nom = stackalloc sbyte[100];
+			Module1.CALCUL_NOM_VOIE(nom, e);
+			this.label1.Text = new string(nom);
+			TEXTE_SI(this.labelType, Module1.TEXTE(ref Module1.M_Type));
+			TEXTE_SI(this.labelFiltre, Module1.TEXTE(ref Module1.M_Filtre));
+			TEXTE_SI(this.checkCompense, Module1.TEXTE(ref Module1.M_Compense));
+			TEXTE_SI(this.button1, Module1.TEXTE(ref Module1.M_Retour));
+			MinFiltre = Module1.cMinFiltreNum;
+			MaxFiltre = Module1.cMaxFiltreNum;
+			switch (Module1.CARTE_ENTREE(e))
+			{
+			case 1:
+				TypesPermis = new sbyte[] { Module1.cTension, Module1.cCourant, Module1.cFrequence };
+				break;
+			case 2:
+				TypesPermis = new sbyte[] { Module1.cTension, Module1.cCourant, Module1.cPT100, Module1.cThermo };
+				break;
+			case 3:
+				TypesPermis = new sbyte[] { Module1.cJauge, Module1.cTension };
+				break;
+			default:
+				TypesPermis = new sbyte[] { Module1.cTension };
+				break;
+			}
+			string[] types = { Module1.TEXTE(ref Module1.M_TypeEnt_Tens), Module1.TEXTE(ref Module1.M_TypeEnt_Courant), Module1.TEXTE(ref Module1.M_typeEnt_PT100), Module1.TEXTE(ref Module1.M_typeEnt_Therm), Module1.TEXTE(ref Module1.M_typeEnt_Frequence), Module1.TEXTE(ref Module1.M_Jauge) };
+			this.comboType1.Items.Clear();
+			foreach (sbyte t in TypesPermis)
+			{
+				this.comboType1.Items.Add(TEXTE_OU(types[t], t + 1));
+			}
+			this.comboType1.SelectedIndex = Math.Max(Array.IndexOf(TypesPermis, Module1.Config.TypeEntree[e]), 0);
+			this.comboFiltre.Items.Clear();
+			this.comboFiltre.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_SansFiltre), 0));
+			for (int f = 1; f < Module1.cFiltreNumerique; f++)
+			{
+				this.comboFiltre.Items.Add(Module1.TabFiltreDMM[f].ToString());
+			}
+			this.comboFiltre.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_Numeric), Module1.cFiltreNumerique));
+			this.comboFiltre.SelectedIndex = Math.Min(Math.Max((int)Module1.Config.Filtre[e], 0), Module1.cFiltreNumerique);
+			this.textBoxFiltre.Text = Module1.Config.FiltreNum[e].ToString();
+			this.checkCompense.Checked = Module1.Config.Compensation[e] != 0;
+			this.textBoxResistance.Text = Module1.Config.Shunt[e].ToString();
+			this.trackBarPT100.Value = Math.Min(Math.Max((int)Module1.Config.ResistPT100[e], 0), this.trackBarPT100.Maximum);
+			REMPLIR_TYPE23();
+			CalCulModifEnCours = 0;
+		}
+
+		/// <summary>
+		/// Fills comboType2 (DC or RMS) and comboType3 (PT100 wiring, thermocouple or bridge) for
+		/// the entry's type, selects its values and shows the controls the type uses.
+		/// </summary>
+		private unsafe void REMPLIR_TYPE23()
+		{
+			sbyte e = Module1.Entree_Courante;
+			sbyte type = Module1.Config.TypeEntree[e];
+			int garde = CalCulModifEnCours;
+			CalCulModifEnCours = 1;
+			this.comboType2.Items.Clear();
+			this.comboType2.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_DCRMS), 1));
+			this.comboType2.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_DCRMS1), 2));
+			this.comboType2.SelectedIndex = Math.Min(Math.Max((int)Module1.Config.Type2[e], 0), 1);
+			this.comboType3.Items.Clear();
+			if (type == Module1.cPT100)
+			{
+				this.comboType3.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_PT100_2), 2));
+				this.comboType3.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_PT100_3), 3));
+				this.comboType3.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_PT100_4), 4));
+			}
+			else if (type == Module1.cThermo)
+			{
+				for (int k = 0; k < Module1.cNbThermo; k++)
+				{
+					this.comboType3.Items.Add((k + 1).ToString());
+				}
+			}
+			else if (type == Module1.cJauge)
+			{
+				this.comboType3.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_Demipont), 1));
+				this.comboType3.Items.Add(TEXTE_OU(Module1.TEXTE(ref Module1.M_Pontcomplet), 2));
+			}
+			if (this.comboType3.Items.Count > 0)
+			{
+				this.comboType3.SelectedIndex = Math.Min(Math.Max((int)Module1.Config.Type3[e], 0), this.comboType3.Items.Count - 1);
+			}
+			this.comboType2.Visible = type == Module1.cTension || type == Module1.cCourant;
+			this.comboType3.Visible = this.comboType3.Items.Count > 0;
+			this.textBoxResistance.Visible = type == Module1.cCourant;
+			this.labelResistance.Visible = type == Module1.cCourant;
+			this.checkCompense.Visible = type == Module1.cThermo;
+			this.trackBarPT100.Visible = type == Module1.cPT100;
+			this.LabResisPT100.Visible = type == Module1.cPT100;
+			this.labelRPT100.Visible = type == Module1.cPT100;
+			this.textBoxFiltre.Visible = Module1.Config.Filtre[e] == Module1.cFiltreNumerique;
+			// The PT100 slider lies under the other controls: the dialog grows to show it.
+			base.ClientSize = new Size(374, type == Module1.cPT100 ? 180 : 151);
+			this.LabResisPT100.Location = new Point(241, 153);
+			this.LabResisPT100.Text = (this.trackBarPT100.Value / 10.0).ToString("0.0") + "W";
+			CalCulModifEnCours = garde;
+		}
+
+		/// <summary>Commits the type chosen in comboType1 and shows what that type uses.</summary>
+		public unsafe void CHANGER_TYPEENTREE()
+		{
+			if (CalCulModifEnCours == 1 || this.comboType1.SelectedIndex < 0)
+			{
+				return;
+			}
+			Module1.Config.TypeEntree[Module1.Entree_Courante] = TypesPermis[this.comboType1.SelectedIndex];
+			Module1.MODIF_ENTREE();
+			REMPLIR_TYPE23();
+		}
+
+		public unsafe void CHANGER_TYPE2()
+		{
+			if (CalCulModifEnCours == 1 || this.comboType2.SelectedIndex < 0)
+			{
+				return;
+			}
+			Module1.Config.Type2[Module1.Entree_Courante] = (sbyte)this.comboType2.SelectedIndex;
+			Module1.MODIF_ENTREE();
+		}
+
+		public unsafe void CHANGER_TYPE3()
+		{
+			if (CalCulModifEnCours == 1 || this.comboType3.SelectedIndex < 0)
+			{
+				return;
+			}
+			Module1.Config.Type3[Module1.Entree_Courante] = (sbyte)this.comboType3.SelectedIndex;
+			Module1.MODIF_ENTREE();
+		}
+
+		/// <summary>Commits the filter; the numeric value box shows for the numeric filter only.</summary>
+		public unsafe void CHANGER_FILTRE()
+		{
+			if (CalCulModifEnCours == 1 || this.comboFiltre.SelectedIndex < 0)
+			{
+				return;
+			}
+			Module1.Config.Filtre[Module1.Entree_Courante] = (sbyte)this.comboFiltre.SelectedIndex;
+			Module1.MODIF_ENTREE();
+			this.textBoxFiltre.Visible = this.comboFiltre.SelectedIndex == Module1.cFiltreNumerique;
+		}
+
+		public unsafe void CHANGER_COMPENSATION()
+		{
+			if (CalCulModifEnCours == 1)
+			{
+				return;
+			}
+			Module1.Config.Compensation[Module1.Entree_Courante] = (sbyte)(this.checkCompense.Checked ? 1 : 0);
+			Module1.MODIF_ENTREE();
+		}
+
+		/// <summary>The slider gives the PT100 resistance in tenths of an ohm.</summary>
+		public unsafe void CHANGE_RESISTANCE_PT100()
+		{
+			if (CalCulModifEnCours == 1)
+			{
+				return;
+			}
+			Module1.Config.ResistPT100[Module1.Entree_Courante] = (short)this.trackBarPT100.Value;
+			Module1.MODIF_ENTREE();
+			this.LabResisPT100.Text = (this.trackBarPT100.Value / 10.0).ToString("0.0") + "W";
+		}
+
+		/// <summary>Commits the typed numeric filter, brought within MinFiltre..MaxFiltre.</summary>
+		public unsafe void MODIF_NUM_FILTRE()
+		{
+			if (CalCulModifEnCours == 1)
+			{
+				return;
+			}
+			double valeur;
+			if (Module1.TEST_CONVERSION_DOUBLE(&valeur, this.textBoxFiltre.Text) == 1)
+			{
+				Module1.Config.FiltreNum[Module1.Entree_Courante] = (float)Math.Min(Math.Max(valeur, MinFiltre), MaxFiltre);
+				Module1.MODIF_ENTREE();
+			}
+			this.textBoxFiltre.Text = Module1.Config.FiltreNum[Module1.Entree_Courante].ToString();
+		}
+
+		/// <summary>Commits the typed shunt resistance of a current input when it is above 0.</summary>
+		public unsafe void MODIF_SHUNT()
+		{
+			if (CalCulModifEnCours == 1)
+			{
+				return;
+			}
+			double valeur;
+			if (Module1.TEST_CONVERSION_DOUBLE(&valeur, this.textBoxResistance.Text) == 1 && valeur > 0.0)
+			{
+				Module1.Config.Shunt[Module1.Entree_Courante] = (float)valeur;
+				Module1.MODIF_ENTREE();
+			}
+			this.textBoxResistance.Text = Module1.Config.Shunt[Module1.Entree_Courante].ToString();
+		}
+
+		/// <summary>Keeps the designed text when the message table gives none.</summary>
+		private static void TEXTE_SI(Control Controle, string Texte)
+		{
+			if (Texte != "")
+			{
+				Controle.Text = Texte;
+			}
+		}
+
+		/// <summary>A list line: the table's text, or its number when the table gives none.</summary>
+		private static string TEXTE_OU(string Texte, int Numero)
+		{
+			return Texte != "" ? Texte : Numero.ToString();
+		}
 	}
 }
