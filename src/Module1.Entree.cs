@@ -86,12 +86,7 @@ internal unsafe partial class Module1
 		int unite = Entree >= 0 && Entree < 96 ? Config.Unite[Entree] : 0;
 		float echelle = pow(1000f, unite);
 		float range = Entree >= 0 && Entree < 96 ? fabsf(Config.Range[Entree]) / echelle : 0f;
-		int chiffres = 1;
-		while (range >= 10f && chiffres < 9)
-		{
-			range /= 10f;
-			chiffres++;
-		}
+		int chiffres = range >= 1f ? (int)System.Math.Floor(System.Math.Log10(range) + 1E-4) + 1 : 1;
 		int decimales = System.Math.Max(0, 4 - chiffres) + (NombreDigit6 != 0 ? 2 : 0);
 		string texte = (Valeur / echelle).ToString("F" + decimales, System.Globalization.CultureInfo.InvariantCulture);
 		if (unite != 0)
@@ -158,6 +153,31 @@ internal unsafe partial class Module1
 		{
 			LIRE_ENTREE_IHM(Entree);
 		}
+	}
+
+	/// <summary>
+	/// For the channel dialogs on closing: 1 when Config differs from the copy taken at their
+	/// opening; then, when Envoi is 1 and the link is open, the configuration goes to the
+	/// recorder.
+	/// </summary>
+	internal static sbyte VALIDER_VOIES(tConfig* Sauve, sbyte Envoi)
+	{
+		sbyte modifie = 0;
+		fixed (tConfig* c = &Config)
+		{
+			for (int i = 0; i < sizeof(tConfig) && modifie == 0; i++)
+			{
+				if (((byte*)c)[i] != ((byte*)Sauve)[i])
+				{
+					modifie = 1;
+				}
+			}
+		}
+		if (modifie == 1 && Envoi == 1 && ID_SOCKET[0] != 0)
+		{
+			ENVOI_CONFIG_APPAREIL(0);
+		}
+		return modifie;
 	}
 
 	/// <summary>Makes Entree the entry being edited and loads its IHM copies from Config.</summary>
