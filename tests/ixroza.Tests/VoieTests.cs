@@ -163,6 +163,8 @@ public unsafe class VoieTests
 		Module1.InitTabRangeZero();
 		Module1.InitTabFiltreDMM();
 		Module1.InitNombreDigit6();
+		// A window built before its start-up resizes with this configuration (GAPS 9.4).
+		Module1.INIT_VAR_IMPRIMANTE_DEBUT();
 		Form1.CONFIG_DEFAUT();
 	}
 
