@@ -42,7 +42,7 @@ namespace ixroza
         public void Initialisation()
         {
             // Holds one subdivision count per band; must be allocated before INIT_RETIC fills it.
-            NombreIntervalle = new byte[50];
+            NombreIntervalle = new byte[96];
             CALCUL_TEMPS();
         }
         public void ECR_TEXTE(sbyte* Message)
