@@ -32,7 +32,7 @@ internal sealed class Enregistreur : IDisposable
 		processus = Process.Start(info);
 		processus.OutputDataReceived += (s, e) => { if (e.Data != null) lock (journal) journal.Add(e.Data); };
 		processus.BeginOutputReadLine();
-		for (int i = 0; i < 100 && !Journal().Contains("recorder stand-in on 127.0.0.1:" + Port); i++)
+		for (int i = 0; i < 100 && !Texte().Contains("recorder stand-in on 127.0.0.1:" + Port); i++)
 		{
 			System.Threading.Thread.Sleep(50);
 		}
@@ -42,8 +42,33 @@ internal sealed class Enregistreur : IDisposable
 		Module1.NombreAppareil = 1;
 	}
 
-	/// <summary>What it printed, one line each.</summary>
+	private int marques;
+
+	/// <summary>
+	/// What it printed, one line each. Its output is read on another thread: an order of this
+	/// helper's own is sent last and waited for, so every order logged before it is there.
+	/// </summary>
 	internal string Journal()
+	{
+		string marque = "ordre: JOURNAL " + ++marques;
+		if (!processus.HasExited)
+		{
+			using (TcpClient client = new TcpClient("127.0.0.1", Port))
+			{
+				NetworkStream flux = client.GetStream();
+				byte[] ordre = System.Text.Encoding.ASCII.GetBytes(marque.Substring(7) + "\n");
+				flux.Write(ordre, 0, ordre.Length);
+				flux.ReadByte();
+			}
+			for (int i = 0; i < 100 && !Texte().Contains(marque); i++)
+			{
+				System.Threading.Thread.Sleep(20);
+			}
+		}
+		return Texte();
+	}
+
+	private string Texte()
 	{
 		lock (journal)
 		{

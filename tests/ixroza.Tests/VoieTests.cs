@@ -84,6 +84,8 @@ public unsafe class VoieTests
 		{
 			c.textBoxCalibre.Text = "250";
 			c.textBoxZero.Text = "-20";
+			c.APPEL_UNITE_RZ(1);
+			((ComboBox)c.Controls["comboBoxUnitZero"]).SelectedIndex = 0 - c.DebutExpoZero;
 			c.APPEL_UNITE_RZ(0);
 			ComboBox unites = (ComboBox)c.Controls["comboBoxUnitRange"];
 			unites.SelectedIndex = -1 - c.DebutExpoRange;
