@@ -845,7 +845,14 @@ namespace ixroza
 			sw.Close();
 			System.Diagnostics.Process p = new System.Diagnostics.Process();
 			p.StartInfo.CreateNoWindow=true;
-			System.Diagnostics.Process.Start(fichier) ;
+			// Where no program runs a batch file (Mono on Linux), the upgrade goes on without it.
+			try
+			{
+				System.Diagnostics.Process.Start(fichier) ;
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+			}
 
 			// The upgrade result: 0 means success, any other value is reported as an error.
 			int rep= Module1.APPEL_RELEASE_LOGICIEL();

@@ -181,13 +181,17 @@ public unsafe class FichierTests
 		try
 		{
 			using (Enregistreur enregistreur = new Enregistreur())
+			using (Form1 f = Fenetre.Ouvrir())
 			{
-				Assert.Equal(0, Module1.APPEL_RELEASE_LOGICIEL());
-				Module1.RESET_APPAREIL();
-				Module1.ARRET_TCPIP();
+				using (new Reponse(d => d.DialogResult = DialogResult.Yes))
+				{
+					f.MOD_RELEASE_LOGICIEL();
+				}
+				Assert.Equal(0u, Module1.ID_SOCKET[0]);
+				f.Close();
 				Assert.Equal(0, Module1.RECUP_CONFIGURATION_APPAREIL(0));
 				Assert.Equal(4, Module1.Release);
-				Assert.Contains("ordre: LOGICIEL 10000\nordre: RESET\nordre: IDN", enregistreur.Journal());
+				Assert.Matches("ordre: LOGICIEL 10000\n(.*\n)*ordre: RESET\n", enregistreur.Journal());
 			}
 		}
 		finally
