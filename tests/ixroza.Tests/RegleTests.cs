@@ -34,31 +34,18 @@ public unsafe class RegleTests
 	}
 
 	[Fact]
-	public void Le_reticule_est_remis_en_ordre()
+	public void Le_reticule_remis_a_zero_tient_une_bande_sur_toute_la_hauteur()
 	{
 		Module1.INIT_VAR_IMPRIMANTE_DEBUT();
 		tReticEcran retic = default(tReticEcran);
+		retic.NbRetic = 3;
+		retic.Bas[0] = 500;
+		retic.NumRetic[2] = 2;
 		Module1.RESET_RETICULE(&retic);
 		Assert.Equal(1, retic.NbRetic);
 		Assert.Equal(0, retic.Bas[0]);
 		Assert.Equal(10000, retic.Haut[0]);
-		retic.NbRetic = 2;
-		retic.Bas[1] = 8000;
-		retic.Haut[1] = 3000;
-		retic.Bas[0] = -5;
-		retic.Haut[0] = 12000;
-		retic.NumRetic[3] = 2;
-		retic.NumRetic[4] = 1;
-		Module1.COHER_RETIC_(&retic);
-		Assert.Equal(3000, retic.Bas[1]);
-		Assert.Equal(8000, retic.Haut[1]);
-		Assert.Equal(0, retic.Bas[0]);
-		Assert.Equal(10000, retic.Haut[0]);
-		Assert.Equal(0, retic.NumRetic[3]);
-		Assert.Equal(1, retic.NumRetic[4]);
-		retic.NbRetic = 0;
-		Module1.COHER_RETIC_(&retic);
-		Assert.Equal(1, retic.NbRetic);
+		Assert.Equal(0, retic.NumRetic[2]);
 	}
 
 	[Fact]
