@@ -114,14 +114,21 @@ internal partial class Module1
 		return cCnfOK;
 	}
 
-	/// <summary>Writes Config to the .cnf file Fichier: cCnfOK or cCnfErreurFichier.</summary>
-	internal static unsafe sbyte ECRIRE_FICHIER_CONFIG(string Fichier)
+	/// <summary>The bytes of Config, as a .cnf file and the recorder hold them.</summary>
+	internal static unsafe byte[] OCTETS_CONFIG()
 	{
 		byte[] octets = new byte[sizeof(tConfig)];
 		fixed (byte* p = octets)
 		{
 			*(tConfig*)p = Config;
 		}
+		return octets;
+	}
+
+	/// <summary>Writes Config to the .cnf file Fichier: cCnfOK or cCnfErreurFichier.</summary>
+	internal static unsafe sbyte ECRIRE_FICHIER_CONFIG(string Fichier)
+	{
+		byte[] octets = OCTETS_CONFIG();
 		try
 		{
 			File.WriteAllBytes(Fichier, octets);
@@ -210,11 +217,7 @@ internal partial class Module1
 	/// <summary>Sends Config to recorder NumAppareil; 0 when it took it.</summary>
 	internal static unsafe int ENVOI_CONFIG_APPAREIL(sbyte NumAppareil)
 	{
-		byte[] octets = new byte[sizeof(tConfig)];
-		fixed (byte* p = octets)
-		{
-			*(tConfig*)p = Config;
-		}
+		byte[] octets = OCTETS_CONFIG();
 		return ECHANGE_TCPIP(NumAppareil, "CNF! " + octets.Length, octets);
 	}
 }
