@@ -100,6 +100,20 @@ internal unsafe partial class Module1
 		}
 	}
 
+	/// <summary>
+	/// The relabelling rule: a control takes its message table's text, and keeps Actuel while
+	/// the table holds none.
+	/// </summary>
+	internal static string LIBELLE(string Actuel, string Texte)
+	{
+		return Texte.Length == 0 ? Actuel : Texte;
+	}
+
+	internal static void TEXTE_SI(System.Windows.Forms.Control Controle, string Texte)
+	{
+		Controle.Text = LIBELLE(Controle.Text, Texte);
+	}
+
 	internal static void COPIE_TEXTE(sbyte* Message, string Texte, int Taille)
 	{
 		int i = 0;

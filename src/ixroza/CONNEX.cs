@@ -357,11 +357,11 @@ namespace ixroza
 		public void init()
 		{
 			initEnCours = true;
-			TEXTE_SI(label1, Module1.TEXTE(ref Module1.M_AdrIP));
-			TEXTE_SI(checkBoxBlocage, Module1.TEXTE(ref Module1.M_BlocageClavier));
-			TEXTE_SI(checkBoxDate, Module1.TEXTE(ref Module1.M_ChangeDate));
-			TEXTE_SI(buttonValid, Module1.TEXTE(ref Module1.M_Valider));
-			TEXTE_SI(buttonAbort, Module1.TEXTE(ref Module1.M_Annuler));
+			Module1.TEXTE_SI(label1, Module1.TEXTE(ref Module1.M_AdrIP));
+			Module1.TEXTE_SI(checkBoxBlocage, Module1.TEXTE(ref Module1.M_BlocageClavier));
+			Module1.TEXTE_SI(checkBoxDate, Module1.TEXTE(ref Module1.M_ChangeDate));
+			Module1.TEXTE_SI(buttonValid, Module1.TEXTE(ref Module1.M_Valider));
+			Module1.TEXTE_SI(buttonAbort, Module1.TEXTE(ref Module1.M_Annuler));
 			string[] octets = Module1.ADRESSE_IP(0).Split('.');
 			MaskedTextBox[] cases = CASES();
 			for (int i = 0; i < 4; i++)
@@ -372,14 +372,6 @@ namespace ixroza
 			checkBoxDate.Checked = Module1.ConfPilot.MiseAHeure == 1;
 			initEnCours = false;
 			maskedTextBox1.Select();
-		}
-
-		private static void TEXTE_SI(Control Controle, string Texte)
-		{
-			if (Texte != "")
-			{
-				Controle.Text = Texte;
-			}
 		}
 
 		private MaskedTextBox[] CASES()

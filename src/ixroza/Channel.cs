@@ -224,16 +224,16 @@ namespace ixroza
 		public void Init()
 		{
 			SauveConfig = Module1.Config;
-			TEXTE_SI(this, Module1.TEXTE(ref Module1.M_ChannelSetup));
-			TEXTE_SI(this.labelVoie, Module1.TEXTE(ref Module1.M_Channel));
-			TEXTE_SI(this.labelNom, Module1.TEXTE(ref Module1.M_NomVoie));
-			TEXTE_SI(this.checkOnOff, Module1.TEXTE(ref Module1.M_GR_Validation));
-			TEXTE_SI(this.buttonType, Module1.TEXTE(ref Module1.M_Type));
-			TEXTE_SI(this.buttonCalibre, Module1.TEXTE(ref Module1.M_Calibre));
-			TEXTE_SI(this.buttonFiltre, Module1.TEXTE(ref Module1.M_Filtre));
-			TEXTE_SI(this.buttonCouleur, Module1.TEXTE(ref Module1.M_Couleur));
-			TEXTE_SI(this.buttonValider, Module1.TEXTE(ref Module1.M_Valider));
-			TEXTE_SI(this.buttonAnnuler, Module1.TEXTE(ref Module1.M_Annuler));
+			Module1.TEXTE_SI(this, Module1.TEXTE(ref Module1.M_ChannelSetup));
+			Module1.TEXTE_SI(this.labelVoie, Module1.TEXTE(ref Module1.M_Channel));
+			Module1.TEXTE_SI(this.labelNom, Module1.TEXTE(ref Module1.M_NomVoie));
+			Module1.TEXTE_SI(this.checkOnOff, Module1.TEXTE(ref Module1.M_GR_Validation));
+			Module1.TEXTE_SI(this.buttonType, Module1.TEXTE(ref Module1.M_Type));
+			Module1.TEXTE_SI(this.buttonCalibre, Module1.TEXTE(ref Module1.M_Calibre));
+			Module1.TEXTE_SI(this.buttonFiltre, Module1.TEXTE(ref Module1.M_Filtre));
+			Module1.TEXTE_SI(this.buttonCouleur, Module1.TEXTE(ref Module1.M_Couleur));
+			Module1.TEXTE_SI(this.buttonValider, Module1.TEXTE(ref Module1.M_Valider));
+			Module1.TEXTE_SI(this.buttonAnnuler, Module1.TEXTE(ref Module1.M_Annuler));
 			CalCulModifEnCours = 1;
 			this.comboVoie.Items.Clear();
 			for (sbyte e = 0; e < Module1.Entree_Maximum && e < 72; e++)
@@ -435,13 +435,5 @@ namespace ixroza
 			Close();
 		}
 
-		/// <summary>Keeps the designed text when the message table gives none.</summary>
-		private static void TEXTE_SI(Control Controle, string Texte)
-		{
-			if (Texte != "")
-			{
-				Controle.Text = Texte;
-			}
-		}
 	}
 }

@@ -239,12 +239,6 @@ namespace ixroza
 			this.VALID();
 		}
 
-		/// <summary>The text of a message table, or the designed caption while the table is empty.</summary>
-		internal static string LIBELLE(string Texte, string Defaut)
-		{
-			return Texte != "" ? Texte : Defaut;
-		}
-
 		/// <summary>
 		/// Points TriggerModifier at the configuration's trigger, sets the captions and shows the
 		/// trigger: the channels present for both thresholds, the four edge or level choices
@@ -259,22 +253,22 @@ namespace ixroza
 				Module1.TriggerModifier = &c->Trigger;
 			}
 			tTrigger* Trig = Module1.TriggerModifier;
-			Text = LIBELLE(Module1.TEXTE(ref Module1.M_Declencheur), Text);
-			radioButtonAnal.Text = LIBELLE(Module1.TEXTE(ref Module1.M_DeclenchAnal), radioButtonAnal.Text);
-			radioButtonLogique.Text = LIBELLE(Module1.TEXTE(ref Module1.M_DeclenchLogique), radioButtonLogique.Text);
-			labelLogique.Text = LIBELLE(Module1.TEXTE(ref Module1.M_DeclenchLogique), labelLogique.Text);
-			labelSeuil1.Text = LIBELLE(Module1.TEXTE(ref Module1.M_TriggerSeuil1), labelSeuil1.Text);
-			labelSeuil2.Text = LIBELLE(Module1.TEXTE(ref Module1.M_TriggerSeuil2), labelSeuil2.Text);
-			labelPreTrigger.Text = LIBELLE(Module1.TEXTE(ref Module1.M_PreTrigger), labelPreTrigger.Text);
-			checkBoxInhib.Text = LIBELLE(Module1.TEXTE(ref Module1.M_InhibTrigger), checkBoxInhib.Text);
-			buttonValider.Text = LIBELLE(Module1.TEXTE(ref Module1.M_Valider), buttonValider.Text);
-			buttonAnnuler.Text = LIBELLE(Module1.TEXTE(ref Module1.M_Annuler), buttonAnnuler.Text);
+			Text = Module1.LIBELLE(Text, Module1.TEXTE(ref Module1.M_Declencheur));
+			radioButtonAnal.Text = Module1.LIBELLE(radioButtonAnal.Text, Module1.TEXTE(ref Module1.M_DeclenchAnal));
+			radioButtonLogique.Text = Module1.LIBELLE(radioButtonLogique.Text, Module1.TEXTE(ref Module1.M_DeclenchLogique));
+			labelLogique.Text = Module1.LIBELLE(labelLogique.Text, Module1.TEXTE(ref Module1.M_DeclenchLogique));
+			labelSeuil1.Text = Module1.LIBELLE(labelSeuil1.Text, Module1.TEXTE(ref Module1.M_TriggerSeuil1));
+			labelSeuil2.Text = Module1.LIBELLE(labelSeuil2.Text, Module1.TEXTE(ref Module1.M_TriggerSeuil2));
+			labelPreTrigger.Text = Module1.LIBELLE(labelPreTrigger.Text, Module1.TEXTE(ref Module1.M_PreTrigger));
+			checkBoxInhib.Text = Module1.LIBELLE(checkBoxInhib.Text, Module1.TEXTE(ref Module1.M_InhibTrigger));
+			buttonValider.Text = Module1.LIBELLE(buttonValider.Text, Module1.TEXTE(ref Module1.M_Valider));
+			buttonAnnuler.Text = Module1.LIBELLE(buttonAnnuler.Text, Module1.TEXTE(ref Module1.M_Annuler));
 			string[] fronts =
 			{
-				LIBELLE(Module1.TEXTE(ref Module1.M_Front_plus), "Front+"),
-				LIBELLE(Module1.TEXTE(ref Module1.M_Front_moins), "Front-"),
-				LIBELLE(Module1.TEXTE(ref Module1.M_Niveau_plus), "Niveau+"),
-				LIBELLE(Module1.TEXTE(ref Module1.M_Niveau_moins), "Niveau-")
+				Module1.LIBELLE("Front+", Module1.TEXTE(ref Module1.M_Front_plus)),
+				Module1.LIBELLE("Front-", Module1.TEXTE(ref Module1.M_Front_moins)),
+				Module1.LIBELLE("Niveau+", Module1.TEXTE(ref Module1.M_Niveau_plus)),
+				Module1.LIBELLE("Niveau-", Module1.TEXTE(ref Module1.M_Niveau_moins))
 			};
 			comboBoxFront1.Items.AddRange(fronts);
 			comboBoxFront2.Items.AddRange(fronts);

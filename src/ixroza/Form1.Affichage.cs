@@ -52,14 +52,14 @@ namespace ixroza
 					Module1.ArretTimer=0;
 				}
 			}
-			LIBELLE(buttonRecOnOff, Module1.AcquisitionRecorder == 0 ? Module1.TEXTE(ref Module1.M_Enreg_On) : Module1.TEXTE(ref Module1.M_Enreg_Off));
+			Module1.TEXTE_SI(buttonRecOnOff, Module1.AcquisitionRecorder == 0 ? Module1.TEXTE(ref Module1.M_Enreg_On) : Module1.TEXTE(ref Module1.M_Enreg_Off));
 			if (Module1.AcquisitionRecorder == 2)
 			{
-				LIBELLE(buttonForceTrig, Module1.TEXTE(ref Module1.M_ForceTrigger));
+				Module1.TEXTE_SI(buttonForceTrig, Module1.TEXTE(ref Module1.M_ForceTrigger));
 			}
 			else if (Module1.AcquisitionRecorder == 1)
 			{
-				LIBELLE(buttonForceTrig, Module1.TEXTE(ref Module1.M_Annotation));
+				Module1.TEXTE_SI(buttonForceTrig, Module1.TEXTE(ref Module1.M_Annotation));
 			}
 			labelRecord.Text = Module1.NumeroREC.ToString();
 			// The only mark there is shows while the recorder acquires (waiting or recording).
@@ -74,15 +74,6 @@ namespace ixroza
 			}
 			buttonREMOTE.ImageIndex = Module1.ModeRemote == 1 ? 1 : 0;
 			LETTRES_BELDANIX();
-		}
-
-		/// <summary>A text from the message tables, or the designed one while the table holds none.</summary>
-		private static void LIBELLE(Control Controle, string Texte)
-		{
-			if (Texte != "")
-			{
-				Controle.Text = Texte;
-			}
 		}
 
 		/// <summary>The 25 time bases of the Graphique menu, also offered by the graph's context menu.</summary>

@@ -140,23 +140,14 @@ namespace ixroza
 			}
 		}
 
-		/// <summary>
-		/// Text for a control from a message table: Texte where the table holds one, else the
-		/// control's current text.
-		/// </summary>
-		public static string LIBELLE(string Actuel, string Texte)
-		{
-			return Texte.Length == 0 ? Actuel : Texte;
-		}
-
 		private static void LIBELLE<T>(ToolStripItem Item, ref T Table) where T : unmanaged
 		{
-			Item.Text = LIBELLE(Item.Text, Module1.TEXTE(ref Table));
+			Item.Text = Module1.LIBELLE(Item.Text, Module1.TEXTE(ref Table));
 		}
 
 		private static void BULLE<T>(ToolStripItem Item, ref T Table) where T : unmanaged
 		{
-			Item.ToolTipText = LIBELLE(Item.ToolTipText, Module1.TEXTE(ref Table));
+			Item.ToolTipText = Module1.LIBELLE(Item.ToolTipText, Module1.TEXTE(ref Table));
 		}
 
 		/// <summary>
@@ -205,7 +196,7 @@ namespace ixroza
 			LIBELLE(aideDetailleToolStripMenuItem, ref Module1.M_AideDetaille);
 			LIBELLE(aProposToolStripMenuItem, ref Module1.M_APropos);
 			LIBELLE(releaseToolStripMenuItem, ref Module1.M_ChangeRecorderSoftware);
-			buttoninitcounter.Text = LIBELLE(buttoninitcounter.Text, Module1.TEXTE(ref Module1.M_Counter));
+			Module1.TEXTE_SI(buttoninitcounter, Module1.TEXTE(ref Module1.M_Counter));
 
 			BULLE(toolStripButtonLoadCnf, ref Module1.M_OpenFile);
 			BULLE(toolStripButtonSaveCnf, ref Module1.M_SaveFile);

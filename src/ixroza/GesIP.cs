@@ -75,12 +75,12 @@ namespace ixroza
 		/// <summary>Shows the stored choice and addresses.</summary>
 		public void Init()
 		{
-			MODIF_TEXTE(radioButtonUn, Module1.TEXTE(ref Module1.M_UnseulIP));
-			MODIF_TEXTE(radioButtonPlusieurs, Module1.TEXTE(ref Module1.M_PlusieurIP));
-			MODIF_TEXTE(buttonAjout, Module1.TEXTE(ref Module1.M_AddIP));
-			MODIF_TEXTE(buttonEfface, Module1.TEXTE(ref Module1.M_Effacement));
-			MODIF_TEXTE(buttonValid, Module1.TEXTE(ref Module1.M_Valider));
-			MODIF_TEXTE(buttonAbort, Module1.TEXTE(ref Module1.M_Annuler));
+			Module1.TEXTE_SI(radioButtonUn, Module1.TEXTE(ref Module1.M_UnseulIP));
+			Module1.TEXTE_SI(radioButtonPlusieurs, Module1.TEXTE(ref Module1.M_PlusieurIP));
+			Module1.TEXTE_SI(buttonAjout, Module1.TEXTE(ref Module1.M_AddIP));
+			Module1.TEXTE_SI(buttonEfface, Module1.TEXTE(ref Module1.M_Effacement));
+			Module1.TEXTE_SI(buttonValid, Module1.TEXTE(ref Module1.M_Valider));
+			Module1.TEXTE_SI(buttonAbort, Module1.TEXTE(ref Module1.M_Annuler));
 			radioButtonUn.Checked = Module1.Def_Plusieur_App == 0;
 			radioButtonPlusieurs.Checked = Module1.Def_Plusieur_App != 0;
 			listBoxIP.Items.Clear();
@@ -90,14 +90,6 @@ namespace ixroza
 				{
 					listBoxIP.Items.Add(Module1.ADRESSE_IP(n));
 				}
-			}
-		}
-
-		private static void MODIF_TEXTE(Control Controle, string Texte)
-		{
-			if (Texte != "")
-			{
-				Controle.Text = Texte;
 			}
 		}
 

@@ -277,16 +277,16 @@ namespace ixroza
 		public void Init()
 		{
 			sbyte* Message = stackalloc sbyte[100];
-			Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_Reticule), Text);
-			labelNbRet.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_NbRet), labelNbRet.Text);
-			labelNumRet.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_NumRet), labelNumRet.Text);
-			labelBandeVoie.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_NumRet), labelBandeVoie.Text);
-			labelBas.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_Bas), labelBas.Text);
-			labelHaut.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_Haut), labelHaut.Text);
-			labelVoie.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_Position_Voie), labelVoie.Text);
-			buttonInit.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_Init_Ret), buttonInit.Text);
-			buttonValider.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_Valider), buttonValider.Text);
-			buttonAnnuler.Text = Declench.LIBELLE(Module1.TEXTE(ref Module1.M_Annuler), buttonAnnuler.Text);
+			Text = Module1.LIBELLE(Text, Module1.TEXTE(ref Module1.M_Reticule));
+			labelNbRet.Text = Module1.LIBELLE(labelNbRet.Text, Module1.TEXTE(ref Module1.M_NbRet));
+			labelNumRet.Text = Module1.LIBELLE(labelNumRet.Text, Module1.TEXTE(ref Module1.M_NumRet));
+			labelBandeVoie.Text = Module1.LIBELLE(labelBandeVoie.Text, Module1.TEXTE(ref Module1.M_NumRet));
+			labelBas.Text = Module1.LIBELLE(labelBas.Text, Module1.TEXTE(ref Module1.M_Bas));
+			labelHaut.Text = Module1.LIBELLE(labelHaut.Text, Module1.TEXTE(ref Module1.M_Haut));
+			labelVoie.Text = Module1.LIBELLE(labelVoie.Text, Module1.TEXTE(ref Module1.M_Position_Voie));
+			buttonInit.Text = Module1.LIBELLE(buttonInit.Text, Module1.TEXTE(ref Module1.M_Init_Ret));
+			buttonValider.Text = Module1.LIBELLE(buttonValider.Text, Module1.TEXTE(ref Module1.M_Valider));
+			buttonAnnuler.Text = Module1.LIBELLE(buttonAnnuler.Text, Module1.TEXTE(ref Module1.M_Annuler));
 			Travail = *Module1.ConfRetic;
 			ModifEnCours = 1;
 			for (sbyte e = 0; e < 96; e++)

@@ -109,9 +109,9 @@ namespace ixroza
 		public void Init()
 		{
 			SauveConfig = Module1.Config;
-			TEXTE_SI(this, Module1.TEXTE(ref Module1.M_TabDesVoie));
-			TEXTE_SI(this.buttonValider, Module1.TEXTE(ref Module1.M_Valider));
-			TEXTE_SI(this.buttonAnnuler, Module1.TEXTE(ref Module1.M_Annuler));
+			Module1.TEXTE_SI(this, Module1.TEXTE(ref Module1.M_TabDesVoie));
+			Module1.TEXTE_SI(this.buttonValider, Module1.TEXTE(ref Module1.M_Valider));
+			Module1.TEXTE_SI(this.buttonAnnuler, Module1.TEXTE(ref Module1.M_Annuler));
 			string[] titres = { Module1.TEXTE(ref Module1.M_GR_Voie), Module1.TEXTE(ref Module1.M_GR_NomVoie), Module1.TEXTE(ref Module1.M_GR_Validation), Module1.TEXTE(ref Module1.M_GR_Calibre), Module1.TEXTE(ref Module1.M_GR_Zero), Module1.TEXTE(ref Module1.M_GR_Position), Module1.TEXTE(ref Module1.M_GR_Filtre), Module1.TEXTE(ref Module1.M_GR_Type), Module1.TEXTE(ref Module1.M_Couleur) };
 			for (int c = 0; c < titres.Length; c++)
 			{
@@ -289,13 +289,5 @@ namespace ixroza
 			Close();
 		}
 
-		/// <summary>Keeps the designed text when the message table gives none.</summary>
-		private static void TEXTE_SI(Control Controle, string Texte)
-		{
-			if (Texte != "")
-			{
-				Controle.Text = Texte;
-			}
-		}
 	}
 }

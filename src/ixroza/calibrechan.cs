@@ -396,10 +396,10 @@ namespace ixroza
 			sbyte* nom = stackalloc sbyte[100];
 			Module1.CALCUL_NOM_VOIE(nom, Module1.Entree_Courante);
 			this.label1.Text = new string(nom);
-			TEXTE_SI(this.labelCalibre, Module1.TEXTE(ref Module1.M_Calibre));
-			TEXTE_SI(this.labelZero, Module1.TEXTE(ref Module1.M_Zero));
-			TEXTE_SI(this.labelPosition, Module1.TEXTE(ref Module1.M_Position));
-			TEXTE_SI(this.button1, Module1.TEXTE(ref Module1.M_Retour));
+			Module1.TEXTE_SI(this.labelCalibre, Module1.TEXTE(ref Module1.M_Calibre));
+			Module1.TEXTE_SI(this.labelZero, Module1.TEXTE(ref Module1.M_Zero));
+			Module1.TEXTE_SI(this.labelPosition, Module1.TEXTE(ref Module1.M_Position));
+			Module1.TEXTE_SI(this.button1, Module1.TEXTE(ref Module1.M_Retour));
 			float minRange, maxRange, minZero, maxZero;
 			Module1.BORNES_ENTREE(Module1.Entree_Courante, &minRange, &maxRange, &minZero, &maxZero);
 			DebutExpoRange = EXPOSANT(minRange);
@@ -519,13 +519,5 @@ namespace ixroza
 			return (Expo != 0 || unite == "" ? "E" + (3 * Expo) : "") + unite;
 		}
 
-		/// <summary>Keeps the designed text when the message table gives none.</summary>
-		private static void TEXTE_SI(Control Controle, string Texte)
-		{
-			if (Texte != "")
-			{
-				Controle.Text = Texte;
-			}
-		}
 	}
 }

@@ -377,10 +377,10 @@ namespace ixroza
 			sbyte* nom = stackalloc sbyte[100];
 			Module1.CALCUL_NOM_VOIE(nom, e);
 			this.label1.Text = new string(nom);
-			TEXTE_SI(this.labelType, Module1.TEXTE(ref Module1.M_Type));
-			TEXTE_SI(this.labelFiltre, Module1.TEXTE(ref Module1.M_Filtre));
-			TEXTE_SI(this.checkCompense, Module1.TEXTE(ref Module1.M_Compense));
-			TEXTE_SI(this.button1, Module1.TEXTE(ref Module1.M_Retour));
+			Module1.TEXTE_SI(this.labelType, Module1.TEXTE(ref Module1.M_Type));
+			Module1.TEXTE_SI(this.labelFiltre, Module1.TEXTE(ref Module1.M_Filtre));
+			Module1.TEXTE_SI(this.checkCompense, Module1.TEXTE(ref Module1.M_Compense));
+			Module1.TEXTE_SI(this.button1, Module1.TEXTE(ref Module1.M_Retour));
 			MinFiltre = Module1.cMinFiltreNum;
 			MaxFiltre = Module1.cMaxFiltreNum;
 			switch (Module1.CARTE_ENTREE(e))
@@ -570,15 +570,6 @@ namespace ixroza
 				Module1.MODIF_ENTREE();
 			}
 			this.textBoxResistance.Text = Module1.Config.Shunt[Module1.Entree_Courante].ToString();
-		}
-
-		/// <summary>Keeps the designed text when the message table gives none.</summary>
-		private static void TEXTE_SI(Control Controle, string Texte)
-		{
-			if (Texte != "")
-			{
-				Controle.Text = Texte;
-			}
 		}
 
 		/// <summary>A list line: the table's text, or its number when the table gives none.</summary>

@@ -222,8 +222,8 @@ public unsafe class FichierTests
 				Assert.Equal("Fichier", Champ<ToolStripMenuItem>(f, "fichierToolStripMenuItem").Text);
 				f.Close();
 			}
-			Assert.Equal("File", Form1.LIBELLE("Fichier", "File"));
-			Assert.Equal("Fichier", Form1.LIBELLE("Fichier", ""));
+			Assert.Equal("File", Module1.LIBELLE("Fichier", "File"));
+			Assert.Equal("Fichier", Module1.LIBELLE("Fichier", ""));
 		}
 		finally
 		{
