@@ -5,9 +5,9 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xauth >/dev/null; then
 	apt-get update
-	apt-get install -y mono-devel xvfb
+	apt-get install -y mono-devel xvfb xauth
 fi
 export MONO_IOMAP=all
 
