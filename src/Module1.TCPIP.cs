@@ -21,6 +21,12 @@ internal unsafe partial class Module1
 	internal const int cErrRefus = 4;
 	internal const int cErrOccupe = 5;
 
+	/// <summary>One recorder until the user gives the addresses of several (GesIP).</summary>
+	internal static void InitNombreAppareil()
+	{
+		NombreAppareil = 1;
+	}
+
 	/// <summary>
 	/// Opens the link to recorder NumAppareil at its address in VraiTabIP, unless it is open.
 	/// </summary>

@@ -877,7 +877,7 @@ namespace ixroza {
             this.toolStripLabel1.BackgroundImageLayout=System.Windows.Forms.ImageLayout.Center;
             this.toolStripLabel1.DisplayStyle=System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripLabel1.Font=new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.toolStripLabel1.ForeColor=System.Drawing.SystemColors.WindowText;
+            this.toolStripLabel1.ForeColor=System.Drawing.Color.White;
             this.toolStripLabel1.ImageScaling=System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripLabel1.LinkColor=System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(255)))));
             this.toolStripLabel1.Margin=new System.Windows.Forms.Padding(3, 0, 3, 0);

@@ -39,7 +39,6 @@ internal sealed class Enregistreur : IDisposable
 		Module1.ARRET_TCPIP();
 		Module1.PortTCPIP = (ushort)Port;
 		Module1.MODIF_ADRESSE_IP(0, "127.0.0.1");
-		Module1.NombreAppareil = 1;
 	}
 
 	private int marques;

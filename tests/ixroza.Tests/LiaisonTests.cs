@@ -117,6 +117,7 @@ public class LiaisonTests
 		{
 			f.MOD_REMOTE();
 			Assert.Equal(1, Module1.ModeRemote);
+			Assert.Contains("Stand-in recorder", Fenetre.Champ<ToolStripLabel>(f, "toolStripLabel1").Text);
 			Assert.Equal(1, Fenetre.Champ<Button>(f, "buttonREMOTE").ImageIndex);
 			using (Reponse reponse = new Reponse())
 			{
