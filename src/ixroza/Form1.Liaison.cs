@@ -7,8 +7,8 @@ namespace ixroza
 
 		/// <summary>
 		/// Shows the state in the window: the title (configuration file, "*" once changed), the
-		/// recorder's address, identity and version in the toolbar label, the REMOTE button and
-		/// the colour check mark. Sends nothing.
+		/// recorder's address, identity and version in the toolbar label, the REMOTE button, the
+		/// colour check mark and the A-F letters. Sends nothing.
 		/// </summary>
 		public unsafe void Modif()
 		{
@@ -36,6 +36,7 @@ namespace ixroza
 				buttonREMOTE.Text = bouton;
 			}
 			invertcoulToolStripMenuItem.Checked = Module1.InverseCouleur == 1;
+			LETTRES_BELDANIX();
 			ModifEnCours = 0;
 		}
 

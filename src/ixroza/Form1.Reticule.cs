@@ -22,8 +22,6 @@ namespace ixroza
 			Module1.COHER_RETICULE();
 			MaxMillisec=1;
 			Init_Graphique() ;
-			// Init_Graphique alone does not repaint the pane.
-			pictureBoxFT.Invalidate();
 			Module1.ArretTimer=0;
 		}
 	}

@@ -111,6 +111,7 @@ namespace ixroza
 		private void recupToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			Module1.AFF_RECUP_CONFIG();
+			Init_Graphique();
 		}
 
 
@@ -908,15 +909,14 @@ namespace ixroza
 			graph0.LargeurImage=pictureBoxTEXTE.Width ;
 			
 			graph0.INIT_GRAPH_TXT() ;
+			// Both boxes are invalidated so their Paint handlers draw the new bitmaps.
+			pictureBoxFT.Invalidate();
+			pictureBoxTEXTE.Invalidate() ;
 		}
 		//_______________________________________
 		public void RESIZE_FORM()
 		{
 			Init_Graphique();
-			// Init_Graphique alone does not repaint; both boxes are invalidated so their Paint
-			// handlers draw the new bitmaps.
-			pictureBoxFT.Invalidate();
-			pictureBoxTEXTE.Invalidate() ;
 		}
 		//_______________________________________
 		public void CALCUL_IHM_GRAPHIQUE()
@@ -989,6 +989,7 @@ namespace ixroza
 			// choice shows without a resize.
 			Module1.Num_BELDANIX_TEXTE=NumBELDANIX ;
 			graph0.INIT_GRAPH_TXT() ; 
+			pictureBoxTEXTE.Invalidate();
 			Modif() ;
 
 		}
