@@ -148,11 +148,7 @@ namespace ixroza
 		/// <summary>The title, Enter to start, Escape to close, the typing in the text box.</summary>
 		public void Init()
 		{
-			string titre = Module1.TEXTE(ref Module1.M_Annotation);
-			if (titre != "")
-			{
-				Text = titre;
-			}
+			Module1.TEXTE_SI(this, Module1.TEXTE(ref Module1.M_Annotation));
 			AcceptButton = button1;
 			CancelButton = button2;
 			ActiveControl = textBox1;

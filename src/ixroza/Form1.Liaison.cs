@@ -30,11 +30,7 @@ namespace ixroza
 			}
 			toolStripLabel1.Text = etiquette;
 			buttonREMOTE.ImageIndex = Module1.ModeRemote == 1 ? 1 : 0;
-			string bouton = Module1.ModeRemote == 1 ? Module1.TEXTE(ref Module1.M_ButtonConnectArret) : Module1.TEXTE(ref Module1.M_ButtonConnectValid);
-			if (bouton != "")
-			{
-				buttonREMOTE.Text = bouton;
-			}
+			Module1.TEXTE_SI(buttonREMOTE, Module1.ModeRemote == 1 ? Module1.TEXTE(ref Module1.M_ButtonConnectArret) : Module1.TEXTE(ref Module1.M_ButtonConnectValid));
 			invertcoulToolStripMenuItem.Checked = Module1.InverseCouleur == 1;
 			LETTRES_BELDANIX();
 			ModifEnCours = 0;

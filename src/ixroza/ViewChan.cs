@@ -115,10 +115,7 @@ namespace ixroza
 			string[] titres = { Module1.TEXTE(ref Module1.M_GR_Voie), Module1.TEXTE(ref Module1.M_GR_NomVoie), Module1.TEXTE(ref Module1.M_GR_Validation), Module1.TEXTE(ref Module1.M_GR_Calibre), Module1.TEXTE(ref Module1.M_GR_Zero), Module1.TEXTE(ref Module1.M_GR_Position), Module1.TEXTE(ref Module1.M_GR_Filtre), Module1.TEXTE(ref Module1.M_GR_Type), Module1.TEXTE(ref Module1.M_Couleur) };
 			for (int c = 0; c < titres.Length; c++)
 			{
-				if (titres[c] != "")
-				{
-					this.grille.Columns[c].HeaderText = titres[c];
-				}
+				this.grille.Columns[c].HeaderText = Module1.LIBELLE(this.grille.Columns[c].HeaderText, titres[c]);
 			}
 			CalCulModifEnCours = 1;
 			this.grille.Rows.Clear();

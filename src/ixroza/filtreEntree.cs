@@ -202,21 +202,9 @@ namespace ixroza
 		public unsafe void Init()
 		{
 			CalCulModifEnCours = 1;
-			string texte = Module1.TEXTE(ref Module1.M_SansFiltre);
-			if (texte != "")
-			{
-				this.radioButtonSans.Text = texte;
-			}
-			texte = Module1.TEXTE(ref Module1.M_Retour);
-			if (texte != "")
-			{
-				this.buttonRetour.Text = texte;
-			}
-			texte = Module1.TEXTE(ref Module1.M_Filtre);
-			if (texte != "")
-			{
-				this.Text = texte;
-			}
+			Module1.TEXTE_SI(this.radioButtonSans, Module1.TEXTE(ref Module1.M_SansFiltre));
+			Module1.TEXTE_SI(this.buttonRetour, Module1.TEXTE(ref Module1.M_Retour));
+			Module1.TEXTE_SI(this, Module1.TEXTE(ref Module1.M_Filtre));
 			sbyte e = Module1.Entree_Courante;
 			RADIOS()[Math.Min(Math.Max((int)Module1.Config.Filtre[e], 0), Module1.cFiltreNumerique)].Checked = true;
 			this.textBox1.Text = Module1.Config.FiltreNum[e].ToString();
