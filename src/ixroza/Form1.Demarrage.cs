@@ -12,6 +12,9 @@ namespace ixroza
 		{
 		}
 
+		/// <summary>Held, with MonMutexDemarrage1, by the copy of the program that started.</summary>
+		private FileStream VerrouDemarrage;
+
 		/// <summary>The file that keeps the window context between two starts.</summary>
 		public static string FichierContexte = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ixroza", "contexte.ihm");
 
@@ -22,6 +25,24 @@ namespace ixroza
 			timer1.Enabled = false;
 			Module1.ArretTimer = 1;
 			MonMutexDemarrage1 = new Mutex(true, "ixroza.Demarrage", out premier);
+			if (premier)
+			{
+				// Under Mono a named mutex is seen by its own process only; a lock on a file is
+				// seen by every process, and the system drops it when its process ends.
+				Directory.CreateDirectory(Path.GetDirectoryName(FichierContexte));
+				VerrouDemarrage = new FileStream(FichierContexte + ".verrou", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+				try
+				{
+					VerrouDemarrage.Lock(0, 1);
+				}
+				catch (IOException)
+				{
+					VerrouDemarrage.Dispose();
+					VerrouDemarrage = null;
+					MonMutexDemarrage1.ReleaseMutex();
+					premier = false;
+				}
+			}
 			if (!premier)
 			{
 				MonMutexDemarrage1.Dispose();
@@ -167,6 +188,8 @@ namespace ixroza
 				Module1.ARRET_TCPIP();
 				Module1.FERMER_TEST_TCPIP();
 				SAUVE_CONTEXTE();
+				VerrouDemarrage.Dispose();
+				VerrouDemarrage = null;
 				MonMutexDemarrage1.ReleaseMutex();
 				MonMutexDemarrage1.Dispose();
 				MonMutexDemarrage1 = null;

@@ -1,4 +1,6 @@
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using ixroza;
 using Xunit;
 
@@ -43,6 +45,31 @@ public unsafe class DemarrageTests
 		{
 			Assert.Throws<Form1.DejaDemarre>(() => new Form1());
 			f.Close();
+		}
+	}
+
+	[Fact]
+	public void Une_seconde_copie_du_programme_s_arrete_aussitot()
+	{
+		string maison = Fenetre.Dossier();
+		string verrou = Path.Combine(maison, ".config", "ixroza", "contexte.ihm.verrou");
+		Directory.CreateDirectory(Path.GetDirectoryName(verrou));
+		using (FileStream premier = new FileStream(verrou, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
+		{
+			premier.Lock(0, 1);
+			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + typeof(Form1).Assembly.Location + "\"");
+			info.UseShellExecute = false;
+			info.EnvironmentVariables["HOME"] = maison;
+			info.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(maison, ".config");
+			using (Process seconde = Process.Start(info))
+			{
+				bool finie = seconde.WaitForExit(20000);
+				if (!finie)
+				{
+					seconde.Kill();
+				}
+				Assert.True(finie);
+			}
 		}
 	}
 }
