@@ -13,6 +13,8 @@ namespace ixroza
 		private static void Main(string[] args)
 		{
 			Application.EnableVisualStyles();
+			// The system opens a .spt connection file with this program.
+			Module1.CREATION_CLE(Application.ExecutablePath);
 			Form1 fenetre;
 			try
 			{

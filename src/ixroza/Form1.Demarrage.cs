@@ -58,8 +58,6 @@ namespace ixroza
 				Module1.ConfRetic = &conf->Retic;
 			}
 			LIRE_CONTEXTE();
-			// The system opens a .spt connection file with this program.
-			Module1.CREATION_CLE(Application.ExecutablePath);
 			CHANGE_LANGUE(Module1.ContexteIHM.Langue);
 			INIT_VITESSE();
 			Init_Graphique();
