@@ -21,7 +21,7 @@ public class LiaisonTests
 		using (Enregistreur enregistreur = new Enregistreur())
 		using (Form1 f = Fenetre.Ouvrir())
 		{
-			Module1.MODIF_ADRESSE_IP(0, "10.0.0.9");
+			Module1.MODIF_ADRESSE_IP(0, "127.0.0.9");
 			Module1.ConfPilot.BlocageClavier = 1;
 			Module1.ConfPilot.MiseAHeure = 1;
 			using (Reponse reponse = new Reponse(d => { connex c = d as connex; if (c != null) { Adresse(c, "127", "0", "0", "1"); c.VALID_CONNEX(0); } }))
@@ -96,7 +96,7 @@ public class LiaisonTests
 		Module1.MODIF_ADRESSE_IP(0, "127.0.0.1");
 		Module1.ConfPilot.BlocageClavier = 1;
 		Assert.True(Module1.ECRIRE_SPT(fichier));
-		Module1.MODIF_ADRESSE_IP(0, "10.1.2.3");
+		Module1.MODIF_ADRESSE_IP(0, "127.0.0.3");
 		Module1.ConfPilot = default(tConfPilot);
 		Assert.True(Module1.LIRE_SPT(fichier));
 		using (connex c = new connex())
