@@ -10,6 +10,7 @@ namespace ixroza
     {
         private Button buttonAbort;
         private Button buttonValid;
+        private Button buttonIP;
         private IContainer components;
         private Label label1;
         private MaskedTextBox maskedTextBox1;
@@ -86,6 +87,7 @@ namespace ixroza
             resources = new ComponentResourceManager(typeof(connex));
             this.buttonAbort = new Button();
             this.buttonValid = new Button();
+            this.buttonIP = new Button();
             this.label1 = new Label();
             this.maskedTextBox1 = new MaskedTextBox();
             this.maskedTextBox2 = new MaskedTextBox();
@@ -126,6 +128,16 @@ namespace ixroza
             this.buttonValid.Text = "buttonValid";
             this.buttonValid.UseVisualStyleBackColor = true;
             this.buttonValid.Click += new EventHandler(this.button3_Click);
+            //
+            // buttonIP
+            //
+            this.buttonIP.Location = new Point(108, 106);
+            this.buttonIP.Name = "buttonIP";
+            this.buttonIP.Size = new Size(75, 23);
+            this.buttonIP.TabIndex = 7;
+            this.buttonIP.Text = "IP";
+            this.buttonIP.UseVisualStyleBackColor = true;
+            this.buttonIP.Click += new EventHandler(this.buttonIP_Click);
             //
             // label1
             //
@@ -271,6 +283,7 @@ namespace ixroza
             base.Controls.Add(this.checkBoxBlocage);
             base.Controls.Add(this.buttonValid);
             base.Controls.Add(this.buttonAbort);
+            base.Controls.Add(this.buttonIP);
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
             base.Name = "connex";
             base.ShowIcon = false;
@@ -328,12 +341,12 @@ namespace ixroza
         }
 
         /// <summary>
-        /// No control in InitializeComponent subscribes this handler, so APPEL_IP runs only if it
-        /// is attached elsewhere.
+        /// Opens the addresses of several recorders, then shows the first one again.
         /// </summary>
         private void buttonIP_Click(object sender, EventArgs e)
         {
             this.APPEL_IP();
+            init();
         }
 
         private void toolStripOpen_ItemClicked(object sender, ToolStripItemClickedEventArgs e)

@@ -135,12 +135,18 @@ public class LiaisonTests
 	public void Plusieurs_enregistreurs_sont_lus_chacun()
 	{
 		using (Enregistreur enregistreur = new Enregistreur())
-		using (GesIP g = new GesIP())
+		using (connex c = new connex())
+		using (new Reponse(d =>
 		{
+			GesIP g = (GesIP)d;
 			Fenetre.Champ<RadioButton>(g, "radioButtonPlusieurs").Checked = true;
 			Fenetre.Champ<TextBox>(g, "textBoxIP").Text = "127.0.0.1";
 			g.AJOUT_IP();
 			g.VALID_IP();
+		}))
+		{
+			c.Show();
+			Fenetre.Champ<Button>(c, "buttonIP").PerformClick();
 			Assert.Equal(1, Module1.Def_Plusieur_App);
 			Assert.Equal(2, Module1.NombreAppareil);
 			Assert.Equal(0, Module1.RECUP_CONFIG_APPAREIL());
