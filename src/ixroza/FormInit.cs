@@ -1138,8 +1138,8 @@ namespace ixroza
 		    //**********************************************************
 		    private void button2_Click(System.Object sender, System.EventArgs e)
 		    {
-				  // Closes without calling VALID. The form itself does not roll back changes that
-				  // CHANGE_APPAREIL or CHANGE_CARTE already applied.
+				  // Closes without calling VALID, so what CHANGE_APPAREIL and CHANGE_CARTE chose
+				  // never reaches Config.
 				  Close();
 		    }
 
