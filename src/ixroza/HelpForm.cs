@@ -82,6 +82,7 @@ namespace ixroza
 			this.buttonRetour.Name = "buttonRetour";
 			this.buttonRetour.Size = new System.Drawing.Size(75, 23);
 			this.buttonRetour.TabIndex = 4;
+			this.buttonRetour.Text = "buttonRetour";
 			this.buttonRetour.UseVisualStyleBackColor = true;
 			// 
 			// HelpForm
@@ -112,10 +113,10 @@ namespace ixroza
 		/// </summary>
 		public void Init()
 		{
-			Text = Module1.TEXTE(ref Module1.M_APropos);
-			labelNom.Text = Module1.TEXTE(ref Module1.M_NomLogiciel);
-			labelWeb.Text = Module1.TEXTE(ref Module1.M_ADR_WEB);
-			buttonRetour.Text = Module1.TEXTE(ref Module1.M_Retour);
+			Module1.TEXTE_SI(this, Module1.TEXTE(ref Module1.M_APropos));
+			Module1.TEXTE_SI(labelNom, Module1.TEXTE(ref Module1.M_NomLogiciel));
+			Module1.TEXTE_SI(labelWeb, Module1.TEXTE(ref Module1.M_ADR_WEB));
+			Module1.TEXTE_SI(buttonRetour, Module1.TEXTE(ref Module1.M_Retour));
 			bool repond = Module1.RECUP_CONFIGURATION_APPAREIL(0) == 0;
 			labelVersion.Text = (Module1.TEXTE(ref Module1.M_Version) + " " + Module1.Release + "." + Module1.SousRelease).Trim();
 			if (repond)

@@ -93,6 +93,7 @@ namespace ixroza
 			this.buttonRecup.Name = "buttonRecup";
 			this.buttonRecup.Size = new System.Drawing.Size(75, 23);
 			this.buttonRecup.TabIndex = 4;
+			this.buttonRecup.Text = "buttonRecup";
 			this.buttonRecup.UseVisualStyleBackColor = true;
 			this.buttonRecup.Click += new System.EventHandler(this.buttonRecup_Click);
 			// 
@@ -103,6 +104,7 @@ namespace ixroza
 			this.buttonRetour.Name = "buttonRetour";
 			this.buttonRetour.Size = new System.Drawing.Size(75, 23);
 			this.buttonRetour.TabIndex = 5;
+			this.buttonRetour.Text = "buttonRetour";
 			this.buttonRetour.UseVisualStyleBackColor = true;
 			this.buttonRetour.Click += new System.EventHandler(this.buttonRetour_Click);
 			// 
@@ -147,10 +149,10 @@ namespace ixroza
 		/// <summary>Captions, and the recordings listed from Module1.ListeREC ("name size" lines).</summary>
 		public void Init()
 		{
-			Text = Module1.TEXTE(ref Module1.M_RecupRec);
-			labelChoix.Text = Module1.TEXTE(ref Module1.M_ChoixRecupFichier);
-			buttonRecup.Text = Module1.TEXTE(ref Module1.M_Recuperation);
-			buttonRetour.Text = Module1.TEXTE(ref Module1.M_Retour);
+			Module1.TEXTE_SI(this, Module1.TEXTE(ref Module1.M_RecupRec));
+			Module1.TEXTE_SI(labelChoix, Module1.TEXTE(ref Module1.M_ChoixRecupFichier));
+			Module1.TEXTE_SI(buttonRecup, Module1.TEXTE(ref Module1.M_Recuperation));
+			Module1.TEXTE_SI(buttonRetour, Module1.TEXTE(ref Module1.M_Retour));
 			foreach (string ligne in Module1.ListeREC.Split('\n'))
 			{
 				string[] mots = ligne.Trim().Split(' ');

@@ -94,9 +94,17 @@ public unsafe class FichierTests
 		using (Form1 f = Fenetre.Ouvrir())
 		{
 			string[] liste = null;
-			Fermer(d => liste = d.Controls.OfType<ListBox>().Single().Items.Cast<string>().ToArray());
+			string[] boutons = null;
+			Fermer(d =>
+			{
+				liste = d.Controls.OfType<ListBox>().Single().Items.Cast<string>().ToArray();
+				boutons = d.Controls.OfType<Button>().Select(b => b.Text).ToArray();
+			});
 			f.APPEL_FICHIER_REC();
 			Assert.Equal(new[] { "REC0001.rec 3000", "REC0002.rec 70000" }, liste);
+			// The message tables are empty: each button keeps its designed caption.
+			Assert.Equal(2, boutons.Length);
+			Assert.All(boutons, b => Assert.NotEqual("", b));
 			Assert.Contains("ordre: LISTE", enregistreur.Journal());
 			f.Close();
 		}
@@ -167,6 +175,7 @@ public unsafe class FichierTests
 			Assert.Contains("3.1", textes);
 			Assert.Contains("Stand-in recorder 2", textes);
 			Assert.Contains("1.4", textes);
+			Assert.NotEqual("", h.Controls.OfType<Button>().Single().Text);
 		}
 		// The Aide test entry: no picture is ready to print directly.
 		Module1.TEST_PRINT_PICT();
