@@ -185,6 +185,8 @@ public unsafe class FichierTests
 	[Fact]
 	public void La_mise_a_jour_passe_le_logiciel_puis_redemarre_l_enregistreur()
 	{
+		// The product version names the folder of logiciel.bin: no source revision, so the README's folder holds.
+		Assert.Equal("1.0.0", typeof(Form1).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion);
 		string logiciel = Module1.FICHIER_LOGICIEL();
 		File.WriteAllBytes(logiciel, new byte[10000]);
 		try
