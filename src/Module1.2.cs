@@ -164,7 +164,7 @@ internal partial class Module1
 			registryKey = Registry.ClassesRoot.CreateSubKey("filespt\\shell\\open\\command");
 			if (registryKey != null)
 			{
-				string value = Appli + " %1";
+				string value = "\"" + Appli + "\" \"%1\"";
 				registryKey.SetValue("", value, RegistryValueKind.String);
 				registryKey.Close();
 			}
@@ -284,9 +284,9 @@ internal partial class Module1
 	internal static unsafe void ELIM_CAR(sbyte* Message, sbyte Car)
 	{
 		// Stops at index 0, so the first character is never removed even if it matches. An empty
-		// string would start at -1 and read before the buffer.
+		// string starts at -1 and is left as it is.
 		sbyte b = (sbyte)(strlen(Message) - 1);
-		while (Message[b] == Car && b != 0)
+		while (b > 0 && Message[b] == Car)
 		{
 			Message[b] = 0;
 			b -= 1;
@@ -315,9 +315,9 @@ internal partial class Module1
 
 	internal static unsafe void AJOUT_BLANC_DEBUT(sbyte* Message)
 	{
-		// Starts one past the terminator, so the shift also moves the NUL. The sbyte index limits
-		// this to texts shorter than about 126 characters.
-		sbyte b = (sbyte)(strlen(Message) + 1);
+		// Starts at the terminator, so the shift also moves the NUL. The sbyte index limits this
+		// to texts of up to 127 characters.
+		sbyte b = (sbyte)strlen(Message);
 		while (b >= 0)
 		{
 			Message[b + 1] = Message[b];
@@ -778,8 +778,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Non-finite values become 1, magnitudes are capped at 1e15, and the sign is put back
-	/// afterwards.
+	/// Non-finite values become 1, magnitudes are capped at 1e15, those below 1e-15 become 0, and
+	/// the sign is put back afterwards.
 	/// </summary>
 	internal static unsafe void COHER_FLOAT(float* Float)
 	{
@@ -800,7 +800,7 @@ internal partial class Module1
 		}
 		if (num < 1E-15)
 		{
-			*Float = 0f;
+			num = 0.0;
 		}
 		*Float = (float)((double)(float)num * (double)b);
 	}

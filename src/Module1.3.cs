@@ -272,7 +272,7 @@ internal partial class Module1 {
     {
         int* pCouleur;
         pCouleur = Couleur;
-        *pCouleur = (((*Couleur)) | Bleu);
+        *pCouleur = (((((*Couleur)) & (((int)(~global::Module1.blue_mask))))) | (((int)((Bleu << global::Module1.blue_shift)))));
     }
 
     /// <summary>

@@ -39,6 +39,16 @@ public unsafe class DemarrageTests
 	}
 
 	[Fact]
+	public void Les_fichiers_spt_s_ouvrent_avec_le_programme_meme_sous_un_chemin_a_espaces()
+	{
+		Module1.CREATION_CLE("/opt/mon dossier/ixroza.exe");
+		using (Microsoft.Win32.RegistryKey cle = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("filespt\\shell\\open\\command"))
+		{
+			Assert.Equal("\"/opt/mon dossier/ixroza.exe\" \"%1\"", cle.GetValue(""));
+		}
+	}
+
+	[Fact]
 	public void Une_seconde_copie_ne_demarre_pas()
 	{
 		using (Form1 f = Fenetre.Ouvrir())

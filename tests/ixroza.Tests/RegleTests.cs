@@ -56,11 +56,35 @@ public unsafe class RegleTests
 		Module1.CHANGE_ROUGE(&couleur, 0x12);
 		Module1.CHANGE_VERT(&couleur, 0x34);
 		Assert.Equal(0x123400, couleur);
+		Module1.CHANGE_BLEU(&couleur, 0x0F);
+		Module1.CHANGE_BLEU(&couleur, 0x30);
+		Assert.Equal(0x123430, couleur);
 		Assert.Equal(0x12, Module1.RECUP_COULEUR_ROUGE(couleur));
 		Module1.InverseCouleur = 0;
 		Assert.Equal(unchecked((int)0xFFFFFFFF), Module1.RECUP_COULEUR(Module1.WHITE));
 		Module1.InverseCouleur = 1;
 		Assert.Equal(unchecked((int)0xFF000000), Module1.RECUP_COULEUR(Module1.WHITE));
 		Module1.InverseCouleur = 0;
+	}
+
+	[Fact]
+	public void Les_textes_se_centrent_et_s_ebarbent_dans_leur_tampon()
+	{
+		sbyte* tampon = stackalloc sbyte[12];
+		for (int i = 0; i < 12; i++)
+		{
+			tampon[i] = (sbyte)(0x50 + i);
+		}
+		// Six characters and the terminator: the byte after them stays as it was.
+		Module1.COPIE_TEXTE(tampon, " ab ", 8);
+		Module1.JUSTIF_CENTRE(tampon, 6);
+		Assert.Equal("  ab  ", new string(tampon));
+		Assert.Equal(0x57, tampon[7]);
+		// An empty text stays empty; the blank before it is neither read nor cleared.
+		tampon[0] = 65;
+		tampon[1] = 32;
+		tampon[2] = 0;
+		Module1.ELIM_BLANC(tampon + 2);
+		Assert.Equal(32, tampon[1]);
 	}
 }
