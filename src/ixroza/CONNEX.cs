@@ -30,11 +30,12 @@ namespace ixroza
 
         public void APPEL_IP()
         {
-            // The address dialog is shown modally and blocks until closed; it is not disposed
+            // The address dialog is shown modally and blocks until closed; it is disposed
             // afterwards.
             GesIP gp = null;
             gp = new GesIP();
             gp.ShowDialog();
+            gp.Dispose();
         }
 
         public connex()

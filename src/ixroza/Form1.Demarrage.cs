@@ -223,14 +223,6 @@ namespace ixroza
 
 		private void LIBERE_GRAPHE_FT()
 		{
-			if (grapheFT.gp != null)
-			{
-				grapheFT.gp.Dispose();
-			}
-			if (grapheFT.NewBitmap != null)
-			{
-				grapheFT.NewBitmap.Dispose();
-			}
 			grapheFT.Dispose();
 		}
 

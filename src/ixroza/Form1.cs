@@ -689,11 +689,13 @@ namespace ixroza
 				{	
 					c1=new connex();
 					c1.ShowDialog();
+					c1.Dispose();
 				}
 				else 
 				{
 					f3=new GesIP() ;
 					f3.ShowDialog() ;
+					f3.Dispose();
 				}
 				// Modif runs only after one of the two dialogs has closed, not on the refused
 				// path.
@@ -710,6 +712,7 @@ namespace ixroza
 			MaxMillisec=6;//pour éviter envoi de commandes pendant la config ihm
 			f1 = new FormInit();
 			f1.ShowDialog() ;
+			f1.Dispose();
 			MaxMillisec=1;
 		}
 		//_______________________________________
@@ -778,12 +781,13 @@ namespace ixroza
 			MaxMillisec=6;//pour éviter envoi de commandes pendant la config ihm
 			d1=new Declench();
 			d1.ShowDialog() ;
-			// Unlike the channel forms, this dialog is not disposed here after use.
+			// As for the channel forms, the result is read before the dialog is disposed.
 			if (d1.OnAModifierLaConfig == 1) 
 			{
 				Module1.ValiditeConfig=2;
 				Modif() ; 
 			}
+			d1.Dispose();
 		MaxMillisec=1;
 		Init_Graphique() ;
 			Module1.ArretTimer=0;
@@ -845,15 +849,18 @@ namespace ixroza
 				sw.WriteLine("ftp -n <\"" + repertoireTemp + "\""); 
 			sw.Close();
 			System.Diagnostics.Process p = new System.Diagnostics.Process();
+			p.StartInfo.FileName=fichier;
+			p.StartInfo.UseShellExecute=false;
 			p.StartInfo.CreateNoWindow=true;
 			// Where no program runs a batch file (Mono on Linux), the upgrade goes on without it.
 			try
 			{
-				System.Diagnostics.Process.Start(fichier) ;
+				p.Start() ;
 			}
 			catch (System.ComponentModel.Win32Exception)
 			{
 			}
+			p.Dispose();
 
 			// The upgrade result: 0 means success, any other value is reported as an error.
 			int rep= Module1.APPEL_RELEASE_LOGICIEL();
@@ -1016,18 +1023,18 @@ namespace ixroza
 			    printDocument1.DefaultPageSettings.Landscape=true;
 			
 			sbyte err=0 ;
-				// Any exception from the dialog or from printing is caught here and only sets err,
-				// so no message reaches the user.
+				// Any exception from the dialog or from printing is caught here, sets err and is
+				// reported to the user.
 				try {
 					if (printDialog1.ShowDialog() == DialogResult.OK)
 					{
 						printDocument1.Print();
 					}
 				}
-				catch (System.Exception) 
+				catch (System.Exception ex) 
 				{
 					err=1 ; 
-					
+					MessageBox.Show("Print ERROR: " + ex.Message, " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				}
 		}
 

@@ -142,10 +142,11 @@ namespace ixroza
 				  }
 
 				  // Under remote control every change is refused and
-				  // Module1.AFF_CHG_REMOTE_IMPOSSIBLE is called. The refusal does not undo the
-				  // radio button, so the check mark can differ from the stored setting.
+				  // Module1.AFF_CHG_REMOTE_IMPOSSIBLE is called. init then checks again the
+				  // radio buttons of the stored setting.
 				  if (Module1.ModeRemote == 1) {
 					  Module1.AFF_CHG_REMOTE_IMPOSSIBLE();
+					  init();
 					  ModifPossible_Result = 0;
 					  return ModifPossible_Result;
 				  }

@@ -223,11 +223,12 @@ namespace ixroza
 		/// <summary>
 		/// ZorR is 0 for the range unit and anything else for the zero unit. The exponent is the
 		/// list index plus the first exponent offered, so index 2 with DebutExpoRange -3 gives
-		/// ExpoRange -1. A SelectedIndex of -1 also shifts the exponent down by one.
+		/// ExpoRange -1. A SelectedIndex of -1 (the list cleared or an unknown text typed) keeps the
+		/// unit as it was.
 		/// </summary>
 		public void MODIF_UNITE_RZ(sbyte ZorR)
 		{
-			if (CalCulModifEnCours == 1)
+			if (CalCulModifEnCours == 1 || (ZorR == 0 ? this.comboBoxUnitRange : this.comboBoxUnitZero).SelectedIndex < 0)
 			{
 				return ;
 			}

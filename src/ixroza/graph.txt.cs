@@ -37,6 +37,7 @@ namespace ixroza
 
             Str = new SolidBrush(CouleurFond);
             g.FillRectangle(Str, X, Y, X1, Y1);
+            Str.Dispose();
         }
 
     }

@@ -49,6 +49,7 @@ namespace ixroza
 			double unite;
 			string nomUnite;
 			UNITE_TEMPS(BDT_Division, out unite, out nomUnite);
+			SB?.Dispose();
 			SB = new SolidBrush(Color.FromArgb(Module1.RECUP_COULEUR(SavConf->CouleurGrille)));
 			CurseurY = DebutScrollY + ScrollY;
 			float temps = DebutTemps - PremiereDiv;

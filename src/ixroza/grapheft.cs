@@ -77,6 +77,7 @@ namespace ixroza
             // The channel colour is read from a per-entry table in the configuration block,
             // indexed by Entree.
             Color c_Couleur = Color.FromArgb(Module1.RECUP_COULEUR(*(((int*)SavConf) + 1046 + Entree * 1)));
+            SB?.Dispose();
             SB = new SolidBrush(c_Couleur);
             NUMERIQUE = 1;
             J = Entree;
@@ -244,6 +245,7 @@ namespace ixroza
             float i;
             Str = new SolidBrush(Color.FromArgb(Module1.RECUP_COULEUR(*(int*)((byte*)SavConf + 12000))));
             gp.FillRectangle(Str, 0, 0, LargeurImage, HauteurImage);
+            Str.Dispose();
             PenBarre = new Pen(Color.FromArgb(Module1.RECUP_COULEUR(*(int*)((byte*)SavConf + 12004))), 1.0f);
             int nb_tconfig;
 
@@ -321,6 +323,7 @@ namespace ixroza
                     gp.DrawLine(PenBarre, DebutScrollX, pos, DebutScrollX + ScrollX, pos);
                 }
             }
+            PenBarre.Dispose();
         }
 
         public void RESIZE()
@@ -330,6 +333,10 @@ namespace ixroza
             if ((LargeurImage > 0) && (HauteurImage > 0))
             {
                 // 32 bits: Mono's libgdiplus draws nothing for a 24-bit bitmap painted at its own size.
+                // The surface of the former size is released first.
+                gp?.Dispose();
+                NewBitmap?.Dispose();
+                FontBaseDetemps?.Dispose();
                 NewBitmap = new Bitmap(LargeurImage, HauteurImage, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
                 InitialiserSurface();
             }
@@ -404,6 +411,11 @@ namespace ixroza
             if (DisposerGeree)
             {
                 cwf();
+                gp?.Dispose();
+                FontBaseDetemps?.Dispose();
+                NewBitmap?.Dispose();
+                SB?.Dispose();
+                penFond?.Dispose();
             }
         }
 

@@ -103,6 +103,9 @@ public unsafe class VoieTests
 			c.textBoxZero.Text = "-9000";
 			unites.SelectedIndex = 2;
 			Assert.Equal(Module1.TabMaxRange[Module1.cTension], Module1.Config.Range[1]);
+			// With no unit selected (the list's text cleared), the unit stays.
+			unites.SelectedIndex = -1;
+			Assert.Equal(2 + c.DebutExpoRange, c.ExpoRange);
 			Assert.Equal(Module1.TabMinZero[Module1.cTension], Module1.Config.Zero[1]);
 			Assert.Equal(Module1.Config.Range[1], Module1.RangeIHM);
 		}
