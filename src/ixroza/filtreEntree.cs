@@ -36,7 +36,7 @@ namespace ixroza
 		/// <summary>
 		/// Nettoyage des ressources utilisées.
 		/// </summary>
-		private void cwd()
+		private void DisposeComponents()
 		{
 			// components can be null here.
 			if( components != null )
@@ -181,7 +181,7 @@ namespace ixroza
 			{
 				try
 				{
-					cwd();
+					DisposeComponents();
 				}
 				finally
 				{
