@@ -2,7 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Resources;
+using vc_attributes;
 internal partial class Module1 {
     /// <summary>
     /// The Init* methods each copy one value into one static field, so the fields hold nothing
@@ -10,52 +12,52 @@ internal partial class Module1 {
     /// </summary>
     internal static void InitCopy1()
     {
-        global::Module1.doubleValue1 = global::Module1.doubleValue2;
+        doubleValue1 = doubleValue2;
     }
 
     internal static void InitYes1()
     {
-        global::Module1.yesNoMaybe24 = global::vc_attributes.YesNoMaybe.Yes;
+        yesNoMaybe24 = YesNoMaybe.Yes;
     }
 
     internal static void InitNo1()
     {
-        global::Module1.yesNoMaybe23 = global::vc_attributes.YesNoMaybe.No;
+        yesNoMaybe23 = YesNoMaybe.No;
     }
 
     internal static void InitMaybe1()
     {
-        global::Module1.yesNoMaybe22 = global::vc_attributes.YesNoMaybe.Maybe;
+        yesNoMaybe22 = YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess1()
     {
-        global::Module1.accessType32 = global::vc_attributes.AccessType.NoAccess;
+        accessType32 = AccessType.NoAccess;
     }
 
     internal static void InitRead1()
     {
-        global::Module1.accessType31 = global::vc_attributes.AccessType.Read;
+        accessType31 = AccessType.Read;
     }
 
     internal static void InitWrite1()
     {
-        global::Module1.accessType30 = global::vc_attributes.AccessType.Write;
+        accessType30 = AccessType.Write;
     }
 
     internal static void InitReadWrite1()
     {
-        global::Module1.accessType29 = global::vc_attributes.AccessType.ReadWrite;
+        accessType29 = AccessType.ReadWrite;
     }
 
     internal static void InitInfinity1()
     {
-        global::Module1.doubleValue4 = double.PositiveInfinity;
+        doubleValue4 = double.PositiveInfinity;
     }
 
     internal static void InitInfinityCopy1()
     {
-        global::Module1.doubleValue3 = global::Module1.doubleValue4;
+        doubleValue3 = doubleValue4;
     }
 
     /// <summary>
@@ -64,7 +66,7 @@ internal partial class Module1 {
     /// </summary>
     internal static void INIT_GLOBAL()
     {
-        foreach (global::System.Reflection.MethodInfo methode in typeof(global::Module1).GetMethods(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic))
+        foreach (MethodInfo methode in typeof(Module1).GetMethods(BindingFlags.Static | BindingFlags.NonPublic))
         {
             if (methode.Name.StartsWith("Init") && methode.GetParameters().Length == 0)
             {
@@ -100,62 +102,62 @@ internal partial class Module1 {
 
     internal static void InitYes2()
     {
-        global::Module1.yesNoMaybe27 = global::vc_attributes.YesNoMaybe.Yes;
+        yesNoMaybe27 = YesNoMaybe.Yes;
     }
 
     internal static void InitNo2()
     {
-        global::Module1.yesNoMaybe26 = global::vc_attributes.YesNoMaybe.No;
+        yesNoMaybe26 = YesNoMaybe.No;
     }
 
     internal static void InitMaybe2()
     {
-        global::Module1.yesNoMaybe25 = global::vc_attributes.YesNoMaybe.Maybe;
+        yesNoMaybe25 = YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess2()
     {
-        global::Module1.accessType36 = global::vc_attributes.AccessType.NoAccess;
+        accessType36 = AccessType.NoAccess;
     }
 
     internal static void InitRead2()
     {
-        global::Module1.accessType35 = global::vc_attributes.AccessType.Read;
+        accessType35 = AccessType.Read;
     }
 
     internal static void InitWrite2()
     {
-        global::Module1.accessType34 = global::vc_attributes.AccessType.Write;
+        accessType34 = AccessType.Write;
     }
 
     internal static void InitReadWrite2()
     {
-        global::Module1.accessType33 = global::vc_attributes.AccessType.ReadWrite;
+        accessType33 = AccessType.ReadWrite;
     }
 
     internal static void InitInfinity2()
     {
-        global::Module1.doubleValue6 = double.PositiveInfinity;
+        doubleValue6 = double.PositiveInfinity;
     }
 
     internal static void InitInfinityCopy2()
     {
-        global::Module1.doubleValue5 = global::Module1.doubleValue6;
+        doubleValue5 = doubleValue6;
     }
 
     internal static void InitV_LOG_EPA()
     {
-        global::Module1.V_LOG_EPA = global::Module1.azp;
+        V_LOG_EPA = azp;
     }
 
     internal static void InitM_Entree()
     {
-        global::Module1.M_Entree = global::Module1.azq;
+        M_Entree = azq;
     }
 
     internal static void InitM_Fonc()
     {
-        global::Module1.M_Fonc = global::Module1.azr;
+        M_Fonc = azr;
     }
 
     internal static void INIT_SCROLL()
@@ -170,16 +172,15 @@ internal partial class Module1 {
     internal static sbyte FLOAT_EGAL(float F1, float F2)
     {
         sbyte egal;
-        if ((global::Module1.fabs((float)((double)F1 - (double)F2)) < 1E-10))
+        if (fabs((float)((double)F1 - (double)F2)) < 1E-10)
         {
-            egal = (sbyte)1;
+            egal = 1;
         }
         else
         {
-            egal = (sbyte)0;
+            egal = 0;
         }
-        sbyte resultat = egal;
-        return resultat;
+        return egal;
     }
 
     /// <summary>
@@ -187,7 +188,7 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void setmem(void* dest, uint length, sbyte value)
     {
-        global::Module1.memset(dest, value, length);
+        memset(dest, value, length);
     }
 
     internal static void ENVXIL_TRIGGER(sbyte Numero, sbyte Entree, ushort ValCNA)
@@ -212,8 +213,7 @@ internal partial class Module1 {
 
     internal static float RECUP_TENSION_DU_THERMOCOUPLE(float Valeur, sbyte Entree)
     {
-        float tension = 0f;
-        return tension;
+        return 0f;
     }
 
     /// <summary>
@@ -221,8 +221,8 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void CALCUL_NOM_VOIE(sbyte* Message, sbyte Entree)
     {
-        global::Module1.TR_NOM_VOIE(Message, Entree);
-        global::Module1.ELIM_BLANC(Message);
+        TR_NOM_VOIE(Message, Entree);
+        ELIM_BLANC(Message);
     }
 
     /// <summary>
@@ -231,13 +231,13 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void CALCUL_NUMERO_VOIE(sbyte* Mess, sbyte Entree)
     {
-        if (((global::Module1.TypeGraphique == 0) && (global::Module1.VALID_VOIE_EPA(Entree) == 0)))
+        if ((TypeGraphique == 0) && (VALID_VOIE_EPA(Entree) == 0))
         {
-            global::Module1.TR_NOM_VOIE(Mess, Entree);
+            TR_NOM_VOIE(Mess, Entree);
         }
         else
         {
-            global::Module1.Mess_Voie(Mess, Entree);
+            Mess_Voie(Mess, Entree);
         }
     }
 
@@ -247,32 +247,27 @@ internal partial class Module1 {
     /// </summary>
     internal static short RECUP_COULEUR_BLEU(int Couleur)
     {
-        short bleu = (short)(Couleur & 255);
-        return bleu;
+        return (short)(Couleur & 255);
     }
 
     internal static short RECUP_COULEUR_VERT(int Couleur)
     {
-        short vert = (short)((Couleur >> 8) & 255);
-        return vert;
+        return (short)((Couleur >> 8) & 255);
     }
 
     internal static short RECUP_COULEUR_ROUGE(int Couleur)
     {
-        short rouge = (short)((Couleur >> 16) & 255);
-        return rouge;
+        return (short)((Couleur >> 16) & 255);
     }
 
     internal static void InitM_Recycled()
     {
-        global::Module1.M_Recycled = global::Module1.azv;
+        M_Recycled = azv;
     }
 
     internal unsafe static void CHANGE_BLEU(int* Couleur, short Bleu)
     {
-        int* pCouleur;
-        pCouleur = Couleur;
-        *pCouleur = (((((*Couleur)) & (((int)(~global::Module1.blue_mask))))) | (((int)((Bleu << global::Module1.blue_shift)))));
+        *Couleur = (*Couleur & (int)~blue_mask) | (Bleu << blue_shift);
     }
 
     /// <summary>
@@ -282,9 +277,7 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void CHANGE_VERT(int* Couleur, short Vert)
     {
-        int* pCouleur;
-        pCouleur = Couleur;
-        *pCouleur = (((((*Couleur)) & (((int)(~global::Module1.green_mask))))) | (((int)((Vert << global::Module1.green_shift)))));
+        *Couleur = (*Couleur & (int)~green_mask) | (Vert << green_shift);
     }
 
     /// <summary>
@@ -292,9 +285,7 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void CHANGE_ROUGE(int* Couleur, short Rouge)
     {
-        int* pCouleur;
-        pCouleur = Couleur;
-        *pCouleur = (((((*Couleur)) & (((int)(~global::Module1.red_mask))))) | (((int)((Rouge << global::Module1.red_shift)))));
+        *Couleur = (*Couleur & (int)~red_mask) | (Rouge << red_shift);
     }
 
     /// <summary>
@@ -304,19 +295,19 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void INIT_COUL()
     {
-        global::Module1.blue_mask = 255;
-        global::Module1.green_mask = 65280;
-        global::Module1.red_mask = 16711680;
-        global::Module1.red_shift = 16;
-        global::Module1.green_shift = 8;
-        global::Module1.blue_shift = 0;
-        global::Module1.cMaxBleu = 255;
-        global::Module1.cMaxRouge = 255;
-        global::Module1.cMaxVert = 255;
-        global::Module1.cPosBleu = 0;
-        global::Module1.cPosVert = 256;
-        global::Module1.cPosRouge = 65536;
-        global::Module1.DEFINI_COULEUR();
+        blue_mask = 255;
+        green_mask = 65280;
+        red_mask = 16711680;
+        red_shift = 16;
+        green_shift = 8;
+        blue_shift = 0;
+        cMaxBleu = 255;
+        cMaxRouge = 255;
+        cMaxVert = 255;
+        cPosBleu = 0;
+        cPosVert = 256;
+        cPosRouge = 65536;
+        DEFINI_COULEUR();
     }
 
     /// <summary>
@@ -327,7 +318,7 @@ internal partial class Module1 {
     internal static int RECUP_COULEUR(int Couleur)
     {
         int resultat;
-        if ((global::Module1.InverseCouleur == (sbyte)1))
+        if (InverseCouleur == 1)
         {
             resultat = (~Couleur) | (-16777216);
         }
@@ -344,8 +335,7 @@ internal partial class Module1 {
     /// </summary>
     internal static int CALCUL_COULEUR(int Couleur)
     {
-        int resultat = (Couleur & 16777215);
-        return resultat;
+        return (Couleur & 16777215);
     }
 
     /// <summary>
@@ -359,7 +349,7 @@ internal partial class Module1 {
         string separateur = null;
         try
         {
-            separateur = global::System.Windows.Forms.Application.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            separateur = Application.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             // Both marks are rewritten to the culture's separator, so a thousands separator is
             // also treated as a decimal mark. For example "1,5" and "1.5" both read as 1.5.
             stringVal = stringVal.Replace(".", separateur);
@@ -368,20 +358,20 @@ internal partial class Module1 {
             stringVal = stringVal.Replace("z", " ");
             stringVal = stringVal.Replace("Ω", " ");
             stringVal = stringVal.Replace("V", " ");
-            *doubleVal = global::System.Convert.ToDouble(stringVal);
-            resultat = (sbyte)1;
+            *doubleVal = Convert.ToDouble(stringVal);
+            resultat = 1;
         }
-        catch (global::System.OverflowException)
+        catch (OverflowException)
         {
-            resultat = (sbyte)0;
+            resultat = 0;
         }
-        catch (global::System.FormatException)
+        catch (FormatException)
         {
-            resultat = (sbyte)0;
+            resultat = 0;
         }
-        catch (global::System.ArgumentException)
+        catch (ArgumentException)
         {
-            resultat = (sbyte)0;
+            resultat = 0;
         }
         return resultat;
     }
@@ -395,20 +385,20 @@ internal partial class Module1 {
         sbyte resultat;
         try
         {
-            *Valeur = global::System.Convert.ToInt16(stringVal);
-            resultat = (sbyte)1;
+            *Valeur = Convert.ToInt16(stringVal);
+            resultat = 1;
         }
-        catch (global::System.OverflowException)
+        catch (OverflowException)
         {
-            resultat = (sbyte)0;
+            resultat = 0;
         }
-        catch (global::System.FormatException)
+        catch (FormatException)
         {
-            resultat = (sbyte)0;
+            resultat = 0;
         }
-        catch (global::System.ArgumentException)
+        catch (ArgumentException)
         {
-            resultat = (sbyte)0;
+            resultat = 0;
         }
         return resultat;
     }
@@ -486,12 +476,12 @@ internal partial class Module1 {
 
     internal static void InitM_J()
     {
-        global::Module1.M_J = global::Module1.azy;
+        M_J = azy;
     }
 
     /// <summary>
-    /// Decodes a 16-character logic trigger pattern into two bit masks in the structure: the int at
-    /// offset 0 holds the required levels, and the int at offset 4 marks the don't-care channels.
+    /// Decodes a 16-character logic trigger pattern into two bit masks in the structure: Niveau
+    /// holds the required levels, and Indifferent marks the don't-care channels.
     /// Bit n corresponds to the n-th pattern character, so the first character maps to bit 0.
     /// </summary>
     internal unsafe static void CALCUL_TRIG(tTrigLog* TriLog, sbyte* BufferNom)
@@ -501,14 +491,14 @@ internal partial class Module1 {
             ushort Bit = 1;
             sbyte i = 0;
             sbyte NumTrig = 0;
-            while ((i < 16))
+            while (i < 16)
             {
                 // A single space before a character is skipped, which lets the pattern be grouped
                 // with spaces. Each skip moves the read position one further, so the source buffer
                 // must hold 16 pattern characters plus any separators.
                 sbyte Res = *(BufferNom + NumTrig);
                 NumTrig = (sbyte)(NumTrig + 1);
-                if ((Res == 32))
+                if (Res == 32)
                 {
                     Res = *(BufferNom + NumTrig);
                     NumTrig = (sbyte)(NumTrig + 1);
@@ -517,19 +507,19 @@ internal partial class Module1 {
                 {
                     // '0' clears the level bit and the don't-care bit, so the channel must be low.
                     case 48:
-                        *((int*)((long)TriLog + 0L)) = (((*((int*)((long)TriLog + 0L)))) & (((int)(~Bit))));
-                        *((int*)((long)TriLog + 4L)) = (((*((int*)((long)TriLog + 4L)))) & (((int)(~Bit))));
+                        TriLog->Niveau &= ~Bit;
+                        TriLog->Indifferent &= ~Bit;
                         break;
                     // '1' sets the level bit and clears the don't-care bit, so the channel must be
                     // high.
                     case 49:
-                        *((int*)((long)TriLog + 0L)) = (((*((int*)((long)TriLog + 0L)))) | Bit);
-                        *((int*)((long)TriLog + 4L)) = (((*((int*)((long)TriLog + 4L)))) & (((int)(~Bit))));
+                        TriLog->Niveau |= Bit;
+                        TriLog->Indifferent &= ~Bit;
                         break;
                     // Any other character only sets the don't-care bit and leaves the level bit as
                     // it was. For example "01X" gives level bits 0b010 and don't-care bits 0b100.
                     default:
-                        *((int*)((long)TriLog + 4L)) = (((*((int*)((long)TriLog + 4L)))) | Bit);
+                        TriLog->Indifferent |= Bit;
                         break;
                 }
                 Bit = (ushort)(Bit << 1);
@@ -540,8 +530,8 @@ internal partial class Module1 {
 
     /// <summary>
     /// Builds the inverse text of CALCUL_TRIG from the trigger structure: one character per logic
-    /// channel, up to cVoieLogMax, starting at bit 0. The int at offset 88 supplies levels, and the
-    /// int at offset 92 supplies the edge or don't-care marks.
+    /// channel, up to cVoieLogMax, starting at bit 0. Logique.Niveau supplies levels, and
+    /// Logique.Indifferent supplies the edge or don't-care marks.
     /// </summary>
     internal unsafe static void CALCUL_TRIG_TEXTE(sbyte* Message, tTrigger* Trigger)
     {
@@ -550,10 +540,10 @@ internal partial class Module1 {
             *Message = 0;
             // Only the low 16 bits of each mask are kept, so channels beyond 16 always come out as
             // '0'.
-            ushort Tmp = (ushort)(*((int*)((long)Trigger + 88L)));
-            ushort TmpFront = (ushort)(*((int*)((long)Trigger + 92L)));
-            byte i = (byte)0;
-            while ((i < global::Module1.cVoieLogMax))
+            ushort Tmp = (ushort)Trigger->Logique.Niveau;
+            ushort TmpFront = (ushort)Trigger->Logique.Indifferent;
+            byte i = 0;
+            while (i < cVoieLogMax)
             {
                 sbyte Test = (sbyte)(Tmp & 1);
                 sbyte TestFront = (sbyte)(TmpFront & 1);
@@ -561,13 +551,13 @@ internal partial class Module1 {
                 TmpFront = (ushort)(TmpFront >> 1);
                 // A set bit in the second mask outranks the level and shows as 'X'; otherwise the
                 // level shows as '0' or '1'. For example levels 0b01 with mask 0b10 give "1X".
-                if ((TestFront == 1))
+                if (TestFront == 1)
                 {
                     Test = 88;
                 }
                 else
                 {
-                    if ((Test == 0))
+                    if (Test == 0)
                     {
                         Test = 48;
                     }
@@ -576,7 +566,7 @@ internal partial class Module1 {
                         Test = 49;
                     }
                 }
-                global::Module1.AJOUT_CAR(Message, Test);
+                AJOUT_CAR(Message, Test);
                 i = (byte)(i + 1);
             }
         }
@@ -590,29 +580,29 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static sbyte COHER_ADR_IP(sbyte* Message)
     {
-        sbyte Erreur = (sbyte)0;
+        sbyte Erreur = 0;
         int Position = 0;
-        while ((Position < 3))
+        while (Position < 3)
         {
             sbyte Car = *(Message + Position);
-            if ((Car < 48 || Car > 57))
+            if (Car < 48 || Car > 57)
             {
-                *(Message + Position) = (sbyte)48;
-                Erreur = (sbyte)1;
+                *(Message + Position) = 48;
+                Erreur = 1;
             }
             Position = Position + 1;
         }
         // The three characters are read as a decimal number from 0 to 999; anything above 255 is
         // replaced by the text "255", so the field is clamped rather than rejected. For example
         // "300" becomes "255" and the error flag is set.
-        if ((((((*Message) - 48) * 100) + ((*(Message + 1)) - 48) * 10 + ((*(Message + 2)) - 48)) > 255))
+        if (((((*Message) - 48) * 100) + ((*(Message + 1)) - 48) * 10 + ((*(Message + 2)) - 48)) > 255)
         {
-            Erreur = (sbyte)1;
-            *Message = (sbyte)50;
-            *(Message + 1) = (sbyte)53;
-            *(Message + 2) = (sbyte)53;
+            Erreur = 1;
+            *Message = 50;
+            *(Message + 1) = 53;
+            *(Message + 2) = 53;
         }
-        *(Message + 3) = (sbyte)0;
+        *(Message + 3) = 0;
         return Erreur;
     }
 
@@ -622,58 +612,58 @@ internal partial class Module1 {
 
     internal static void InitYes3()
     {
-        global::Module1.yesNoMaybe30 = global::vc_attributes.YesNoMaybe.Yes;
+        yesNoMaybe30 = YesNoMaybe.Yes;
     }
 
     internal static void InitNo3()
     {
-        global::Module1.yesNoMaybe29 = global::vc_attributes.YesNoMaybe.No;
+        yesNoMaybe29 = YesNoMaybe.No;
     }
 
     internal static void InitMaybe3()
     {
-        global::Module1.yesNoMaybe28 = global::vc_attributes.YesNoMaybe.Maybe;
+        yesNoMaybe28 = YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess3()
     {
-        global::Module1.accessType40 = global::vc_attributes.AccessType.NoAccess;
+        accessType40 = AccessType.NoAccess;
     }
 
     internal static void InitRead3()
     {
-        global::Module1.accessType39 = global::vc_attributes.AccessType.Read;
+        accessType39 = AccessType.Read;
     }
 
     internal static void InitWrite3()
     {
-        global::Module1.accessType38 = global::vc_attributes.AccessType.Write;
+        accessType38 = AccessType.Write;
     }
 
     internal static void InitReadWrite3()
     {
-        global::Module1.accessType37 = global::vc_attributes.AccessType.ReadWrite;
+        accessType37 = AccessType.ReadWrite;
     }
 
 
     internal static void InitInfinity3()
     {
-        global::Module1.doubleValue8 = double.PositiveInfinity;
+        doubleValue8 = double.PositiveInfinity;
     }
 
     internal static void InitInfinityCopy3()
     {
-        global::Module1.doubleValue7 = global::Module1.doubleValue8;
+        doubleValue7 = doubleValue8;
     }
 
     internal static void InitNombreDigit6()
     {
-        global::Module1.NombreDigit6 = (sbyte)1;
+        NombreDigit6 = 1;
     }
 
     internal static void InitExpoReel()
     {
-        global::Module1.ExpoReel = (sbyte)0;
+        ExpoReel = 0;
     }
 
     /// <summary>
@@ -683,24 +673,24 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void MESSAGE_ENTREE_APRES_ETAL_BORNER(sbyte* Message, sbyte Entree, int Valeur)
     {
-        sbyte NbCar = (sbyte)0;
-        *Message = (sbyte)61;
-        NbCar = (sbyte)1;
-        if ((Valeur >= 65535))
+        sbyte NbCar = 0;
+        *Message = 61;
+        NbCar = 1;
+        if (Valeur >= 65535)
         {
-            NbCar = (sbyte)1;
-            *Message = (sbyte)62;
+            NbCar = 1;
+            *Message = 62;
             // At the upper limit the raw value is forced to 65536 before scaling, so every
             // saturated reading shows the same number.
             Valeur = 65536;
         }
-        if ((Valeur <= 0))
+        if (Valeur <= 0)
         {
-            NbCar = (sbyte)1;
-            *Message = (sbyte)60;
+            NbCar = 1;
+            *Message = 60;
         }
-        float Var = global::Module1.RECUP_FLOAT(Valeur, Entree);
-        global::Module1.CALCUL_MESSAGE((sbyte*)(Message + NbCar), Var, Entree, (sbyte)0);
+        float Var = RECUP_FLOAT(Valeur, Entree);
+        CALCUL_MESSAGE((sbyte*)(Message + NbCar), Var, Entree, 0);
     }
 
     /// <summary>
@@ -710,20 +700,20 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void MESSAGE_ENTREE_COMPRESSER(sbyte* Message, sbyte Entree, int Valeur)
     {
-        float Var = global::Module1.RECUP_FLOAT(Valeur, Entree);
-        sbyte Temp = global::Module1.NombreDigit6;
-        global::Module1.NombreDigit6 = (sbyte)0;
-        global::Module1.CALCUL_MESSAGE(Message, Var, Entree, (sbyte)1);
-        global::Module1.NombreDigit6 = Temp;
+        float Var = RECUP_FLOAT(Valeur, Entree);
+        sbyte Temp = NombreDigit6;
+        NombreDigit6 = 0;
+        CALCUL_MESSAGE(Message, Var, Entree, 1);
+        NombreDigit6 = Temp;
     }
 
     internal unsafe static void MESSAGE_ENTREE_COMPRESSER_FLOAT(sbyte* Message, sbyte Entree, float Valeur)
     {
-        float Var = global::Module1.RECUP_FLOAT(Valeur, Entree);
-        sbyte Temp = global::Module1.NombreDigit6;
-        global::Module1.NombreDigit6 = (sbyte)0;
-        global::Module1.CALCUL_MESSAGE(Message, Var, Entree, (sbyte)1);
-        global::Module1.NombreDigit6 = Temp;
+        float Var = RECUP_FLOAT(Valeur, Entree);
+        sbyte Temp = NombreDigit6;
+        NombreDigit6 = 0;
+        CALCUL_MESSAGE(Message, Var, Entree, 1);
+        NombreDigit6 = Temp;
     }
 
     /// <summary>
@@ -732,1159 +722,1159 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static void MESSAGE_ENTREE_COMPRESSER_COMPLET(sbyte* Message, sbyte Entree, int Valeur)
     {
-        global::Module1.MESSAGE_ENTREE_COMPRESSER(Message, Entree, Valeur);
-        global::Module1.ELIM_BLANC_TOTAL(Message);
-        global::Module1.ELIM_BLANC_TOTAL(Message + 1);
+        MESSAGE_ENTREE_COMPRESSER(Message, Entree, Valeur);
+        ELIM_BLANC_TOTAL(Message);
+        ELIM_BLANC_TOTAL(Message + 1);
     }
 
     internal static void InitM_FileMenu()
     {
-        global::Module1.M_FileMenu = global::Module1.bcu;
+        M_FileMenu = bcu;
     }
 
     internal static void InitM_OpenFile()
     {
-        global::Module1.M_OpenFile = global::Module1.bcv;
+        M_OpenFile = bcv;
     }
 
     internal static void InitM_SaveFile()
     {
-        global::Module1.M_SaveFile = global::Module1.bcw;
+        M_SaveFile = bcw;
     }
 
     internal static void InitM_CopieConf()
     {
-        global::Module1.M_CopieConf = global::Module1.bcx;
+        M_CopieConf = bcx;
     }
 
     internal static void InitM_RecupConf()
     {
-        global::Module1.M_RecupConf = global::Module1.bcy;
+        M_RecupConf = bcy;
     }
 
     internal static void InitM_AideDetaille()
     {
-        global::Module1.M_AideDetaille = global::Module1.bcz;
+        M_AideDetaille = bcz;
     }
 
     internal static void InitM_APropos()
     {
-        global::Module1.M_APropos = global::Module1.bda;
+        M_APropos = bda;
     }
 
     internal static void InitM_Aide()
     {
-        global::Module1.M_Aide = global::Module1.bdb;
+        M_Aide = bdb;
     }
 
     internal static void InitM_ToolFTP()
     {
-        global::Module1.M_ToolFTP = global::Module1.bdc;
+        M_ToolFTP = bdc;
     }
 
     internal static void InitM_FileErreur()
     {
-        global::Module1.M_FileErreur = global::Module1.bdd;
+        M_FileErreur = bdd;
     }
 
     internal static void InitM_ImpossibleOuvrirFic()
     {
-        global::Module1.M_ImpossibleOuvrirFic = global::Module1.bde;
+        M_ImpossibleOuvrirFic = bde;
     }
 
     internal static void InitM_FileOK()
     {
-        global::Module1.M_FileOK = global::Module1.bdf;
+        M_FileOK = bdf;
     }
 
     internal static void InitM_FilterCnf()
     {
-        global::Module1.M_FilterCnf = global::Module1.bdg;
+        M_FilterCnf = bdg;
     }
 
     internal static void InitM_FilterRec()
     {
-        global::Module1.M_FilterRec = global::Module1.bdh;
+        M_FilterRec = bdh;
     }
 
     internal static void InitM_ModifEnCours()
     {
-        global::Module1.M_ModifEnCours = global::Module1.bdi;
+        M_ModifEnCours = bdi;
     }
 
     internal static void InitM_Config()
     {
-        global::Module1.M_Config = global::Module1.bdj;
+        M_Config = bdj;
     }
 
     internal static void InitM_Outil()
     {
-        global::Module1.M_Outil = global::Module1.bdk;
+        M_Outil = bdk;
     }
 
     internal static void InitM_Annuler()
     {
-        global::Module1.M_Annuler = global::Module1.bdl;
+        M_Annuler = bdl;
     }
 
     internal static void InitM_Valider()
     {
-        global::Module1.M_Valider = global::Module1.bdm;
+        M_Valider = bdm;
     }
 
     internal static void InitM_Retour()
     {
-        global::Module1.M_Retour = global::Module1.bdn;
+        M_Retour = bdn;
     }
 
     internal static void InitM_Version()
     {
-        global::Module1.M_Version = global::Module1.bdo;
+        M_Version = bdo;
     }
 
     internal static void InitM_ChannelSetup()
     {
-        global::Module1.M_ChannelSetup = global::Module1.bdp;
+        M_ChannelSetup = bdp;
     }
 
     internal static void InitM_DeclenchSetup()
     {
-        global::Module1.M_DeclenchSetup = global::Module1.bdq;
+        M_DeclenchSetup = bdq;
     }
 
     internal static void InitM_ConfigSetup()
     {
-        global::Module1.M_ConfigSetup = global::Module1.bdr;
+        M_ConfigSetup = bdr;
     }
 
     internal static void InitM_RecupRec()
     {
-        global::Module1.M_RecupRec = global::Module1.bds;
+        M_RecupRec = bds;
     }
 
     internal static void InitM_RecuperationEncours()
     {
-        global::Module1.M_RecuperationEncours = global::Module1.bdt;
+        M_RecuperationEncours = bdt;
     }
 
     internal static void InitM_tool_Retic()
     {
-        global::Module1.M_tool_Retic = global::Module1.bdu;
+        M_tool_Retic = bdu;
     }
 
     internal static void InitM_tool_Label_IP()
     {
-        global::Module1.M_tool_Label_IP = global::Module1.bdv;
+        M_tool_Label_IP = bdv;
     }
 
     internal static void InitM_AdrIP()
     {
-        global::Module1.M_AdrIP = global::Module1.bdw;
+        M_AdrIP = bdw;
     }
 
     internal static void InitM_BlocageClavier()
     {
-        global::Module1.M_BlocageClavier = global::Module1.bdx;
+        M_BlocageClavier = bdx;
     }
 
     internal static void InitM_ChangeDate()
     {
-        global::Module1.M_ChangeDate = global::Module1.bdy;
+        M_ChangeDate = bdy;
     }
 
     internal static void InitM_Nb0_255()
     {
-        global::Module1.M_Nb0_255 = global::Module1.bdz;
+        M_Nb0_255 = bdz;
     }
 
     internal static void InitM_ButtonConnectValid()
     {
-        global::Module1.M_ButtonConnectValid = global::Module1.bea;
+        M_ButtonConnectValid = bea;
     }
 
     internal static void InitM_ButtonConnectArret()
     {
-        global::Module1.M_ButtonConnectArret = global::Module1.beb;
+        M_ButtonConnectArret = beb;
     }
 
     internal static void InitM_ArretConnection()
     {
-        global::Module1.M_ArretConnection = global::Module1.bec;
+        M_ArretConnection = bec;
     }
 
     internal static void InitM_Erreur()
     {
-        global::Module1.M_Erreur = global::Module1.bed;
+        M_Erreur = bed;
     }
 
     internal static void InitM_AdresseRepondpas()
     {
-        global::Module1.M_AdresseRepondpas = global::Module1.bee;
+        M_AdresseRepondpas = bee;
     }
 
     internal static void InitM_AppareilRepondpas()
     {
-        global::Module1.M_AppareilRepondpas = global::Module1.bef;
+        M_AppareilRepondpas = bef;
     }
 
     internal static void InitM_AppareilNonConforme()
     {
-        global::Module1.M_AppareilNonConforme = global::Module1.beg;
+        M_AppareilNonConforme = beg;
     }
 
     internal static void InitM_Recuperation()
     {
-        global::Module1.M_Recuperation = global::Module1.beh;
+        M_Recuperation = beh;
     }
 
     internal static void InitM_Enregistreur()
     {
-        global::Module1.M_Enregistreur = global::Module1.bei;
+        M_Enregistreur = bei;
     }
 
     internal static void InitM_ErrorTCPIP()
     {
-        global::Module1.M_ErrorTCPIP = global::Module1.bej;
+        M_ErrorTCPIP = bej;
     }
 
     internal static void InitM_RemoteOK()
     {
-        global::Module1.M_RemoteOK = global::Module1.bek;
+        M_RemoteOK = bek;
     }
 
     internal static void InitM_LiaisonError()
     {
-        global::Module1.M_LiaisonError = global::Module1.bel;
+        M_LiaisonError = bel;
     }
 
     internal static void InitM_EnvoyerConfig()
     {
-        global::Module1.M_EnvoyerConfig = global::Module1.bem;
+        M_EnvoyerConfig = bem;
     }
 
     internal static void InitM_ArreterREC()
     {
-        global::Module1.M_ArreterREC = global::Module1.ben;
+        M_ArreterREC = ben;
     }
 
     internal static void InitM_Configuration()
     {
-        global::Module1.M_Configuration = global::Module1.beo;
+        M_Configuration = beo;
     }
 
     internal static void InitM_RecEnvoyer()
     {
-        global::Module1.M_RecEnvoyer = global::Module1.bep;
+        M_RecEnvoyer = bep;
     }
 
     internal static void InitM_ErreurEnvoyer()
     {
-        global::Module1.M_ErreurEnvoyer = global::Module1.beq;
+        M_ErreurEnvoyer = beq;
     }
 
     internal static void InitM_PasDenregistrement()
     {
-        global::Module1.M_PasDenregistrement = global::Module1.ber;
+        M_PasDenregistrement = ber;
     }
 
     internal static void InitM_Recup_Bloc()
     {
-        global::Module1.M_Recup_Bloc = global::Module1.bes;
+        M_Recup_Bloc = bes;
     }
 
     internal static void InitM_LancerView()
     {
-        global::Module1.M_LancerView = global::Module1.bet;
+        M_LancerView = bet;
     }
 
     internal static void InitM_ChoixRecupFichier()
     {
-        global::Module1.M_ChoixRecupFichier = global::Module1.beu;
+        M_ChoixRecupFichier = beu;
     }
 
     internal static void InitM_LancementREC()
     {
-        global::Module1.M_LancementREC = global::Module1.bev;
+        M_LancementREC = bev;
     }
 
     internal static void InitM_InstallRensarenView()
     {
-        global::Module1.M_InstallRensarenView = global::Module1.bew;
+        M_InstallRensarenView = bew;
     }
 
     internal static void InitM_UseSeframviewer()
     {
-        global::Module1.M_UseSeframviewer = global::Module1.bex;
+        M_UseSeframviewer = bex;
     }
 
     internal static void InitM_Enreg_On()
     {
-        global::Module1.M_Enreg_On = global::Module1.bey;
+        M_Enreg_On = bey;
     }
 
     internal static void InitM_Enreg_Off()
     {
-        global::Module1.M_Enreg_Off = global::Module1.bez;
+        M_Enreg_Off = bez;
     }
 
     internal static void InitM_ForceTrigger()
     {
-        global::Module1.M_ForceTrigger = global::Module1.bfa;
+        M_ForceTrigger = bfa;
     }
 
     internal static void InitM_Language()
     {
-        global::Module1.M_Language = global::Module1.bfb;
+        M_Language = bfb;
     }
 
     internal static void InitM_Francais()
     {
-        global::Module1.M_Francais = global::Module1.bfc;
+        M_Francais = bfc;
     }
 
     internal static void InitM_Anglais()
     {
-        global::Module1.M_Anglais = global::Module1.bfd;
+        M_Anglais = bfd;
     }
 
     internal static void InitM_Allemand()
     {
-        global::Module1.M_Allemand = global::Module1.bfe;
+        M_Allemand = bfe;
     }
 
     internal static void InitM_Italiano()
     {
-        global::Module1.M_Italiano = global::Module1.bff;
+        M_Italiano = bff;
     }
 
     internal static void InitM_Recorder()
     {
-        global::Module1.M_Recorder = global::Module1.bfg;
+        M_Recorder = bfg;
     }
 
     internal static void InitM_Carte()
     {
-        global::Module1.M_Carte = global::Module1.bfh;
+        M_Carte = bfh;
     }
 
     internal static void InitM_SansCarte()
     {
-        global::Module1.M_SansCarte = global::Module1.bfi;
+        M_SansCarte = bfi;
     }
 
     internal static void InitM_Attention()
     {
-        global::Module1.M_Attention = global::Module1.bfj;
+        M_Attention = bfj;
     }
 
     internal static void InitM_ModifImpossible()
     {
-        global::Module1.M_ModifImpossible = global::Module1.bfk;
+        M_ModifImpossible = bfk;
     }
 
     internal static void InitM_Board()
     {
-        global::Module1.M_Board = global::Module1.bfl;
+        M_Board = bfl;
     }
 
     internal static void InitM_CarteFonc()
     {
-        global::Module1.M_CarteFonc = global::Module1.bfm;
+        M_CarteFonc = bfm;
     }
 
     internal static void InitM_CoulFond()
     {
-        global::Module1.M_CoulFond = global::Module1.bfn;
+        M_CoulFond = bfn;
     }
 
     internal static void InitM_Channel()
     {
-        global::Module1.M_Channel = global::Module1.bfo;
+        M_Channel = bfo;
     }
 
     internal static void InitM_NomVoie()
     {
-        global::Module1.M_NomVoie = global::Module1.bfp;
+        M_NomVoie = bfp;
     }
 
     internal static void InitM_NbPixel()
     {
-        global::Module1.M_NbPixel = global::Module1.bfq;
+        M_NbPixel = bfq;
     }
 
     internal static void InitM_Couleur()
     {
-        global::Module1.M_Couleur = global::Module1.bfr;
+        M_Couleur = bfr;
     }
 
     internal static void InitM_Type()
     {
-        global::Module1.M_Type = global::Module1.bfs;
+        M_Type = bfs;
     }
 
     internal static void InitM_Tens()
     {
-        global::Module1.M_Tens = global::Module1.bft;
+        M_Tens = bft;
     }
 
     internal static void InitM_TypeEnt_Tens()
     {
-        global::Module1.M_TypeEnt_Tens = global::Module1.bfu;
+        M_TypeEnt_Tens = bfu;
     }
 
     internal static void InitM_TypeEnt_Courant()
     {
-        global::Module1.M_TypeEnt_Courant = global::Module1.bfv;
+        M_TypeEnt_Courant = bfv;
     }
 
     internal static void InitM_typeEnt_PT100()
     {
-        global::Module1.M_typeEnt_PT100 = global::Module1.bfw;
+        M_typeEnt_PT100 = bfw;
     }
 
     internal static void InitM_typeEnt_Therm()
     {
-        global::Module1.M_typeEnt_Therm = global::Module1.bfx;
+        M_typeEnt_Therm = bfx;
     }
 
     internal static void InitM_typeEnt_Frequence()
     {
-        global::Module1.M_typeEnt_Frequence = global::Module1.bfy;
+        M_typeEnt_Frequence = bfy;
     }
 
     internal static void InitM_DCRMS()
     {
-        global::Module1.M_DCRMS = global::Module1.bfz;
+        M_DCRMS = bfz;
     }
 
     internal static void InitM_DCRMS1()
     {
-        global::Module1.M_DCRMS1 = global::Module1.bga;
+        M_DCRMS1 = bga;
     }
 
     internal static void InitM_PT100_2()
     {
-        global::Module1.M_PT100_2 = global::Module1.bgb;
+        M_PT100_2 = bgb;
     }
 
     internal static void InitM_PT100_3()
     {
-        global::Module1.M_PT100_3 = global::Module1.bgc;
+        M_PT100_3 = bgc;
     }
 
     internal static void InitM_PT100_4()
     {
-        global::Module1.M_PT100_4 = global::Module1.bgd;
+        M_PT100_4 = bgd;
     }
 
     internal static void InitM_Compense()
     {
-        global::Module1.M_Compense = global::Module1.bge;
+        M_Compense = bge;
     }
 
     internal static void InitM_Filtre()
     {
-        global::Module1.M_Filtre = global::Module1.bgf;
+        M_Filtre = bgf;
     }
 
     internal static void InitM_SansFiltre()
     {
-        global::Module1.M_SansFiltre = global::Module1.bgg;
+        M_SansFiltre = bgg;
     }
 
     internal static void InitM_Fonction()
     {
-        global::Module1.M_Fonction = global::Module1.bgh;
+        M_Fonction = bgh;
     }
 
     internal static void InitM_ChangUnite()
     {
-        global::Module1.M_ChangUnite = global::Module1.bgi;
+        M_ChangUnite = bgi;
     }
 
     internal static void InitM_Unite()
     {
-        global::Module1.M_Unite = global::Module1.bgj;
+        M_Unite = bgj;
     }
 
     internal static void InitM_Exposant()
     {
-        global::Module1.M_Exposant = global::Module1.bgk;
+        M_Exposant = bgk;
     }
 
     internal static void InitM_Calibre()
     {
-        global::Module1.M_Calibre = global::Module1.bgl;
+        M_Calibre = bgl;
     }
 
     internal static void InitM_Zero()
     {
-        global::Module1.M_Zero = global::Module1.bgm;
+        M_Zero = bgm;
     }
 
     internal static void InitM_Position()
     {
-        global::Module1.M_Position = global::Module1.bgn;
+        M_Position = bgn;
     }
 
     internal static void InitM_Seuil1()
     {
-        global::Module1.M_Seuil1 = global::Module1.bgo;
+        M_Seuil1 = bgo;
     }
 
     internal static void InitM_Seuil2()
     {
-        global::Module1.M_Seuil2 = global::Module1.bgp;
+        M_Seuil2 = bgp;
     }
 
     internal static void InitM_TraceSeuil()
     {
-        global::Module1.M_TraceSeuil = global::Module1.bgq;
+        M_TraceSeuil = bgq;
     }
 
     internal static void InitM_NumeroVoieLogique()
     {
-        global::Module1.M_NumeroVoieLogique = global::Module1.bgr;
+        M_NumeroVoieLogique = bgr;
     }
 
     internal static void InitM_VoieLogique()
     {
-        global::Module1.M_VoieLogique = global::Module1.bgs;
+        M_VoieLogique = bgs;
     }
 
     internal static void InitM_NbVoieLogique()
     {
-        global::Module1.M_NbVoieLogique = global::Module1.bgt;
+        M_NbVoieLogique = bgt;
     }
 
     internal static void InitM_Bas()
     {
-        global::Module1.M_Bas = global::Module1.bgu;
+        M_Bas = bgu;
     }
 
     internal static void InitM_Haut()
     {
-        global::Module1.M_Haut = global::Module1.bgv;
+        M_Haut = bgv;
     }
 
     internal static void InitM_HauteurLogique()
     {
-        global::Module1.M_HauteurLogique = global::Module1.bgw;
+        M_HauteurLogique = bgw;
     }
 
     internal static void InitM_ValidLog()
     {
-        global::Module1.M_ValidLog = global::Module1.bgx;
+        M_ValidLog = bgx;
     }
 
     internal static void InitM_Direct()
     {
-        global::Module1.M_Direct = global::Module1.bgy;
+        M_Direct = bgy;
     }
 
     internal static void InitM_Memory()
     {
-        global::Module1.M_Memory = global::Module1.bgz;
+        M_Memory = bgz;
     }
 
     internal static void InitM_File()
     {
-        global::Module1.M_File = global::Module1.bha;
+        M_File = bha;
     }
 
     internal static void InitM_Gonogo()
     {
-        global::Module1.M_Gonogo = global::Module1.bhb;
+        M_Gonogo = bhb;
     }
 
     internal static void InitM_FT()
     {
-        global::Module1.M_FT = global::Module1.bhc;
+        M_FT = bhc;
     }
 
     internal static void InitM_Numeric()
     {
-        global::Module1.M_Numeric = global::Module1.bhd;
+        M_Numeric = bhd;
     }
 
     internal static void InitM_Vitesse()
     {
-        global::Module1.M_Vitesse = global::Module1.bhe;
+        M_Vitesse = bhe;
     }
 
     internal static void InitM_Interne()
     {
-        global::Module1.M_Interne = global::Module1.bhf;
+        M_Interne = bhf;
     }
 
     internal static void InitM_Externe()
     {
-        global::Module1.M_Externe = global::Module1.bhg;
+        M_Externe = bhg;
     }
 
     internal static void InitM_AvantDecl()
     {
-        global::Module1.M_AvantDecl = global::Module1.bhh;
+        M_AvantDecl = bhh;
     }
 
     internal static void InitM_Sans()
     {
-        global::Module1.M_Sans = global::Module1.bhi;
+        M_Sans = bhi;
     }
 
     internal static void InitM_Periode()
     {
-        global::Module1.M_Periode = global::Module1.bhj;
+        M_Periode = bhj;
     }
 
     internal static void InitM_NbBloc()
     {
-        global::Module1.M_NbBloc = global::Module1.bhk;
+        M_NbBloc = bhk;
     }
 
     internal static void InitM_Manuel()
     {
-        global::Module1.M_Manuel = global::Module1.bhl;
+        M_Manuel = bhl;
     }
 
     internal static void InitM_Declencheur()
     {
-        global::Module1.M_Declencheur = global::Module1.bhm;
+        M_Declencheur = bhm;
     }
 
     internal static void InitM_Attente()
     {
-        global::Module1.M_Attente = global::Module1.bhn;
+        M_Attente = bhn;
     }
 
     internal static void InitM_Auto()
     {
-        global::Module1.M_Auto = global::Module1.bho;
+        M_Auto = bho;
     }
 
     internal static void InitM_LongueurPapier()
     {
-        global::Module1.M_LongueurPapier = global::Module1.bhp;
+        M_LongueurPapier = bhp;
     }
 
     internal static void InitM_TriggerSeuil1()
     {
-        global::Module1.M_TriggerSeuil1 = global::Module1.bhq;
+        M_TriggerSeuil1 = bhq;
     }
 
     internal static void InitM_TriggerSeuil2()
     {
-        global::Module1.M_TriggerSeuil2 = global::Module1.bhr;
+        M_TriggerSeuil2 = bhr;
     }
 
     internal static void InitM_Front_plus()
     {
-        global::Module1.M_Front_plus = global::Module1.bhs;
+        M_Front_plus = bhs;
     }
 
     internal static void InitM_Front_moins()
     {
-        global::Module1.M_Front_moins = global::Module1.bht;
+        M_Front_moins = bht;
     }
 
     internal static void InitM_Niveau_plus()
     {
-        global::Module1.M_Niveau_plus = global::Module1.bhu;
+        M_Niveau_plus = bhu;
     }
 
     internal static void InitM_Niveau_moins()
     {
-        global::Module1.M_Niveau_moins = global::Module1.bhv;
+        M_Niveau_moins = bhv;
     }
 
     internal static void InitM_DeclSeuil()
     {
-        global::Module1.M_DeclSeuil = global::Module1.bhw;
+        M_DeclSeuil = bhw;
     }
 
     internal static void InitM_AttenteDelai()
     {
-        global::Module1.M_AttenteDelai = global::Module1.bhx;
+        M_AttenteDelai = bhx;
     }
 
     internal static void InitM_AttenteDate()
     {
-        global::Module1.M_AttenteDate = global::Module1.bhy;
+        M_AttenteDate = bhy;
     }
 
     internal static void InitM_DeclenchLogique()
     {
-        global::Module1.M_DeclenchLogique = global::Module1.bhz;
+        M_DeclenchLogique = bhz;
     }
 
     internal static void InitM_DeclenchAnal()
     {
-        global::Module1.M_DeclenchAnal = global::Module1.bia;
+        M_DeclenchAnal = bia;
     }
 
     internal static void InitM_DeclenchAND()
     {
-        global::Module1.M_DeclenchAND = global::Module1.bib;
+        M_DeclenchAND = bib;
     }
 
     internal static void InitM_DeclenchOR()
     {
-        global::Module1.M_DeclenchOR = global::Module1.bic;
+        M_DeclenchOR = bic;
     }
 
     internal static void InitM_DeclenchPente()
     {
-        global::Module1.M_DeclenchPente = global::Module1.bid;
+        M_DeclenchPente = bid;
     }
 
     internal static void InitM_Front()
     {
-        global::Module1.M_Front = global::Module1.bie;
+        M_Front = bie;
     }
 
     internal static void InitM_Niveau()
     {
-        global::Module1.M_Niveau = global::Module1.bif;
+        M_Niveau = bif;
     }
 
     internal static void InitM_PreTrigger()
     {
-        global::Module1.M_PreTrigger = global::Module1.big;
+        M_PreTrigger = big;
     }
 
     internal static void InitM_InhibTrigger()
     {
-        global::Module1.M_InhibTrigger = global::Module1.bih;
+        M_InhibTrigger = bih;
     }
 
     internal static void InitM_Arret()
     {
-        global::Module1.M_Arret = global::Module1.bii;
+        M_Arret = bii;
     }
 
     internal static void InitM_Rearm()
     {
-        global::Module1.M_Rearm = global::Module1.bij;
+        M_Rearm = bij;
     }
 
     internal static void InitM_ChangConfig()
     {
-        global::Module1.M_ChangConfig = global::Module1.bik;
+        M_ChangConfig = bik;
     }
 
     internal static void InitM_TraceFin()
     {
-        global::Module1.M_TraceFin = global::Module1.bil;
+        M_TraceFin = bil;
     }
 
     internal static void InitM_FicBinaire()
     {
-        global::Module1.M_FicBinaire = global::Module1.bim;
+        M_FicBinaire = bim;
     }
 
     internal static void InitM_FicTexte()
     {
-        global::Module1.M_FicTexte = global::Module1.bin;
+        M_FicTexte = bin;
     }
 
     internal static void InitM_BinarySecure()
     {
-        global::Module1.M_BinarySecure = global::Module1.bio;
+        M_BinarySecure = bio;
     }
 
     internal static void InitM_SansMixte()
     {
-        global::Module1.M_SansMixte = global::Module1.bip;
+        M_SansMixte = bip;
     }
 
     internal static void InitM_MixteMemoire()
     {
-        global::Module1.M_MixteMemoire = global::Module1.biq;
+        M_MixteMemoire = biq;
     }
 
     internal static void InitM_MixteDisque()
     {
-        global::Module1.M_MixteDisque = global::Module1.bir;
+        M_MixteDisque = bir;
     }
 
     internal static void InitM_LongFic()
     {
-        global::Module1.M_LongFic = global::Module1.bis;
+        M_LongFic = bis;
     }
 
     internal static void InitM_LongFic_Nolimit()
     {
-        global::Module1.M_LongFic_Nolimit = global::Module1.bit;
+        M_LongFic_Nolimit = bit;
     }
 
     internal static void InitM_UniteLongFicK()
     {
-        global::Module1.M_UniteLongFicK = global::Module1.biu;
+        M_UniteLongFicK = biu;
     }
 
     internal static void InitM_UniteLongFicM()
     {
-        global::Module1.M_UniteLongFicM = global::Module1.biv;
+        M_UniteLongFicM = biv;
     }
 
     internal static void InitM_SetUpNotCompatible()
     {
-        global::Module1.M_SetUpNotCompatible = global::Module1.biw;
+        M_SetUpNotCompatible = biw;
     }
 
     internal static void InitM_ChangeRecorderSoftware()
     {
-        global::Module1.M_ChangeRecorderSoftware = global::Module1.bix;
+        M_ChangeRecorderSoftware = bix;
     }
 
     internal static void InitM_Format()
     {
-        global::Module1.M_Format = global::Module1.biy;
+        M_Format = biy;
     }
 
     internal static void InitM_FormatISO()
     {
-        global::Module1.M_FormatISO = global::Module1.biz;
+        M_FormatISO = biz;
     }
 
     internal static void InitM_FormatExp()
     {
-        global::Module1.M_FormatExp = global::Module1.bja;
+        M_FormatExp = bja;
     }
 
     internal static void InitM_FormatFixe()
     {
-        global::Module1.M_FormatFixe = global::Module1.bjb;
+        M_FormatFixe = bjb;
     }
 
     internal static void InitM_Modifier()
     {
-        global::Module1.M_Modifier = global::Module1.bjc;
+        M_Modifier = bjc;
     }
 
     internal static void InitM_OptionEPA()
     {
-        global::Module1.M_OptionEPA = global::Module1.bjd;
+        M_OptionEPA = bjd;
     }
 
     internal static void InitM_Annotation()
     {
-        global::Module1.M_Annotation = global::Module1.bje;
+        M_Annotation = bje;
     }
 
     internal static void InitM_Jauge()
     {
-        global::Module1.M_Jauge = global::Module1.bjf;
+        M_Jauge = bjf;
     }
 
     internal static void InitM_Demipont()
     {
-        global::Module1.M_Demipont = global::Module1.bjg;
+        M_Demipont = bjg;
     }
 
     internal static void InitM_Pontcomplet()
     {
-        global::Module1.M_Pontcomplet = global::Module1.bjh;
+        M_Pontcomplet = bjh;
     }
 
     internal static void InitM_Counter()
     {
-        global::Module1.M_Counter = global::Module1.bji;
+        M_Counter = bji;
     }
 
     internal static void InitM_Graphique()
     {
-        global::Module1.M_Graphique = global::Module1.bjj;
+        M_Graphique = bjj;
     }
 
     internal static void InitM_Numerique()
     {
-        global::Module1.M_Numerique = global::Module1.bjk;
+        M_Numerique = bjk;
     }
 
     internal static void InitM_Graphique1()
     {
-        global::Module1.M_Graphique1 = global::Module1.bjl;
+        M_Graphique1 = bjl;
     }
 
     internal static void InitM_SplitHor()
     {
-        global::Module1.M_SplitHor = global::Module1.bjm;
+        M_SplitHor = bjm;
     }
 
     internal static void InitM_SplitVer()
     {
-        global::Module1.M_SplitVer = global::Module1.bjn;
+        M_SplitVer = bjn;
     }
 
     internal static void InitM_Reticule()
     {
-        global::Module1.M_Reticule = global::Module1.bjo;
+        M_Reticule = bjo;
     }
 
     internal static void InitM_CoulReticule()
     {
-        global::Module1.M_CoulReticule = global::Module1.bjp;
+        M_CoulReticule = bjp;
     }
 
     internal static void InitM_NbRet()
     {
-        global::Module1.M_NbRet = global::Module1.bjq;
+        M_NbRet = bjq;
     }
 
     internal static void InitM_Hauteur()
     {
-        global::Module1.M_Hauteur = global::Module1.bjr;
+        M_Hauteur = bjr;
     }
 
     internal static void InitM_NumRet()
     {
-        global::Module1.M_NumRet = global::Module1.bjs;
+        M_NumRet = bjs;
     }
 
     internal static void InitM_ValidVL()
     {
-        global::Module1.M_ValidVL = global::Module1.bjt;
+        M_ValidVL = bjt;
     }
 
     internal static void InitM_VL_Position()
     {
-        global::Module1.M_VL_Position = global::Module1.bju;
+        M_VL_Position = bju;
     }
 
     internal static void InitM_VoieLog()
     {
-        global::Module1.M_VoieLog = global::Module1.bjv;
+        M_VoieLog = bjv;
     }
 
     internal static void InitM_VL_EnDehors()
     {
-        global::Module1.M_VL_EnDehors = global::Module1.bjw;
+        M_VL_EnDehors = bjw;
     }
 
     internal static void InitM_Position_VLog()
     {
-        global::Module1.M_Position_VLog = global::Module1.bjx;
+        M_Position_VLog = bjx;
     }
 
     internal static void InitM_Position_Voie()
     {
-        global::Module1.M_Position_Voie = global::Module1.bjy;
+        M_Position_Voie = bjy;
     }
 
     internal static void InitM_Position_Ret()
     {
-        global::Module1.M_Position_Ret = global::Module1.bjz;
+        M_Position_Ret = bjz;
     }
 
     internal static void InitM_Init_Ret()
     {
-        global::Module1.M_Init_Ret = global::Module1.bka;
+        M_Init_Ret = bka;
     }
 
     internal static void InitM_Papier()
     {
-        global::Module1.M_Papier = global::Module1.bkb;
+        M_Papier = bkb;
     }
 
     internal static void InitM_Scope()
     {
-        global::Module1.M_Scope = global::Module1.bkc;
+        M_Scope = bkc;
     }
 
     internal static void InitM_Visu_Record()
     {
-        global::Module1.M_Visu_Record = global::Module1.bkd;
+        M_Visu_Record = bkd;
     }
 
     internal static void InitM_TabDesVoie()
     {
-        global::Module1.M_TabDesVoie = global::Module1.bke;
+        M_TabDesVoie = bke;
     }
 
     internal static void InitM_BarreMenu()
     {
-        global::Module1.M_BarreMenu = global::Module1.bkf;
+        M_BarreMenu = bkf;
     }
 
     internal static void InitM_GR_Voie()
     {
-        global::Module1.M_GR_Voie = global::Module1.bkg;
+        M_GR_Voie = bkg;
     }
 
     internal static void InitM_GR_NomVoie()
     {
-        global::Module1.M_GR_NomVoie = global::Module1.bkh;
+        M_GR_NomVoie = bkh;
     }
 
     internal static void InitM_GR_Validation()
     {
-        global::Module1.M_GR_Validation = global::Module1.bki;
+        M_GR_Validation = bki;
     }
 
     internal static void InitM_GR_Calibre()
     {
-        global::Module1.M_GR_Calibre = global::Module1.bkj;
+        M_GR_Calibre = bkj;
     }
 
     internal static void InitM_GR_Zero()
     {
-        global::Module1.M_GR_Zero = global::Module1.bkk;
+        M_GR_Zero = bkk;
     }
 
     internal static void InitM_GR_Position()
     {
-        global::Module1.M_GR_Position = global::Module1.bkl;
+        M_GR_Position = bkl;
     }
 
     internal static void InitM_GR_Filtre()
     {
-        global::Module1.M_GR_Filtre = global::Module1.bkm;
+        M_GR_Filtre = bkm;
     }
 
     internal static void InitM_GR_Type()
     {
-        global::Module1.M_GR_Type = global::Module1.bkn;
+        M_GR_Type = bkn;
     }
 
     internal static void InitM_GR_Copier()
     {
-        global::Module1.M_GR_Copier = global::Module1.bko;
+        M_GR_Copier = bko;
     }
 
     internal static void InitM_GR_Coller()
     {
-        global::Module1.M_GR_Coller = global::Module1.bkp;
+        M_GR_Coller = bkp;
     }
 
     internal static void InitM_GR_CollerDans()
     {
-        global::Module1.M_GR_CollerDans = global::Module1.bkq;
+        M_GR_CollerDans = bkq;
     }
 
     internal static void InitM_SaveConnexion()
     {
-        global::Module1.M_SaveConnexion = global::Module1.bkr;
+        M_SaveConnexion = bkr;
     }
 
     internal static void InitM_OpenConnexion()
     {
-        global::Module1.M_OpenConnexion = global::Module1.bks;
+        M_OpenConnexion = bks;
     }
 
     internal static void InitM_Effacement()
     {
-        global::Module1.M_Effacement = global::Module1.bkt;
+        M_Effacement = bkt;
     }
 
     internal static void InitM_UnseulIP()
     {
-        global::Module1.M_UnseulIP = global::Module1.bku;
+        M_UnseulIP = bku;
     }
 
     internal static void InitM_PlusieurIP()
     {
-        global::Module1.M_PlusieurIP = global::Module1.bkv;
+        M_PlusieurIP = bkv;
     }
 
     internal static void InitM_AddIP()
     {
-        global::Module1.M_AddIP = global::Module1.bkw;
+        M_AddIP = bkw;
     }
 
     internal static void InitM_DAS20_2VOIE()
     {
-        global::Module1.M_DAS20_2VOIE = global::Module1.bkx;
+        M_DAS20_2VOIE = bkx;
     }
 
     internal static void InitM_DAS20_4VOIE()
     {
-        global::Module1.M_DAS20_4VOIE = global::Module1.bky;
+        M_DAS20_4VOIE = bky;
     }
 
     internal static void InitM_DAS20_Imprim()
     {
-        global::Module1.M_DAS20_Imprim = global::Module1.bkz;
+        M_DAS20_Imprim = bkz;
     }
 
     internal static void InitM_DAS20_PT100()
     {
-        global::Module1.M_DAS20_PT100 = global::Module1.bla;
+        M_DAS20_PT100 = bla;
     }
 
     internal static void InitM_click_voie_gauche()
     {
-        global::Module1.M_click_voie_gauche = global::Module1.blb;
+        M_click_voie_gauche = blb;
     }
 
     internal static void InitM_click_voie_droit()
     {
-        global::Module1.M_click_voie_droit = global::Module1.blc;
+        M_click_voie_droit = blc;
     }
 
     internal static void InitM_DataVoie_gauche()
     {
-        global::Module1.M_DataVoie_gauche = global::Module1.bld;
+        M_DataVoie_gauche = bld;
     }
 
     internal static void InitM_DataVoie_droit()
     {
-        global::Module1.M_DataVoie_droit = global::Module1.ble;
+        M_DataVoie_droit = ble;
     }
 
     internal static void InitM_Impression()
     {
-        global::Module1.M_Impression = global::Module1.blf;
+        M_Impression = blf;
     }
 
     internal static void InitM_ExportBitmap()
     {
-        global::Module1.M_ExportBitmap = global::Module1.blg;
+        M_ExportBitmap = blg;
     }
 
     internal static void InitM_InverseCouleur()
     {
-        global::Module1.M_InverseCouleur = global::Module1.blh;
+        M_InverseCouleur = blh;
     }
 
     internal static void InitYes4()
     {
-        global::Module1.yesNoMaybe36 = global::vc_attributes.YesNoMaybe.Yes;
+        yesNoMaybe36 = YesNoMaybe.Yes;
     }
 
     internal static void InitNo4()
     {
-        global::Module1.yesNoMaybe35 = global::vc_attributes.YesNoMaybe.No;
+        yesNoMaybe35 = YesNoMaybe.No;
     }
 
     internal static void InitMaybe4()
     {
-        global::Module1.yesNoMaybe34 = global::vc_attributes.YesNoMaybe.Maybe;
+        yesNoMaybe34 = YesNoMaybe.Maybe;
     }
 
     internal static void InitNoAccess4()
     {
-        global::Module1.accessType48 = global::vc_attributes.AccessType.NoAccess;
+        accessType48 = AccessType.NoAccess;
     }
 
     internal static void InitRead4()
     {
-        global::Module1.accessType47 = global::vc_attributes.AccessType.Read;
+        accessType47 = AccessType.Read;
     }
 
     internal static void InitWrite4()
     {
-        global::Module1.accessType46 = global::vc_attributes.AccessType.Write;
+        accessType46 = AccessType.Write;
     }
 
     internal static void InitReadWrite4()
     {
-        global::Module1.accessType45 = global::vc_attributes.AccessType.ReadWrite;
+        accessType45 = AccessType.ReadWrite;
     }
 
     internal static void InitInfinity4()
     {
-        global::Module1.doubleValue10 = double.PositiveInfinity;
+        doubleValue10 = double.PositiveInfinity;
     }
 
     /// <summary>
@@ -1894,43 +1884,37 @@ internal partial class Module1 {
     /// </summary>
     internal static float expf(float _X)
     {
-        float resultat = (float)global::System.Math.Exp((double)_X);
-        return resultat;
+        return (float)Math.Exp(_X);
     }
 
     internal static float logf(float _X)
     {
-        float resultat = (float)global::System.Math.Log((double)_X);
-        return resultat;
+        return (float)Math.Log(_X);
     }
 
     internal static float sqrtf(float _X)
     {
-        float resultat = (float)global::System.Math.Sqrt((double)_X);
-        return resultat;
+        return (float)Math.Sqrt(_X);
     }
 
     internal static void InitInfinityCopy4()
     {
-        global::Module1.doubleValue9 = global::Module1.doubleValue10;
+        doubleValue9 = doubleValue10;
     }
 
     internal static float exp(float _X)
     {
-        float resultat = global::Module1.expf(_X);
-        return resultat;
+        return expf(_X);
     }
 
     internal static float log(float _X)
     {
-        float resultat = global::Module1.logf(_X);
-        return resultat;
+        return logf(_X);
     }
 
     internal static float sqrt(float _X)
     {
-        float resultat = global::Module1.sqrtf(_X);
-        return resultat;
+        return sqrtf(_X);
     }
 
     /// <summary>
@@ -1940,13 +1924,13 @@ internal partial class Module1 {
     /// </summary>
     internal static float CALCUL_RANGE_THERMO(float Valeur)
     {
-        if ((Valeur < 100.0))
+        if (Valeur < 100.0)
         {
             Valeur = 100f;
         }
         else
         {
-            if ((Valeur < 500.0))
+            if (Valeur < 500.0)
             {
                 Valeur = 500f;
             }
@@ -1955,8 +1939,7 @@ internal partial class Module1 {
                 Valeur = 2500f;
             }
         }
-        float plage = ((float)((double)Valeur * 2.0));
-        return plage;
+        return (float)(Valeur * 2.0);
     }
 
     /// <summary>
@@ -1966,22 +1949,22 @@ internal partial class Module1 {
     /// </summary>
     internal static void MOD_MEMOIRE_ENTREE(sbyte Entree)
     {
-        if ((Entree >= 72))
+        if (Entree >= 72)
         {
             // Coherence is checked before the function is computed, so the calculation works on
             // corrected parameters.
-            global::Module1.COHER_FONC_XY((sbyte)(((int)Entree) - 72));
-            global::Module1.CALCUL_FONC_XY((sbyte)(((int)Entree) - 72));
+            COHER_FONC_XY((sbyte)(Entree - 72));
+            CALCUL_FONC_XY((sbyte)(Entree - 72));
         }
         else
         {
-            global::Module1.CALCUL_FLOAT(Entree);
+            CALCUL_FLOAT(Entree);
         }
     }
 
     internal static void MODIF_ENTREE()
     {
-        global::Module1.MOD_TOTAL_ENTREE(global::Module1.Entree_Courante);
+        MOD_TOTAL_ENTREE(Entree_Courante);
     }
 
     /// <summary>
@@ -1990,9 +1973,9 @@ internal partial class Module1 {
     internal static void INIT_CALCUL_TRIG_LCD()
     {
         sbyte entree = 0;
-        while ((entree < 96))
+        while (entree < 96)
         {
-            global::Module1.CALCUL_TRIG_LCD(entree);
+            CALCUL_TRIG_LCD(entree);
             entree = (sbyte)(entree + 1);
         }
     }
@@ -2004,26 +1987,26 @@ internal partial class Module1 {
     internal static void INIT_ENTREE()
     {
         sbyte entree = 0;
-        while ((entree < global::Module1.Entree_Maximum))
+        while (entree < Entree_Maximum)
         {
-            global::Module1.MOD_TOTAL_ENTREE(entree);
+            MOD_TOTAL_ENTREE(entree);
             entree = (sbyte)(entree + 1);
         }
-        global::Module1.INIT_CALCUL_TRIG_LCD();
+        INIT_CALCUL_TRIG_LCD();
     }
 
     internal static void InitYes5()
     {
-        global::Module1.yesNoMaybe39 = global::vc_attributes.YesNoMaybe.Yes;
+        yesNoMaybe39 = YesNoMaybe.Yes;
     }
 
     internal static void InitNo5()
     {
-        global::Module1.yesNoMaybe38 = global::vc_attributes.YesNoMaybe.No;
+        yesNoMaybe38 = YesNoMaybe.No;
     }
 
     internal static void InitMaybe5()
     {
-        global::Module1.yesNoMaybe37 = global::vc_attributes.YesNoMaybe.Maybe;
+        yesNoMaybe37 = YesNoMaybe.Maybe;
     }
 }
