@@ -16,33 +16,19 @@ internal partial class Module1
 
 	internal static unsafe int STRCAT_S_128(ManagedBuffer* _Dest, sbyte* _Source)
 	{
-		int result = strcat_s((sbyte*)_Dest, 128u, _Source);
-		return result;
+		return strcat_s((sbyte*)_Dest, 128u, _Source);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool finite(double x)
 	{
-		int num = ((double.IsNaN(x) || double.IsInfinity(x)) ? 0 : 1);
-		bool result = num != 0;
-		return result;
+		return !double.IsNaN(x) && !double.IsInfinity(x);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool finitef(double x)
 	{
-		int num = ((double.IsNaN(x) || double.IsInfinity(x)) ? 1 : 0);
-		bool num2 = num != 0;
-		if (num2)
-		{
-			num2 = false;
-		}
-		else
-		{
-			num2 = true;
-		}
-		bool result = num2;
-		return result;
+		return !double.IsNaN(x) && !double.IsInfinity(x);
 	}
 
 	internal static void INIT_TEST_TEMPS_TCPIP()
@@ -71,8 +57,7 @@ internal partial class Module1
 
 	internal static sbyte CALCUL_POSITION_CONFIG(sbyte A)
 	{
-		sbyte result = A;
-		return result;
+		return A;
 	}
 
 	/// <summary>
@@ -80,18 +65,18 @@ internal partial class Module1
 	/// </summary>
 	internal static int RECUP_CONFIG_APPAREIL()
 	{
-		int num = 0;
-		sbyte b = 0;
-		while (b < NombreAppareil)
+		int erreur = 0;
+		sbyte appareil = 0;
+		while (appareil < NombreAppareil)
 		{
-			int num2 = RECUP_CONFIGURATION_APPAREIL(b);
-			if (num2 != 0)
+			int code = RECUP_CONFIGURATION_APPAREIL(appareil);
+			if (code != 0)
 			{
-				num = num2;
+				erreur = code;
 			}
-			b += 1;
+			appareil += 1;
 		}
-		return num;
+		return erreur;
 	}
 
 	/// <summary>
@@ -100,13 +85,13 @@ internal partial class Module1
 	/// </summary>
 	internal static sbyte AttenteTCPIPOff()
 	{
-		int num = 0;
+		int compteur = 0;
 		sbyte result = 0;
-		while (AppelTCPIPEnCours != 0 && num < 1000)
+		while (AppelTCPIPEnCours != 0 && compteur < 1000)
 		{
-			num++;
+			compteur++;
 		}
-		if (num == 1000)
+		if (compteur == 1000)
 		{
 			result = 1;
 		}
@@ -139,8 +124,7 @@ internal partial class Module1
 
 	internal static unsafe int LongMessX(sbyte* Message)
 	{
-		int result = 0;
-		return result;
+		return 0;
 	}
 
 	internal static void PASSAGE_USB1()
@@ -188,10 +172,10 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe sbyte* POS_MESS_NT(sbyte* Message, sbyte NumMess, short* Debut, short* Long)
 	{
-		int num = 0;
-		int num2 = 0;
-		int num3 = NumMess;
-		int num4 = 0;
+		int position = 0;
+		int debutPrecedent = 0;
+		int restant = NumMess;
+		int debut = 0;
 		sbyte* result;
 		if (Message == null)
 		{
@@ -201,33 +185,33 @@ internal partial class Module1
 		}
 		else
 		{
-			while (num3 != 0)
+			while (restant != 0)
 			{
-				if (Message[num] != '^' && Message[num] != 0)
+				if (Message[position] != '^' && Message[position] != 0)
 				{
-					while (Message[num] != 0)
+					while (Message[position] != 0)
 					{
-						num++;
+						position++;
 					}
-					num2 = num4;
-					num4 = num + 1;
+					debutPrecedent = debut;
+					debut = position + 1;
 				}
 				else
 				{
-					num4++;
+					debut++;
 				}
-				num3--;
-				num++;
+				restant--;
+				position++;
 			}
 			// If the slot reached is empty or '^', the start falls back to the previous real
 			// message, so a placeholder never comes back as the result.
-			if (Message[num] == '^' || Message[num] == 0)
+			if (Message[position] == '^' || Message[position] == 0)
 			{
-				num4 = num2;
+				debut = debutPrecedent;
 			}
-			*Debut = (short)num4;
-			*Long = (short)strlen(Message + num4);
-			result = Message + num4;
+			*Debut = (short)debut;
+			*Long = (short)strlen(Message + debut);
+			result = Message + debut;
 		}
 		return result;
 	}
@@ -243,37 +227,37 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AJOUT_TEXTE(sbyte* Message1, sbyte* Message2, short DebutMess)
 	{
-		short num = (short)strlen(Message1);
-		byte b = 0;
-		sbyte b2;
+		short fin = (short)strlen(Message1);
+		byte index = 0;
+		sbyte car;
 		do
 		{
-			b2 = Message2[DebutMess + b];
-			Message1[num] = b2;
-			num = (short)(num + 1);
-			b += 1;
+			car = Message2[DebutMess + index];
+			Message1[fin] = car;
+			fin = (short)(fin + 1);
+			index += 1;
 		}
-		while (b2 != 0 && b < 100);
+		while (car != 0 && index < 100);
 	}
 
 	internal static unsafe void AJOUT_BLANC(sbyte* Message1, byte NbBlanc)
 	{
-		ushort num = (ushort)strlen(Message1);
-		byte b = 0;
-		while (b < NbBlanc)
+		ushort fin = (ushort)strlen(Message1);
+		byte compte = 0;
+		while (compte < NbBlanc)
 		{
-			Message1[num] = 32;
-			num += 1;
-			b += 1;
+			Message1[fin] = 32;
+			fin += 1;
+			compte += 1;
 		}
-		Message1[num] = 0;
+		Message1[fin] = 0;
 	}
 
 	internal static unsafe void AJOUT_CAR(sbyte* Message1, sbyte Char)
 	{
-		ushort num = (ushort)strlen(Message1);
-		Message1[num] = Char;
-		Message1[num + 1] = 0;
+		ushort fin = (ushort)strlen(Message1);
+		Message1[fin] = Char;
+		Message1[fin + 1] = 0;
 	}
 
 	internal static void INIT_MES2DIGIT()
@@ -285,21 +269,21 @@ internal partial class Module1
 	{
 		// Stops at index 0, so the first character is never removed even if it matches. An empty
 		// string starts at -1 and is left as it is.
-		sbyte b = (sbyte)(strlen(Message) - 1);
-		while (b > 0 && Message[b] == Car)
+		sbyte position = (sbyte)(strlen(Message) - 1);
+		while (position > 0 && Message[position] == Car)
 		{
-			Message[b] = 0;
-			b -= 1;
+			Message[position] = 0;
+			position -= 1;
 		}
 	}
 
 	internal static unsafe void ELIM_DEBUT_BLANC(sbyte* Mess)
 	{
-		sbyte b;
-		for (b = 0; Mess[b] == 32; b += 1)
+		sbyte nbBlancs;
+		for (nbBlancs = 0; Mess[nbBlancs] == 32; nbBlancs += 1)
 		{
 		}
-		strcpy(Mess, Mess + b);
+		strcpy(Mess, Mess + nbBlancs);
 	}
 
 	internal static unsafe void ELIM_BLANC(sbyte* Message)
@@ -317,11 +301,11 @@ internal partial class Module1
 	{
 		// Starts at the terminator, so the shift also moves the NUL. The sbyte index limits this
 		// to texts of up to 127 characters.
-		sbyte b = (sbyte)strlen(Message);
-		while (b >= 0)
+		sbyte position = (sbyte)strlen(Message);
+		while (position >= 0)
 		{
-			Message[b + 1] = Message[b];
-			b -= 1;
+			Message[position + 1] = Message[position];
+			position -= 1;
 		}
 		*Message = 32;
 	}
@@ -334,20 +318,20 @@ internal partial class Module1
 	internal static unsafe void JUSTIF_CENTRE(sbyte* Mess, sbyte Longueur)
 	{
 		ELIM_BLANC_TOTAL(Mess);
-		sbyte b = (sbyte)strlen(Mess);
-		b = (sbyte)(Longueur - b);
-		if (b > 0)
+		sbyte surplus = (sbyte)strlen(Mess);
+		surplus = (sbyte)(Longueur - surplus);
+		if (surplus > 0)
 		{
-			if ((int)b % 2 == 1)
+			if (surplus % 2 == 1)
 			{
 				AJOUT_BLANC(Mess, 1);
 			}
-			b = (sbyte)((int)b / 2);
-			while (b != 0)
+			surplus = (sbyte)(surplus / 2);
+			while (surplus != 0)
 			{
 				AJOUT_BLANC(Mess, 1);
 				AJOUT_BLANC_DEBUT(Mess);
-				b -= 1;
+				surplus -= 1;
 			}
 		}
 		Mess[Longueur] = 0;
@@ -355,14 +339,12 @@ internal partial class Module1
 
 	internal static float ceilf(float _X)
 	{
-		float result = (float)ceil((double)_X);
-		return result;
+		return (float)ceil((double)_X);
 	}
 
 	internal static float ceil(float _X)
 	{
-		float result = ceilf(_X);
-		return result;
+		return ceilf(_X);
 	}
 
 	internal static void INIT_M_NV()
@@ -392,27 +374,22 @@ internal partial class Module1
 
 	internal static float pow10(int p)
 	{
-		float result = pow(10f, p);
-		return result;
+		return pow(10f, p);
 	}
 
 	internal static sbyte NUM_EPA_TENSION(sbyte Entree)
 	{
-		sbyte result = (sbyte)(Entree * 2);
-		return result;
+		return (sbyte)(Entree * 2);
 	}
 
 	internal static sbyte NUM_EPA_COURANT(sbyte Entree)
 	{
-		sbyte result = (sbyte)(Entree * 2 + 1);
-		return result;
+		return (sbyte)(Entree * 2 + 1);
 	}
 
 	internal static sbyte NOMBRE_VOIE_EPA()
 	{
-		sbyte num = 0;
-		sbyte result = num;
-		return result;
+		return 0;
 	}
 
 	internal static void COHERENCE_ENERGIE()
@@ -430,53 +407,53 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void RECHERCHE_AU_PLUS_PRES(float* Val, sbyte* Unite, sbyte* Precision)
 	{
-		float num3 = 1f;
-		float num = *Val;
+		float echelle = 1f;
+		float mantisse = *Val;
 		NbDigit = 0;
-		sbyte b = 0;
-		if (FLOAT_EGAL(num, 0f) == 0)
+		sbyte etapes = 0;
+		if (FLOAT_EGAL(mantisse, 0f) == 0)
 		{
 			// Each loop is capped at 10 steps in total, which keeps a huge or tiny value from
 			// spinning; hitting the cap forces the mantissa to 100.
-			while (num >= 10.0 && b < 10)
+			while (mantisse >= 10.0 && etapes < 10)
 			{
 				NbDigit = (sbyte)(NbDigit + 1);
-				num = (float)(num / 10.0);
-				num3 = (float)(num3 * 10.0);
-				b += 1;
+				mantisse = (float)(mantisse / 10.0);
+				echelle = (float)(echelle * 10.0);
+				etapes += 1;
 			}
-			while ((double)num < 1.0 && b < 10)
+			while ((double)mantisse < 1.0 && etapes < 10)
 			{
 				NbDigit = (sbyte)(NbDigit - 1);
-				num = (float)(num * 10.0);
-				num3 = (float)(num3 / 10.0);
-				b += 1;
+				mantisse = (float)(mantisse * 10.0);
+				echelle = (float)(echelle / 10.0);
+				etapes += 1;
 			}
 		}
-		if (b == 10)
+		if (etapes == 10)
 		{
-			num = 100f;
+			mantisse = 100f;
 		}
 		// A mantissa of exactly zero would give a zero step, so it is raised to 1.
-		short num2 = (sbyte)(int)ceil(num);
-		if (num2 == 0)
+		short pas = (sbyte)(int)ceil(mantisse);
+		if (pas == 0)
 		{
-			num2 = 1;
+			pas = 1;
 		}
 		// Maps 3 to 4, 6 and 7 to 8, 9 to 10; 1, 2, 4, 5, 8 and 10 stay as they are.
-		switch (num2 - 3)
+		switch (pas - 3)
 		{
 		case 0:
-			num2 = 4;
+			pas = 4;
 			break;
 		case 3:
-			num2 = 8;
+			pas = 8;
 			break;
 		case 4:
-			num2 = 8;
+			pas = 8;
 			break;
 		case 6:
-			num2 = 10;
+			pas = 10;
 			break;
 		}
 		// Positive exponents use whole thousands. Negative ones round towards the next lower
@@ -497,7 +474,7 @@ internal partial class Module1
 				*Precision = 3;
 			}
 		}
-		*Val = (float)((double)(float)num2 * (double)num3 / (double)pow10(*Unite * 3));
+		*Val = (float)((double)(float)pas * (double)echelle / (double)pow10(*Unite * 3));
 	}
 
 	internal static void REC_MAX_V()
@@ -530,8 +507,7 @@ internal partial class Module1
 	/// </summary>
 	internal static sbyte ENTREE_EPA_TENSION(sbyte NumEntree)
 	{
-		sbyte result = (sbyte)(((NumEntree & 1) == 0) ? 1 : 0);
-		return result;
+		return (sbyte)(((NumEntree & 1) == 0) ? 1 : 0);
 	}
 
 	internal static void COHER_COULEUR()
@@ -548,20 +524,17 @@ internal partial class Module1
 
 	internal static float fabsf(float _X)
 	{
-		float result = (float)fabs((double)_X);
-		return result;
+		return (float)fabs((double)_X);
 	}
 
 	internal static float fabs(float _X)
 	{
-		float result = fabsf(_X);
-		return result;
+		return fabsf(_X);
 	}
 
 	internal static sbyte TEST_FIC_BMP_DEMARRAGE()
 	{
-		sbyte result = 0;
-		return result;
+		return 0;
 	}
 
 	internal static void RESET_PENTE()
@@ -574,8 +547,7 @@ internal partial class Module1
 
 	internal static sbyte NOMBRE_DECADE_LOG(sbyte Entre)
 	{
-		sbyte result = 0;
-		return result;
+		return 0;
 	}
 
 	internal static void CALCUL_ECHANTILLON()
@@ -753,12 +725,12 @@ internal partial class Module1
 
 	internal static unsafe void MinMaxExpo(sbyte* Valeur)
 	{
-		sbyte b = *Valeur;
-		if (b >= 10 || b <= -10)
+		sbyte expo = *Valeur;
+		if (expo >= 10 || expo <= -10)
 		{
-			b = 0;
+			expo = 0;
 		}
-		*Valeur = b;
+		*Valeur = expo;
 	}
 
 	internal static unsafe void COHER_CAR_DOS_ANCIEN(sbyte* Pt)
@@ -783,26 +755,26 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void COHER_FLOAT(float* Float)
 	{
-		double num = *Float;
-		sbyte b = 1;
-		if (!finite(num))
+		double valeur = *Float;
+		sbyte signe = 1;
+		if (!finite(valeur))
 		{
-			num = 1.0;
+			valeur = 1.0;
 		}
-		if (num < 0.0)
+		if (valeur < 0.0)
 		{
-			num = 0.0 - num;
-			b = unchecked((sbyte)(-1));
+			valeur = 0.0 - valeur;
+			signe = -1;
 		}
-		if (num > 1E+15)
+		if (valeur > 1E+15)
 		{
-			num = 1E+15;
+			valeur = 1E+15;
 		}
-		if (num < 1E-15)
+		if (valeur < 1E-15)
 		{
-			num = 0.0;
+			valeur = 0.0;
 		}
-		*Float = (float)((double)(float)num * (double)b);
+		*Float = (float)((double)(float)valeur * (double)signe);
 	}
 
 	internal static unsafe void COHER_ONOFF(tOn_Off* OnOff)
@@ -885,13 +857,13 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void CHANGER_COULEUR_VERS_DAS20(int* Coul)
 	{
-		int num = ((*Coul >> 11) & 0x1F);
-		int num2 = ((*Coul >> 5) & 0x3F);
-		num2 >>= 1;
-		int num3 = (*Coul & 0x1F);
-		CHANGE_ROUGE(Coul, unchecked((short)num));
-		CHANGE_VERT(Coul, unchecked((short)num2));
-		CHANGE_BLEU(Coul, unchecked((short)num3));
+		int rouge = ((*Coul >> 11) & 0x1F);
+		int vert = ((*Coul >> 5) & 0x3F);
+		vert >>= 1;
+		int bleu = (*Coul & 0x1F);
+		CHANGE_ROUGE(Coul, (short)rouge);
+		CHANGE_VERT(Coul, (short)vert);
+		CHANGE_BLEU(Coul, (short)bleu);
 		COHER_COULEUR(Coul);
 	}
 
@@ -904,13 +876,13 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void CHANGER_COULEUR_VERS_8440(int* Coul)
 	{
-		int num = ((*Coul >> 10) & 0x1F);
-		int num2 = ((*Coul >> 5) & 0x1F);
-		num2 <<= 1;
-		int num3 = (*Coul & 0x1F);
-		CHANGE_ROUGE(Coul, unchecked((short)num));
-		CHANGE_VERT(Coul, unchecked((short)num2));
-		CHANGE_BLEU(Coul, unchecked((short)num3));
+		int rouge = ((*Coul >> 10) & 0x1F);
+		int vert = ((*Coul >> 5) & 0x1F);
+		vert <<= 1;
+		int bleu = (*Coul & 0x1F);
+		CHANGE_ROUGE(Coul, (short)rouge);
+		CHANGE_VERT(Coul, (short)vert);
+		CHANGE_BLEU(Coul, (short)bleu);
 	}
 
 	internal static void COHER_ENTRE_8440_DAS1400_DAS20()
@@ -950,8 +922,7 @@ internal partial class Module1
 
 	internal static int INVERSE_COULEUR(int Couleur)
 	{
-		int result = Couleur;
-		return result;
+		return Couleur;
 	}
 
 	internal static void RESET_ETALON()
