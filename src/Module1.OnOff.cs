@@ -1,38 +1,39 @@
+using vc_attributes;
+
 internal unsafe partial class Module1
 {
 	internal static void InitNoAccess()
 	{
-		Module1.accessType52 = vc_attributes.AccessType.NoAccess;
+		accessType52 = AccessType.NoAccess;
 	}
 
 	internal static void InitRead()
 	{
-		Module1.accessType51 = vc_attributes.AccessType.Read;
+		accessType51 = AccessType.Read;
 	}
 
 	internal static void InitWrite()
 	{
-		Module1.accessType50 = vc_attributes.AccessType.Write;
+		accessType50 = AccessType.Write;
 	}
 
 	internal static void InitReadWrite()
 	{
-		Module1.accessType49 = vc_attributes.AccessType.ReadWrite;
+		accessType49 = AccessType.ReadWrite;
 	}
 
 	internal static void InitInfinity()
 	{
-		Module1.doubleValue12 = double.PositiveInfinity;
+		doubleValue12 = double.PositiveInfinity;
 	}
 
 	internal static void InitHugeValue()
 	{
-		Module1.doubleValue11 = Module1.doubleValue12;
+		doubleValue11 = doubleValue12;
 	}
 
 	internal static void MODIF_ONOFF_LOG()
 	{
-		return;
 	}
 
 	/// <summary>
@@ -41,9 +42,9 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal unsafe static void AJOUT_ONOFF(tOn_Off* OnOff, sbyte Entree)
 	{
-		sbyte b = (sbyte)(Entree & 31);
+		sbyte bit = (sbyte)(Entree & 31);
 		uint* mot = (uint*)OnOff + (Entree >> 5);
-		*mot = *mot | (1u << b);
+		*mot = *mot | (1u << bit);
 	}
 
 	/// <summary>
@@ -51,9 +52,9 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal unsafe static void ENLEVE_ONOFF(tOn_Off* OnOff, sbyte Entree)
 	{
-		sbyte b = (sbyte)(Entree & 31);
+		sbyte bit = (sbyte)(Entree & 31);
 		uint* mot = (uint*)OnOff + (Entree >> 5);
-		*mot = *mot & ~(1u << b);
+		*mot = *mot & ~(1u << bit);
 	}
 
 	/// <summary>
@@ -62,17 +63,17 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static sbyte NB_ONOFF_ENTREE(tOn_Off OnOff)
 	{
-		sbyte b = 0;
-		sbyte b2 = 0;
-		while (b2 < 72)
+		sbyte nombre = 0;
+		sbyte entree = 0;
+		while (entree < 72)
 		{
-			if (Module1.TST_B_ONOFF(OnOff, b2) != 0)
+			if (TST_B_ONOFF(OnOff, entree) != 0)
 			{
-				b = (sbyte)(b + 1);
+				nombre = (sbyte)(nombre + 1);
 			}
-			b2 = (sbyte)(b2 + 1);
+			entree = (sbyte)(entree + 1);
 		}
-		return b;
+		return nombre;
 	}
 
 	/// <summary>
@@ -80,17 +81,17 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static sbyte VRAI_NB_ONOFF_TOTAL(tOn_Off OnOff)
 	{
-		sbyte b = 0;
-		sbyte b2 = 0;
-		while (b2 < 96)
+		sbyte nombre = 0;
+		sbyte entree = 0;
+		while (entree < 96)
 		{
-			if (Module1.VRAI_TST_B_ONOFF(OnOff, b2) != 0)
+			if (VRAI_TST_B_ONOFF(OnOff, entree) != 0)
 			{
-				b = (sbyte)(b + 1);
+				nombre = (sbyte)(nombre + 1);
 			}
-			b2 = (sbyte)(b2 + 1);
+			entree = (sbyte)(entree + 1);
 		}
-		return b;
+		return nombre;
 	}
 
 	/// <summary>
@@ -111,13 +112,13 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal unsafe static void PLEIN_ONOFF(tOn_Off* OnOff)
 	{
-		Module1.VIDE_ONOFF(OnOff);
-		sbyte b = 0;
-		while (b < 72)
+		VIDE_ONOFF(OnOff);
+		sbyte entree = 0;
+		while (entree < 72)
 		{
-			Module1.AJOUT_ONOFF(OnOff, b);
-			b = (sbyte)(b + 1);
+			AJOUT_ONOFF(OnOff, entree);
+			entree = (sbyte)(entree + 1);
 		}
-		Module1.COHER_ONOFF(OnOff);
+		COHER_ONOFF(OnOff);
 	}
 }
