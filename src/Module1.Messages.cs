@@ -2,236 +2,236 @@ internal partial class Module1
 {
 	// The sources of the message and text tables. Their contents are not part of this code: each
 	// stays empty, and an empty table leaves a control with the text it already has.
-	internal static a.di azp; // V_LOG_EPA
-	internal static a.dg azq; // M_Entree
-	internal static a.df azr; // M_Fonc
-	internal static a.db azv; // M_Recycled
-	internal static a.cz azy; // M_J
-	internal static a.tg bcu; // M_FileMenu
-	internal static a.tf bcv; // M_OpenFile
-	internal static a.te bcw; // M_SaveFile
-	internal static a.td bcx; // M_CopieConf
-	internal static a.tc bcy; // M_RecupConf
-	internal static a.tb bcz; // M_AideDetaille
-	internal static a.ta bda; // M_APropos
-	internal static a.sz bdb; // M_Aide
-	internal static a.sy bdc; // M_ToolFTP
-	internal static a.sx bdd; // M_FileErreur
-	internal static a.sw bde; // M_ImpossibleOuvrirFic
-	internal static a.sv bdf; // M_FileOK
-	internal static a.su bdg; // M_FilterCnf
-	internal static a.st bdh; // M_FilterRec
-	internal static a.ss bdi; // M_ModifEnCours
-	internal static a.sr bdj; // M_Config
-	internal static a.sq bdk; // M_Outil
-	internal static a.sp bdl; // M_Annuler
-	internal static a.so bdm; // M_Valider
-	internal static a.sn bdn; // M_Retour
-	internal static a.sm bdo; // M_Version
-	internal static a.sl bdp; // M_ChannelSetup
-	internal static a.sk bdq; // M_DeclenchSetup
-	internal static a.sj bdr; // M_ConfigSetup
-	internal static a.si bds; // M_RecupRec
-	internal static a.sh bdt; // M_RecuperationEncours
-	internal static a.sg bdu; // M_tool_Retic
-	internal static a.sf bdv; // M_tool_Label_IP
-	internal static a.se bdw; // M_AdrIP
-	internal static a.sd bdx; // M_BlocageClavier
-	internal static a.sc bdy; // M_ChangeDate
-	internal static a.sb bdz; // M_Nb0_255
-	internal static a.sa bea; // M_ButtonConnectValid
-	internal static a.rz beb; // M_ButtonConnectArret
-	internal static a.ry bec; // M_ArretConnection
-	internal static a.rx bed; // M_Erreur
-	internal static a.rw bee; // M_AdresseRepondpas
-	internal static a.rv bef; // M_AppareilRepondpas
-	internal static a.ru beg; // M_AppareilNonConforme
-	internal static a.rt beh; // M_Recuperation
-	internal static a.rs bei; // M_Enregistreur
-	internal static a.rr bej; // M_ErrorTCPIP
-	internal static a.rq bek; // M_RemoteOK
-	internal static a.rp bel; // M_LiaisonError
-	internal static a.ro bem; // M_EnvoyerConfig
-	internal static a.rn ben; // M_ArreterREC
-	internal static a.rm beo; // M_Configuration
-	internal static a.rl bep; // M_RecEnvoyer
-	internal static a.rk beq; // M_ErreurEnvoyer
-	internal static a.rj ber; // M_PasDenregistrement
-	internal static a.ri bes; // M_Recup_Bloc
-	internal static a.rh bet; // M_LancerView
-	internal static a.rg beu; // M_ChoixRecupFichier
-	internal static a.rf bev; // M_LancementREC
-	internal static a.re bew; // M_InstallRensarenView
-	internal static a.rd bex; // M_UseSeframviewer
-	internal static a.rc bey; // M_Enreg_On
-	internal static a.rb bez; // M_Enreg_Off
-	internal static a.ra bfa; // M_ForceTrigger
-	internal static a.qz bfb; // M_Language
-	internal static a.qy bfc; // M_Francais
-	internal static a.qx bfd; // M_Anglais
-	internal static a.qw bfe; // M_Allemand
-	internal static a.qv bff; // M_Italiano
-	internal static a.qu bfg; // M_Recorder
-	internal static a.qt bfh; // M_Carte
-	internal static a.qs bfi; // M_SansCarte
-	internal static a.qr bfj; // M_Attention
-	internal static a.qq bfk; // M_ModifImpossible
-	internal static a.qp bfl; // M_Board
-	internal static a.qo bfm; // M_CarteFonc
-	internal static a.qn bfn; // M_CoulFond
-	internal static a.qm bfo; // M_Channel
-	internal static a.ql bfp; // M_NomVoie
-	internal static a.qk bfq; // M_NbPixel
-	internal static a.qj bfr; // M_Couleur
-	internal static a.qi bfs; // M_Type
-	internal static a.qh bft; // M_Tens
-	internal static a.qg bfu; // M_TypeEnt_Tens
-	internal static a.qf bfv; // M_TypeEnt_Courant
-	internal static a.qe bfw; // M_typeEnt_PT100
-	internal static a.qd bfx; // M_typeEnt_Therm
-	internal static a.qc bfy; // M_typeEnt_Frequence
-	internal static a.qb bfz; // M_DCRMS
-	internal static a.qa bga; // M_DCRMS1
-	internal static a.pz bgb; // M_PT100_2
-	internal static a.py bgc; // M_PT100_3
-	internal static a.px bgd; // M_PT100_4
-	internal static a.pw bge; // M_Compense
-	internal static a.pv bgf; // M_Filtre
-	internal static a.pu bgg; // M_SansFiltre
-	internal static a.pt bgh; // M_Fonction
-	internal static a.ps bgi; // M_ChangUnite
-	internal static a.pr bgj; // M_Unite
-	internal static a.pq bgk; // M_Exposant
-	internal static a.pp bgl; // M_Calibre
-	internal static a.po bgm; // M_Zero
-	internal static a.pn bgn; // M_Position
-	internal static a.pm bgo; // M_Seuil1
-	internal static a.pl bgp; // M_Seuil2
-	internal static a.pk bgq; // M_TraceSeuil
-	internal static a.pj bgr; // M_NumeroVoieLogique
-	internal static a.pi bgs; // M_VoieLogique
-	internal static a.ph bgt; // M_NbVoieLogique
-	internal static a.pg bgu; // M_Bas
-	internal static a.pf bgv; // M_Haut
-	internal static a.pe bgw; // M_HauteurLogique
-	internal static a.pd bgx; // M_ValidLog
-	internal static a.pc bgy; // M_Direct
-	internal static a.pb bgz; // M_Memory
-	internal static a.pa bha; // M_File
-	internal static a.oz bhb; // M_Gonogo
-	internal static a.oy bhc; // M_FT
-	internal static a.ox bhd; // M_Numeric
-	internal static a.ow bhe; // M_Vitesse
-	internal static a.ov bhf; // M_Interne
-	internal static a.ou bhg; // M_Externe
-	internal static a.ot bhh; // M_AvantDecl
-	internal static a.os bhi; // M_Sans
-	internal static a.oq bhj; // M_Periode
-	internal static a.op bhk; // M_NbBloc
-	internal static a.oo bhl; // M_Manuel
-	internal static a.om bhm; // M_Declencheur
-	internal static a.ol bhn; // M_Attente
-	internal static a.ok bho; // M_Auto
-	internal static a.oj bhp; // M_LongueurPapier
-	internal static a.oi bhq; // M_TriggerSeuil1
-	internal static a.oh bhr; // M_TriggerSeuil2
-	internal static a.og bhs; // M_Front_plus
-	internal static a.of bht; // M_Front_moins
-	internal static a.oe bhu; // M_Niveau_plus
-	internal static a.od bhv; // M_Niveau_moins
-	internal static a.oc bhw; // M_DeclSeuil
-	internal static a.ob bhx; // M_AttenteDelai
-	internal static a.oa bhy; // M_AttenteDate
-	internal static a.nz bhz; // M_DeclenchLogique
-	internal static a.ny bia; // M_DeclenchAnal
-	internal static a.nx bib; // M_DeclenchAND
-	internal static a.nw bic; // M_DeclenchOR
-	internal static a.nv bid; // M_DeclenchPente
-	internal static a.nu bie; // M_Front
-	internal static a.nt bif; // M_Niveau
-	internal static a.ns big; // M_PreTrigger
-	internal static a.nr bih; // M_InhibTrigger
-	internal static a.nq bii; // M_Arret
-	internal static a.np bij; // M_Rearm
-	internal static a.no bik; // M_ChangConfig
-	internal static a.nn bil; // M_TraceFin
-	internal static a.nm bim; // M_FicBinaire
-	internal static a.nl bin; // M_FicTexte
-	internal static a.nk bio; // M_BinarySecure
-	internal static a.nj bip; // M_SansMixte
-	internal static a.ni biq; // M_MixteMemoire
-	internal static a.nh bir; // M_MixteDisque
-	internal static a.ng bis; // M_LongFic
-	internal static a.nf bit; // M_LongFic_Nolimit
-	internal static a.ne biu; // M_UniteLongFicK
-	internal static a.nd biv; // M_UniteLongFicM
-	internal static a.nc biw; // M_SetUpNotCompatible
-	internal static a.nb bix; // M_ChangeRecorderSoftware
-	internal static a.na biy; // M_Format
-	internal static a.mz biz; // M_FormatISO
-	internal static a.my bja; // M_FormatExp
-	internal static a.mx bjb; // M_FormatFixe
-	internal static a.mw bjc; // M_Modifier
-	internal static a.mv bjd; // M_OptionEPA
-	internal static a.mu bje; // M_Annotation
-	internal static a.mt bjf; // M_Jauge
-	internal static a.ms bjg; // M_Demipont
-	internal static a.mr bjh; // M_Pontcomplet
-	internal static a.mq bji; // M_Counter
-	internal static a.mp bjj; // M_Graphique
-	internal static a.mo bjk; // M_Numerique
-	internal static a.mn bjl; // M_Graphique1
-	internal static a.mm bjm; // M_SplitHor
-	internal static a.ml bjn; // M_SplitVer
-	internal static a.mk bjo; // M_Reticule
-	internal static a.mj bjp; // M_CoulReticule
-	internal static a.mi bjq; // M_NbRet
-	internal static a.mh bjr; // M_Hauteur
-	internal static a.mg bjs; // M_NumRet
-	internal static a.mf bjt; // M_ValidVL
-	internal static a.me bju; // M_VL_Position
-	internal static a.md bjv; // M_VoieLog
-	internal static a.mc bjw; // M_VL_EnDehors
-	internal static a.mb bjx; // M_Position_VLog
-	internal static a.ma bjy; // M_Position_Voie
-	internal static a.lz bjz; // M_Position_Ret
-	internal static a.ly bka; // M_Init_Ret
-	internal static a.lx bkb; // M_Papier
-	internal static a.lw bkc; // M_Scope
-	internal static a.lv bkd; // M_Visu_Record
-	internal static a.lu bke; // M_TabDesVoie
-	internal static a.lt bkf; // M_BarreMenu
-	internal static a.ls bkg; // M_GR_Voie
-	internal static a.lr bkh; // M_GR_NomVoie
-	internal static a.lq bki; // M_GR_Validation
-	internal static a.lp bkj; // M_GR_Calibre
-	internal static a.lo bkk; // M_GR_Zero
-	internal static a.ln bkl; // M_GR_Position
-	internal static a.lm bkm; // M_GR_Filtre
-	internal static a.ll bkn; // M_GR_Type
-	internal static a.lk bko; // M_GR_Copier
-	internal static a.lj bkp; // M_GR_Coller
-	internal static a.li bkq; // M_GR_CollerDans
-	internal static a.lh bkr; // M_SaveConnexion
-	internal static a.lg bks; // M_OpenConnexion
-	internal static a.lf bkt; // M_Effacement
-	internal static a.le bku; // M_UnseulIP
-	internal static a.ld bkv; // M_PlusieurIP
-	internal static a.lc bkw; // M_AddIP
-	internal static a.lb bkx; // M_DAS20_2VOIE
-	internal static a.la bky; // M_DAS20_4VOIE
-	internal static a.kz bkz; // M_DAS20_Imprim
-	internal static a.ky bla; // M_DAS20_PT100
-	internal static a.kx blb; // M_click_voie_gauche
-	internal static a.kw blc; // M_click_voie_droit
-	internal static a.kv bld; // M_DataVoie_gauche
-	internal static a.ku ble; // M_DataVoie_droit
-	internal static a.kt blf; // M_Impression
-	internal static a.ks blg; // M_ExportBitmap
-	internal static a.kr blh; // M_InverseCouleur
-	internal static a.bc ModePWM; // M_PWM
-	internal static a.ca Aff2Digit; // Mes2Digit
-	internal static a.cj ModeNV; // M_NV
-	internal static a.ci ModeNVDC; // M_NVdc
-	internal static a.ch Type_EPA; // M_Type_EPA
+	internal static Tableaux.V_LOG_EPA azp;
+	internal static Tableaux.M_Entree azq;
+	internal static Tableaux.M_Fonc azr;
+	internal static Tableaux.M_Recycled azv;
+	internal static Tableaux.M_J azy;
+	internal static Tableaux.M_FileMenu bcu;
+	internal static Tableaux.M_OpenFile bcv;
+	internal static Tableaux.M_SaveFile bcw;
+	internal static Tableaux.M_CopieConf bcx;
+	internal static Tableaux.M_RecupConf bcy;
+	internal static Tableaux.M_AideDetaille bcz;
+	internal static Tableaux.M_APropos bda;
+	internal static Tableaux.M_Aide bdb;
+	internal static Tableaux.M_ToolFTP bdc;
+	internal static Tableaux.M_FileErreur bdd;
+	internal static Tableaux.M_ImpossibleOuvrirFic bde;
+	internal static Tableaux.M_FileOK bdf;
+	internal static Tableaux.M_FilterCnf bdg;
+	internal static Tableaux.M_FilterRec bdh;
+	internal static Tableaux.M_ModifEnCours bdi;
+	internal static Tableaux.M_Config bdj;
+	internal static Tableaux.M_Outil bdk;
+	internal static Tableaux.M_Annuler bdl;
+	internal static Tableaux.M_Valider bdm;
+	internal static Tableaux.M_Retour bdn;
+	internal static Tableaux.M_Version bdo;
+	internal static Tableaux.M_ChannelSetup bdp;
+	internal static Tableaux.M_DeclenchSetup bdq;
+	internal static Tableaux.M_ConfigSetup bdr;
+	internal static Tableaux.M_RecupRec bds;
+	internal static Tableaux.M_RecuperationEncours bdt;
+	internal static Tableaux.M_tool_Retic bdu;
+	internal static Tableaux.M_tool_Label_IP bdv;
+	internal static Tableaux.M_AdrIP bdw;
+	internal static Tableaux.M_BlocageClavier bdx;
+	internal static Tableaux.M_ChangeDate bdy;
+	internal static Tableaux.M_Nb0_255 bdz;
+	internal static Tableaux.M_ButtonConnectValid bea;
+	internal static Tableaux.M_ButtonConnectArret beb;
+	internal static Tableaux.M_ArretConnection bec;
+	internal static Tableaux.M_Erreur bed;
+	internal static Tableaux.M_AdresseRepondpas bee;
+	internal static Tableaux.M_AppareilRepondpas bef;
+	internal static Tableaux.M_AppareilNonConforme beg;
+	internal static Tableaux.M_Recuperation beh;
+	internal static Tableaux.M_Enregistreur bei;
+	internal static Tableaux.M_ErrorTCPIP bej;
+	internal static Tableaux.M_RemoteOK bek;
+	internal static Tableaux.M_LiaisonError bel;
+	internal static Tableaux.M_EnvoyerConfig bem;
+	internal static Tableaux.M_ArreterREC ben;
+	internal static Tableaux.M_Configuration beo;
+	internal static Tableaux.M_RecEnvoyer bep;
+	internal static Tableaux.M_ErreurEnvoyer beq;
+	internal static Tableaux.M_PasDenregistrement ber;
+	internal static Tableaux.M_Recup_Bloc bes;
+	internal static Tableaux.M_LancerView bet;
+	internal static Tableaux.M_ChoixRecupFichier beu;
+	internal static Tableaux.M_LancementREC bev;
+	internal static Tableaux.M_InstallRensarenView bew;
+	internal static Tableaux.M_UseSeframviewer bex;
+	internal static Tableaux.M_Enreg_On bey;
+	internal static Tableaux.M_Enreg_Off bez;
+	internal static Tableaux.M_ForceTrigger bfa;
+	internal static Tableaux.M_Language bfb;
+	internal static Tableaux.M_Francais bfc;
+	internal static Tableaux.M_Anglais bfd;
+	internal static Tableaux.M_Allemand bfe;
+	internal static Tableaux.M_Italiano bff;
+	internal static Tableaux.M_Recorder bfg;
+	internal static Tableaux.M_Carte bfh;
+	internal static Tableaux.M_SansCarte bfi;
+	internal static Tableaux.M_Attention bfj;
+	internal static Tableaux.M_ModifImpossible bfk;
+	internal static Tableaux.M_Board bfl;
+	internal static Tableaux.M_CarteFonc bfm;
+	internal static Tableaux.M_CoulFond bfn;
+	internal static Tableaux.M_Channel bfo;
+	internal static Tableaux.M_NomVoie bfp;
+	internal static Tableaux.M_NbPixel bfq;
+	internal static Tableaux.M_Couleur bfr;
+	internal static Tableaux.M_Type bfs;
+	internal static Tableaux.M_Tens bft;
+	internal static Tableaux.M_TypeEnt_Tens bfu;
+	internal static Tableaux.M_TypeEnt_Courant bfv;
+	internal static Tableaux.M_typeEnt_PT100 bfw;
+	internal static Tableaux.M_typeEnt_Therm bfx;
+	internal static Tableaux.M_typeEnt_Frequence bfy;
+	internal static Tableaux.M_DCRMS bfz;
+	internal static Tableaux.M_DCRMS1 bga;
+	internal static Tableaux.M_PT100_2 bgb;
+	internal static Tableaux.M_PT100_3 bgc;
+	internal static Tableaux.M_PT100_4 bgd;
+	internal static Tableaux.M_Compense bge;
+	internal static Tableaux.M_Filtre bgf;
+	internal static Tableaux.M_SansFiltre bgg;
+	internal static Tableaux.M_Fonction bgh;
+	internal static Tableaux.M_ChangUnite bgi;
+	internal static Tableaux.M_Unite bgj;
+	internal static Tableaux.M_Exposant bgk;
+	internal static Tableaux.M_Calibre bgl;
+	internal static Tableaux.M_Zero bgm;
+	internal static Tableaux.M_Position bgn;
+	internal static Tableaux.M_Seuil1 bgo;
+	internal static Tableaux.M_Seuil2 bgp;
+	internal static Tableaux.M_TraceSeuil bgq;
+	internal static Tableaux.M_NumeroVoieLogique bgr;
+	internal static Tableaux.M_VoieLogique bgs;
+	internal static Tableaux.M_NbVoieLogique bgt;
+	internal static Tableaux.M_Bas bgu;
+	internal static Tableaux.M_Haut bgv;
+	internal static Tableaux.M_HauteurLogique bgw;
+	internal static Tableaux.M_ValidLog bgx;
+	internal static Tableaux.M_Direct bgy;
+	internal static Tableaux.M_Memory bgz;
+	internal static Tableaux.M_File bha;
+	internal static Tableaux.M_Gonogo bhb;
+	internal static Tableaux.M_FT bhc;
+	internal static Tableaux.M_Numeric bhd;
+	internal static Tableaux.M_Vitesse bhe;
+	internal static Tableaux.M_Interne bhf;
+	internal static Tableaux.M_Externe bhg;
+	internal static Tableaux.M_AvantDecl bhh;
+	internal static Tableaux.M_Sans bhi;
+	internal static Tableaux.M_Periode bhj;
+	internal static Tableaux.M_NbBloc bhk;
+	internal static Tableaux.M_Manuel bhl;
+	internal static Tableaux.M_Declencheur bhm;
+	internal static Tableaux.M_Attente bhn;
+	internal static Tableaux.M_Auto bho;
+	internal static Tableaux.M_LongueurPapier bhp;
+	internal static Tableaux.M_TriggerSeuil1 bhq;
+	internal static Tableaux.M_TriggerSeuil2 bhr;
+	internal static Tableaux.M_Front_plus bhs;
+	internal static Tableaux.M_Front_moins bht;
+	internal static Tableaux.M_Niveau_plus bhu;
+	internal static Tableaux.M_Niveau_moins bhv;
+	internal static Tableaux.M_DeclSeuil bhw;
+	internal static Tableaux.M_AttenteDelai bhx;
+	internal static Tableaux.M_AttenteDate bhy;
+	internal static Tableaux.M_DeclenchLogique bhz;
+	internal static Tableaux.M_DeclenchAnal bia;
+	internal static Tableaux.M_DeclenchAND bib;
+	internal static Tableaux.M_DeclenchOR bic;
+	internal static Tableaux.M_DeclenchPente bid;
+	internal static Tableaux.M_Front bie;
+	internal static Tableaux.M_Niveau bif;
+	internal static Tableaux.M_PreTrigger big;
+	internal static Tableaux.M_InhibTrigger bih;
+	internal static Tableaux.M_Arret bii;
+	internal static Tableaux.M_Rearm bij;
+	internal static Tableaux.M_ChangConfig bik;
+	internal static Tableaux.M_TraceFin bil;
+	internal static Tableaux.M_FicBinaire bim;
+	internal static Tableaux.M_FicTexte bin;
+	internal static Tableaux.M_BinarySecure bio;
+	internal static Tableaux.M_SansMixte bip;
+	internal static Tableaux.M_MixteMemoire biq;
+	internal static Tableaux.M_MixteDisque bir;
+	internal static Tableaux.M_LongFic bis;
+	internal static Tableaux.M_LongFic_Nolimit bit;
+	internal static Tableaux.M_UniteLongFicK biu;
+	internal static Tableaux.M_UniteLongFicM biv;
+	internal static Tableaux.M_SetUpNotCompatible biw;
+	internal static Tableaux.M_ChangeRecorderSoftware bix;
+	internal static Tableaux.M_Format biy;
+	internal static Tableaux.M_FormatISO biz;
+	internal static Tableaux.M_FormatExp bja;
+	internal static Tableaux.M_FormatFixe bjb;
+	internal static Tableaux.M_Modifier bjc;
+	internal static Tableaux.M_OptionEPA bjd;
+	internal static Tableaux.M_Annotation bje;
+	internal static Tableaux.M_Jauge bjf;
+	internal static Tableaux.M_Demipont bjg;
+	internal static Tableaux.M_Pontcomplet bjh;
+	internal static Tableaux.M_Counter bji;
+	internal static Tableaux.M_Graphique bjj;
+	internal static Tableaux.M_Numerique bjk;
+	internal static Tableaux.M_Graphique1 bjl;
+	internal static Tableaux.M_SplitHor bjm;
+	internal static Tableaux.M_SplitVer bjn;
+	internal static Tableaux.M_Reticule bjo;
+	internal static Tableaux.M_CoulReticule bjp;
+	internal static Tableaux.M_NbRet bjq;
+	internal static Tableaux.M_Hauteur bjr;
+	internal static Tableaux.M_NumRet bjs;
+	internal static Tableaux.M_ValidVL bjt;
+	internal static Tableaux.M_VL_Position bju;
+	internal static Tableaux.M_VoieLog bjv;
+	internal static Tableaux.M_VL_EnDehors bjw;
+	internal static Tableaux.M_Position_VLog bjx;
+	internal static Tableaux.M_Position_Voie bjy;
+	internal static Tableaux.M_Position_Ret bjz;
+	internal static Tableaux.M_Init_Ret bka;
+	internal static Tableaux.M_Papier bkb;
+	internal static Tableaux.M_Scope bkc;
+	internal static Tableaux.M_Visu_Record bkd;
+	internal static Tableaux.M_TabDesVoie bke;
+	internal static Tableaux.M_BarreMenu bkf;
+	internal static Tableaux.M_GR_Voie bkg;
+	internal static Tableaux.M_GR_NomVoie bkh;
+	internal static Tableaux.M_GR_Validation bki;
+	internal static Tableaux.M_GR_Calibre bkj;
+	internal static Tableaux.M_GR_Zero bkk;
+	internal static Tableaux.M_GR_Position bkl;
+	internal static Tableaux.M_GR_Filtre bkm;
+	internal static Tableaux.M_GR_Type bkn;
+	internal static Tableaux.M_GR_Copier bko;
+	internal static Tableaux.M_GR_Coller bkp;
+	internal static Tableaux.M_GR_CollerDans bkq;
+	internal static Tableaux.M_SaveConnexion bkr;
+	internal static Tableaux.M_OpenConnexion bks;
+	internal static Tableaux.M_Effacement bkt;
+	internal static Tableaux.M_UnseulIP bku;
+	internal static Tableaux.M_PlusieurIP bkv;
+	internal static Tableaux.M_AddIP bkw;
+	internal static Tableaux.M_DAS20_2VOIE bkx;
+	internal static Tableaux.M_DAS20_4VOIE bky;
+	internal static Tableaux.M_DAS20_Imprim bkz;
+	internal static Tableaux.M_DAS20_PT100 bla;
+	internal static Tableaux.M_click_voie_gauche blb;
+	internal static Tableaux.M_click_voie_droit blc;
+	internal static Tableaux.M_DataVoie_gauche bld;
+	internal static Tableaux.M_DataVoie_droit ble;
+	internal static Tableaux.M_Impression blf;
+	internal static Tableaux.M_ExportBitmap blg;
+	internal static Tableaux.M_InverseCouleur blh;
+	internal static Tableaux.M_PWM ModePWM;
+	internal static Tableaux.Mes2Digit Aff2Digit;
+	internal static Tableaux.M_NV ModeNV;
+	internal static Tableaux.M_NVdc ModeNVDC;
+	internal static Tableaux.M_Type_EPA Type_EPA;
 }

@@ -185,7 +185,7 @@ internal partial class Module1
 	internal static _s__RTTICompleteObjectLocator completeObjectLocator;
 
 	[FixedAddressValueType]
-	internal static a.n rttiData2;
+	internal static Tableaux.rttiData2 rttiData2;
 
 	[FixedAddressValueType]
 	internal static AccessType accessType21;
@@ -336,7 +336,7 @@ internal partial class Module1
 	internal static int OnVaContinuer;
 
 	[FixedAddressValueType]
-	internal static a.ah VraiTabIP;
+	internal static Tableaux.VraiTabIP VraiTabIP;
 
 	/// <summary>
 	/// When this is passed to connect as a sockaddr*, sin_family must be AF_INET, and sin_port must
@@ -347,10 +347,10 @@ internal partial class Module1
 	internal static sockaddr_in information_sur_la_destination;
 
 	[FixedAddressValueType]
-	internal static a.ai ID_SOCKET;
+	internal static Tableaux.ID_SOCKET ID_SOCKET;
 
 	[FixedAddressValueType]
-	internal static a.aj BufferTCPIP;
+	internal static Tableaux.BufferTCPIP BufferTCPIP;
 
 	[FixedAddressValueType]
 	internal static sbyte FinDeMessageN;
@@ -394,7 +394,7 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe33;
 
 	[FixedAddressValueType]
-	internal static a.at M_FilterSPT;
+	internal static Tableaux.M_FilterSPT M_FilterSPT;
 
 	[FixedAddressValueType]
 	internal static double doubleValue9;
@@ -589,7 +589,7 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe54;
 
 	[FixedAddressValueType]
-	internal static a.bc M_PWM;
+	internal static Tableaux.M_PWM M_PWM;
 
 	[FixedAddressValueType]
 	internal static double doubleValue23;
@@ -809,7 +809,7 @@ internal partial class Module1
 	internal static float VersionEnregistreur;
 
 	[FixedAddressValueType]
-	internal static a.bl Message_IDN;
+	internal static Tableaux.Message_IDN Message_IDN;
 
 	[FixedAddressValueType]
 	internal static int NumeroREC;
@@ -857,7 +857,7 @@ internal partial class Module1
 	internal static sbyte Validite_PT1000;
 
 	[FixedAddressValueType]
-	internal static a.bn SeuilFreq;
+	internal static Tableaux.SeuilFreq SeuilFreq;
 
 	[FixedAddressValueType]
 	internal static sbyte Ralsaro;
@@ -896,7 +896,7 @@ internal partial class Module1
 	internal static sbyte RalroNix;
 
 	[FixedAddressValueType]
-	internal static a.bo MessPeldeVan;
+	internal static Tableaux.MessPeldeVan MessPeldeVan;
 
 	[FixedAddressValueType]
 	internal static sbyte ValiditeConfig;
@@ -905,16 +905,16 @@ internal partial class Module1
 	internal static sbyte Firme;
 
 	[FixedAddressValueType]
-	internal static a.bp M_ADR_WEB;
+	internal static Tableaux.M_ADR_WEB M_ADR_WEB;
 
 	[FixedAddressValueType]
-	internal static a.bq M_NomLogiciel;
+	internal static Tableaux.M_NomLogiciel M_NomLogiciel;
 
 	[FixedAddressValueType]
-	internal static a.br NomFichierConf;
+	internal static Tableaux.NomFichierConf NomFichierConf;
 
 	[FixedAddressValueType]
-	internal static a.bs NomFichierSPT;
+	internal static Tableaux.NomFichierSPT NomFichierSPT;
 
 	[FixedAddressValueType]
 	internal static sbyte InverseCouleur;
@@ -923,10 +923,10 @@ internal partial class Module1
 	internal static tConfPilot ConfPilot;
 
 	[FixedAddressValueType]
-	internal static a.bt MessageUtil;
+	internal static Tableaux.MessageUtil MessageUtil;
 
 	[FixedAddressValueType]
-	internal static a.bu RepertoireSetUp;
+	internal static Tableaux.RepertoireSetUp RepertoireSetUp;
 
 	[FixedAddressValueType]
 	internal static double doubleValue37;
@@ -1040,7 +1040,7 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe87;
 
 	[FixedAddressValueType]
-	internal static a.ca Mes2Digit;
+	internal static Tableaux.Mes2Digit Mes2Digit;
 
 	[FixedAddressValueType]
 	internal static double doubleValue45;
@@ -1073,13 +1073,13 @@ internal partial class Module1
 	internal static sbyte SimulPince;
 
 	[FixedAddressValueType]
-	internal static a.cc MessUniteV;
+	internal static Tableaux.MessUniteV MessUniteV;
 
 	[FixedAddressValueType]
-	internal static a.cd MessUniteATot;
+	internal static Tableaux.MessUniteATot MessUniteATot;
 
 	[FixedAddressValueType]
-	internal static a.ce MessUniteA;
+	internal static Tableaux.MessUniteA MessUniteA;
 
 	[FixedAddressValueType]
 	internal static sbyte NbDigit;
@@ -1127,7 +1127,7 @@ internal partial class Module1
 	internal static sbyte UnitV;
 
 	[FixedAddressValueType]
-	internal static a.cf TabUniteRapportTension;
+	internal static Tableaux.TabUniteRapportTension TabUniteRapportTension;
 
 	[FixedAddressValueType]
 	internal static sbyte Cal_EPA_Amp;
@@ -1160,16 +1160,16 @@ internal partial class Module1
 	internal static sbyte NombreVoieEnPlus;
 
 	[FixedAddressValueType]
-	internal static a.cg M_TypeW;
+	internal static Tableaux.M_TypeW M_TypeW;
 
 	[FixedAddressValueType]
-	internal static a.ch M_Type_EPA;
+	internal static Tableaux.M_Type_EPA M_Type_EPA;
 
 	[FixedAddressValueType]
-	internal static a.ci M_NVdc;
+	internal static Tableaux.M_NVdc M_NVdc;
 
 	[FixedAddressValueType]
-	internal static a.cj M_NV;
+	internal static Tableaux.M_NV M_NV;
 
 	[FixedAddressValueType]
 	internal static double doubleValue47;
@@ -1199,16 +1199,16 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe93;
 
 	[FixedAddressValueType]
-	internal static a.ck TabCoherUnsignedShort;
+	internal static Tableaux.TabCoherUnsignedShort TabCoherUnsignedShort;
 
 	[FixedAddressValueType]
-	internal static a.cl TabCoherEnPlusChar;
+	internal static Tableaux.TabCoherEnPlusChar TabCoherEnPlusChar;
 
 	[FixedAddressValueType]
-	internal static a.cm TabCoherDeclenChar;
+	internal static Tableaux.TabCoherDeclenChar TabCoherDeclenChar;
 
 	[FixedAddressValueType]
-	internal static a.cn TabCoherBaseChar;
+	internal static Tableaux.TabCoherBaseChar TabCoherBaseChar;
 
 	[FixedAddressValueType]
 	internal static int NILInt;
@@ -1217,13 +1217,13 @@ internal partial class Module1
 	internal static sbyte NIL;
 
 	[FixedAddressValueType]
-	internal static a.co Valid_ISO_88951;
+	internal static Tableaux.Valid_ISO_88951 Valid_ISO_88951;
 
 	[FixedAddressValueType]
 	internal static tContexteIHM ContexteIHM;
 
 	[FixedAddressValueType]
-	internal static a.cp M_NomAppareil;
+	internal static Tableaux.M_NomAppareil M_NomAppareil;
 
 	[FixedAddressValueType]
 	internal static _tTemps EchantMin_EPA;
@@ -1283,7 +1283,7 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe96;
 
 	[FixedAddressValueType]
-	internal static a.cq InitColor;
+	internal static Tableaux.InitColor InitColor;
 
 	[FixedAddressValueType]
 	internal static int GRISVRAIMENTTRESCLAIR;
@@ -1319,28 +1319,28 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe99;
 
 	[FixedAddressValueType]
-	internal static a.cr MessPuissance;
+	internal static Tableaux.MessPuissance MessPuissance;
 
 	[FixedAddressValueType]
-	internal static a.cs CoefPuissance;
+	internal static Tableaux.CoefPuissance CoefPuissance;
 
 	[FixedAddressValueType]
-	internal static a.ct CoefEPA;
+	internal static Tableaux.CoefEPA CoefEPA;
 
 	[FixedAddressValueType]
 	internal static sbyte NombreParametres;
 
 	[FixedAddressValueType]
-	internal static a.cu InitParamTriphaseTriangle;
+	internal static Tableaux.InitParamTriphaseTriangle InitParamTriphaseTriangle;
 
 	[FixedAddressValueType]
-	internal static a.cv InitParamTriphaseEtoile;
+	internal static Tableaux.InitParamTriphaseEtoile InitParamTriphaseEtoile;
 
 	[FixedAddressValueType]
-	internal static a.cw InitParamDiphase;
+	internal static Tableaux.InitParamDiphase InitParamDiphase;
 
 	[FixedAddressValueType]
-	internal static a.cx InitParamMono;
+	internal static Tableaux.InitParamMono InitParamMono;
 
 	[FixedAddressValueType]
 	internal static double doubleValue53;
@@ -1370,40 +1370,40 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe102;
 
 	[FixedAddressValueType]
-	internal static a.cy MessReponse;
+	internal static Tableaux.MessReponse MessReponse;
 
 	[FixedAddressValueType]
-	internal static a.cz M_J;
+	internal static Tableaux.M_J M_J;
 
 	[FixedAddressValueType]
-	internal static a.da TabBaseDeTempsfloat;
+	internal static Tableaux.TabBaseDeTempsfloat TabBaseDeTempsfloat;
 
 	[FixedAddressValueType]
-	internal static a.db M_Recycled;
+	internal static Tableaux.M_Recycled M_Recycled;
 
 	[FixedAddressValueType]
 	internal static sbyte ArretTimer;
 
 	[FixedAddressValueType]
-	internal static a.dc Mesure3F;
+	internal static Tableaux.Mesure3F Mesure3F;
 
 	[FixedAddressValueType]
-	internal static a.dd Mesure3FMemo;
+	internal static Tableaux.Mesure3FMemo Mesure3FMemo;
 
 	[FixedAddressValueType]
 	internal static sbyte EtalEnCours;
 
 	[FixedAddressValueType]
-	internal static a.de CoefDecalageRMS;
+	internal static Tableaux.CoefDecalageRMS CoefDecalageRMS;
 
 	[FixedAddressValueType]
-	internal static a.df M_Fonc;
+	internal static Tableaux.M_Fonc M_Fonc;
 
 	[FixedAddressValueType]
-	internal static a.dg M_Entree;
+	internal static Tableaux.M_Entree M_Entree;
 
 	[FixedAddressValueType]
-	internal static a.dh SavPresCarte;
+	internal static Tableaux.SavPresCarte SavPresCarte;
 
 	[FixedAddressValueType]
 	internal static sbyte SavImpExterne;
@@ -1421,7 +1421,7 @@ internal partial class Module1
 	internal static sbyte OptionPT100;
 
 	[FixedAddressValueType]
-	internal static a.di V_LOG_EPA;
+	internal static Tableaux.V_LOG_EPA V_LOG_EPA;
 
 	[FixedAddressValueType]
 	internal static long EspaceLibre;
@@ -1439,7 +1439,7 @@ internal partial class Module1
 	internal static int PtColTrig;
 
 	[FixedAddressValueType]
-	internal static a.dj AnnotTrig;
+	internal static Tableaux.AnnotTrig AnnotTrig;
 
 	[FixedAddressValueType]
 	internal static int LongPapier;
@@ -1463,7 +1463,7 @@ internal partial class Module1
 	internal static ushort PtrLecPointsMem;
 
 	[FixedAddressValueType]
-	internal unsafe static a.dk* TabEntMem;
+	internal unsafe static Tableaux.TabEntMem* TabEntMem;
 
 	[FixedAddressValueType]
 	internal static sbyte DemandeCalculMem;
@@ -1581,25 +1581,25 @@ internal partial class Module1
 	internal static tSauveDefBloc BlocFichierRecuperer;
 
 	[FixedAddressValueType]
-	internal static a.dl NomFichierRecupREC;
+	internal static Tableaux.NomFichierRecupREC NomFichierRecupREC;
 
 	[FixedAddressValueType]
 	internal static tSauveDefBloc BlocCourant;
 
 	[FixedAddressValueType]
-	internal static a.dm SauveDefbloc;
+	internal static Tableaux.SauveDefbloc SauveDefbloc;
 
 	[FixedAddressValueType]
-	internal static a.dn SavCalibreMem;
+	internal static Tableaux.SavCalibreMem SavCalibreMem;
 
 	[FixedAddressValueType]
-	internal static a.dp SavShunt_Therm_3fil;
+	internal static Tableaux.SavShunt_Therm_3fil SavShunt_Therm_3fil;
 
 	[FixedAddressValueType]
-	internal static a.dq SavACDC_Comp;
+	internal static Tableaux.SavACDC_Comp SavACDC_Comp;
 
 	[FixedAddressValueType]
-	internal static a.dr SavTypeEntreeMenu;
+	internal static Tableaux.SavTypeEntreeMenu SavTypeEntreeMenu;
 
 	[FixedAddressValueType]
 	internal static tHorloge DateSuivant;
@@ -1614,16 +1614,16 @@ internal partial class Module1
 	internal static tHorloge DateTR;
 
 	[FixedAddressValueType]
-	internal static a.ds UnitFoncMem;
+	internal static Tableaux.UnitFoncMem UnitFoncMem;
 
 	[FixedAddressValueType]
-	internal static a.dt NomVoieMem;
+	internal static Tableaux.NomVoieMem NomVoieMem;
 
 	[FixedAddressValueType]
-	internal static a.du MaxVoieMem;
+	internal static Tableaux.MaxVoieMem MaxVoieMem;
 
 	[FixedAddressValueType]
-	internal static a.dv MinVoieMem;
+	internal static Tableaux.MinVoieMem MinVoieMem;
 
 	[FixedAddressValueType]
 	internal static _tTemps Vrai_Base_De_Temps_Scope;
@@ -1647,7 +1647,7 @@ internal partial class Module1
 	internal static sbyte NbVoieEPARap;
 
 	[FixedAddressValueType]
-	internal static a.dw TabEPA_Rapide;
+	internal static Tableaux.TabEPA_Rapide TabEPA_Rapide;
 
 	[FixedAddressValueType]
 	internal static short PeriodeBase_EPA;
@@ -1662,31 +1662,31 @@ internal partial class Module1
 	internal static tBlocEPASup BlocEPACourant;
 
 	[FixedAddressValueType]
-	internal static a.dx ValInst_EPA;
+	internal static Tableaux.ValInst_EPA ValInst_EPA;
 
 	[FixedAddressValueType]
-	internal static a.dy ValMaxEpa;
+	internal static Tableaux.ValMaxEpa ValMaxEpa;
 
 	[FixedAddressValueType]
-	internal static a.dz ValMinEpa;
+	internal static Tableaux.ValMinEpa ValMinEpa;
 
 	[FixedAddressValueType]
-	internal static a.ea Valeur_Epa;
+	internal static Tableaux.Valeur_Epa Valeur_Epa;
 
 	[FixedAddressValueType]
-	internal static a.eb Coef_Epa;
+	internal static Tableaux.Coef_Epa Coef_Epa;
 
 	[FixedAddressValueType]
 	internal static int Calcul_Grandeurs;
 
 	[FixedAddressValueType]
-	internal static a.ec BitValeur;
+	internal static Tableaux.BitValeur BitValeur;
 
 	[FixedAddressValueType]
-	internal static a.ed UniteEpa;
+	internal static Tableaux.UniteEpa UniteEpa;
 
 	[FixedAddressValueType]
-	internal static a.ee Mes_Param;
+	internal static Tableaux.Mes_Param Mes_Param;
 
 	[FixedAddressValueType]
 	internal static float Freq_Epa;
@@ -1698,16 +1698,16 @@ internal partial class Module1
 	internal static sbyte c_NbPeriode;
 
 	[FixedAddressValueType]
-	internal static a.ef MessLogiqueAero;
+	internal static Tableaux.MessLogiqueAero MessLogiqueAero;
 
 	[FixedAddressValueType]
-	internal static a.eg PositionMessAnnotAero;
+	internal static Tableaux.PositionMessAnnotAero PositionMessAnnotAero;
 
 	[FixedAddressValueType]
-	internal static a.eh MessAnnotAero;
+	internal static Tableaux.MessAnnotAero MessAnnotAero;
 
 	[FixedAddressValueType]
-	internal static a.ei MessMarqueur_Aero;
+	internal static Tableaux.MessMarqueur_Aero MessMarqueur_Aero;
 
 	[FixedAddressValueType]
 	internal static int Cpt_ITParMicroPas;
@@ -1764,10 +1764,10 @@ internal partial class Module1
 	internal static ushort NbPointEntreAnnot;
 
 	[FixedAddressValueType]
-	internal static a.ej PosVoieLogMax;
+	internal static Tableaux.PosVoieLogMax PosVoieLogMax;
 
 	[FixedAddressValueType]
-	internal static a.ek PosVoieLogMin;
+	internal static Tableaux.PosVoieLogMin PosVoieLogMin;
 
 	[FixedAddressValueType]
 	internal static ushort NbVoiesLog;
@@ -1782,10 +1782,10 @@ internal partial class Module1
 	internal static byte CalculTitre;
 
 	[FixedAddressValueType]
-	internal static a.el BitTriggerImprimante;
+	internal static Tableaux.BitTriggerImprimante BitTriggerImprimante;
 
 	[FixedAddressValueType]
-	internal static a.em PosTriggerImprimante;
+	internal static Tableaux.PosTriggerImprimante PosTriggerImprimante;
 
 	[FixedAddressValueType]
 	internal static byte PtColonneMess;
@@ -1827,7 +1827,7 @@ internal partial class Module1
 	internal static sbyte PtCarNum;
 
 	[FixedAddressValueType]
-	internal static a.en StrNumeros;
+	internal static Tableaux.StrNumeros StrNumeros;
 
 	[FixedAddressValueType]
 	internal static sbyte EntNumero;
@@ -1842,7 +1842,7 @@ internal partial class Module1
 	internal static sbyte PtCarAnnot;
 
 	[FixedAddressValueType]
-	internal static a.eo StrAnnotation;
+	internal static Tableaux.StrAnnotation StrAnnotation;
 
 	[FixedAddressValueType]
 	internal static byte AffGrad;
@@ -1854,7 +1854,7 @@ internal partial class Module1
 	internal static sbyte PtCarGrad;
 
 	[FixedAddressValueType]
-	internal static a.ep Graduation;
+	internal static Tableaux.Graduation Graduation;
 
 	[FixedAddressValueType]
 	internal static ushort PtColTitre;
@@ -1863,28 +1863,28 @@ internal partial class Module1
 	internal static ushort PtCarTitre;
 
 	[FixedAddressValueType]
-	internal static a.eq TitreTrace;
+	internal static Tableaux.TitreTrace TitreTrace;
 
 	[FixedAddressValueType]
-	internal static a.er PosEcrMax;
+	internal static Tableaux.PosEcrMax PosEcrMax;
 
 	[FixedAddressValueType]
-	internal static a.es PosEcrMin;
+	internal static Tableaux.PosEcrMin PosEcrMin;
 
 	[FixedAddressValueType]
 	internal static uint Mot_Declenchement;
 
 	[FixedAddressValueType]
-	internal static a.et Mot_Tete;
+	internal static Tableaux.Mot_Tete Mot_Tete;
 
 	[FixedAddressValueType]
-	internal static a.eu Mot_Texte;
+	internal static Tableaux.Mot_Texte Mot_Texte;
 
 	[FixedAddressValueType]
-	internal static a.ev Extremites;
+	internal static Tableaux.Extremites Extremites;
 
 	[FixedAddressValueType]
-	internal static a.ew Mot_Courbe;
+	internal static Tableaux.Mot_Courbe Mot_Courbe;
 
 	[FixedAddressValueType]
 	internal static byte AvancePapierRapide;
@@ -1917,7 +1917,7 @@ internal partial class Module1
 	internal static sbyte NbVoiesON;
 
 	[FixedAddressValueType]
-	internal static a.ex NoVoiesON;
+	internal static Tableaux.NoVoiesON NoVoiesON;
 
 	[FixedAddressValueType]
 	internal static long PointMemoire;
@@ -1926,7 +1926,7 @@ internal partial class Module1
 	internal static sbyte CptEpaisseur;
 
 	[FixedAddressValueType]
-	internal static a.ey BufferValeurImprimante;
+	internal static Tableaux.BufferValeurImprimante BufferValeurImprimante;
 
 	[FixedAddressValueType]
 	internal static ushort ValGraLogOrImprimante;
@@ -1938,37 +1938,37 @@ internal partial class Module1
 	internal static ushort AncienValLogImprimante;
 
 	[FixedAddressValueType]
-	internal static a.ez DernPenteImprimante;
+	internal static Tableaux.DernPenteImprimante DernPenteImprimante;
 
 	[FixedAddressValueType]
-	internal static a.fa TabMaxImprimante;
+	internal static Tableaux.TabMaxImprimante TabMaxImprimante;
 
 	[FixedAddressValueType]
-	internal static a.fb TabMinImprimante;
+	internal static Tableaux.TabMinImprimante TabMinImprimante;
 
 	[FixedAddressValueType]
-	internal static a.fc DoublePenteImprimante;
+	internal static Tableaux.DoublePenteImprimante DoublePenteImprimante;
 
 	[FixedAddressValueType]
-	internal static a.fd AvantDernPenteImprimante;
+	internal static Tableaux.AvantDernPenteImprimante AvantDernPenteImprimante;
 
 	[FixedAddressValueType]
 	internal static byte TypeTracerEnCours;
 
 	[FixedAddressValueType]
-	internal static a.fe CoefEnt;
+	internal static Tableaux.CoefEnt CoefEnt;
 
 	[FixedAddressValueType]
-	internal static a.ff NumSerieCarte;
+	internal static Tableaux.NumSerieCarte NumSerieCarte;
 
 	[FixedAddressValueType]
 	internal static tConfApp ConfApp;
 
 	[FixedAddressValueType]
-	internal static a.fg ErreurEeprom;
+	internal static Tableaux.ErreurEeprom ErreurEeprom;
 
 	[FixedAddressValueType]
-	internal static a.fh EtatErreurEntree;
+	internal static Tableaux.EtatErreurEntree EtatErreurEntree;
 
 	[FixedAddressValueType]
 	internal static sbyte ResistV;
@@ -1986,58 +1986,58 @@ internal partial class Module1
 	internal static sbyte ChoixElecV;
 
 	[FixedAddressValueType]
-	internal static a.fi DemandeCalculFreq;
+	internal static Tableaux.DemandeCalculFreq DemandeCalculFreq;
 
 	[FixedAddressValueType]
-	internal static a.fj DecalCANMem;
+	internal static Tableaux.DecalCANMem DecalCANMem;
 
 	[FixedAddressValueType]
-	internal static a.fk CoefGainMem;
+	internal static Tableaux.CoefGainMem CoefGainMem;
 
 	[FixedAddressValueType]
-	internal static a.fl DecalCANDirect;
+	internal static Tableaux.DecalCANDirect DecalCANDirect;
 
 	[FixedAddressValueType]
-	internal static a.fm CoefGainDirect;
+	internal static Tableaux.CoefGainDirect CoefGainDirect;
 
 	[FixedAddressValueType]
-	internal static a.fn DecalCANReel;
+	internal static Tableaux.DecalCANReel DecalCANReel;
 
 	[FixedAddressValueType]
-	internal static a.fo CoefGainReel;
+	internal static Tableaux.CoefGainReel CoefGainReel;
 
 	[FixedAddressValueType]
-	internal static a.fp PositionPointFormatage;
+	internal static Tableaux.PositionPointFormatage PositionPointFormatage;
 
 	[FixedAddressValueType]
-	internal static a.fq ExpoFormatage;
+	internal static Tableaux.ExpoFormatage ExpoFormatage;
 
 	[FixedAddressValueType]
-	internal static a.fr VraiFormatISO;
+	internal static Tableaux.VraiFormatISO VraiFormatISO;
 
 	[FixedAddressValueType]
-	internal static a.fs VraiDecalagePWM;
+	internal static Tableaux.VraiDecalagePWM VraiDecalagePWM;
 
 	[FixedAddressValueType]
-	internal static a.ft VraiCalibreEntree;
+	internal static Tableaux.VraiCalibreEntree VraiCalibreEntree;
 
 	[FixedAddressValueType]
-	internal static a.fu ValTriggerNormer;
+	internal static Tableaux.ValTriggerNormer ValTriggerNormer;
 
 	[FixedAddressValueType]
-	internal static a.fv ValTriggerLCD;
+	internal static Tableaux.ValTriggerLCD ValTriggerLCD;
 
 	[FixedAddressValueType]
-	internal static a.fw MaxVoie;
+	internal static Tableaux.MaxVoie MaxVoie;
 
 	[FixedAddressValueType]
-	internal static a.fx MinVoie;
+	internal static Tableaux.MinVoie MinVoie;
 
 	[FixedAddressValueType]
-	internal static a.fy VraiZeroVoie;
+	internal static Tableaux.VraiZeroVoie VraiZeroVoie;
 
 	[FixedAddressValueType]
-	internal static a.fz VraiRangeVoie;
+	internal static Tableaux.VraiRangeVoie VraiRangeVoie;
 
 	[FixedAddressValueType]
 	internal static float VraiValeurFloatReglage;
@@ -2098,13 +2098,13 @@ internal partial class Module1
 	internal static tOn_Off SauvOnOff;
 
 	[FixedAddressValueType]
-	internal static a.ga TabEcranLCD;
+	internal static Tableaux.TabEcranLCD TabEcranLCD;
 
 	[FixedAddressValueType]
-	internal static a.gb HautEcranLCD;
+	internal static Tableaux.HautEcranLCD HautEcranLCD;
 
 	[FixedAddressValueType]
-	internal static a.gc EcranLCD;
+	internal static Tableaux.EcranLCD EcranLCD;
 
 	[FixedAddressValueType]
 	internal static byte NbEcranLCD;
@@ -2239,7 +2239,7 @@ internal partial class Module1
 	internal static sbyte LongBlanc;
 
 	[FixedAddressValueType]
-	internal static a.gd HauteurPolice;
+	internal static Tableaux.HauteurPolice HauteurPolice;
 
 	[FixedAddressValueType]
 	internal static sbyte PoliceCourante;
@@ -2257,19 +2257,19 @@ internal partial class Module1
 	internal static sbyte TypeEcr;
 
 	[FixedAddressValueType]
-	internal static a.ge RepertoireBase;
+	internal static Tableaux.RepertoireBase RepertoireBase;
 
 	[FixedAddressValueType]
-	internal static a.gf NomFichierCourantAvecDrive;
+	internal static Tableaux.NomFichierCourantAvecDrive NomFichierCourantAvecDrive;
 
 	[FixedAddressValueType]
-	internal static a.gg NomFichierCourant;
+	internal static Tableaux.NomFichierCourant NomFichierCourant;
 
 	[FixedAddressValueType]
 	internal static _tTemps PremierEchantLogiciel;
 
 	[FixedAddressValueType]
-	internal static a.gh MessMath;
+	internal static Tableaux.MessMath MessMath;
 
 	[FixedAddressValueType]
 	internal static byte RapportPapiermm;
@@ -2287,16 +2287,16 @@ internal partial class Module1
 	internal static ushort VraiHautReticPap;
 
 	[FixedAddressValueType]
-	internal static a.gi DecalageCAN_SansComp;
+	internal static Tableaux.DecalageCAN_SansComp DecalageCAN_SansComp;
 
 	[FixedAddressValueType]
-	internal static a.gj TempCapt;
+	internal static Tableaux.TempCapt TempCapt;
 
 	[FixedAddressValueType]
-	internal static a.gk TabSoudure;
+	internal static Tableaux.TabSoudure TabSoudure;
 
 	[FixedAddressValueType]
-	internal static a.gl EtatAtt;
+	internal static Tableaux.EtatAtt EtatAtt;
 
 	[FixedAddressValueType]
 	internal static sbyte AppelFileTexte;
@@ -2311,49 +2311,49 @@ internal partial class Module1
 	internal static sbyte PresenceDD;
 
 	[FixedAddressValueType]
-	internal static a.gm timebuf;
+	internal static Tableaux.timebuf timebuf;
 
 	[FixedAddressValueType]
-	internal static a.gn datebuf;
+	internal static Tableaux.datebuf datebuf;
 
 	[FixedAddressValueType]
-	internal static a.go AncPosition10msec;
+	internal static Tableaux.AncPosition10msec AncPosition10msec;
 
 	[FixedAddressValueType]
 	internal static byte EntMaxEPA;
 
 	[FixedAddressValueType]
-	internal static a.gq NumeroPremiereVoie;
+	internal static Tableaux.NumeroPremiereVoie NumeroPremiereVoie;
 
 	[FixedAddressValueType]
-	internal static a.gr NbVoieParCarte;
+	internal static Tableaux.NbVoieParCarte NbVoieParCarte;
 
 	[FixedAddressValueType]
-	internal static a.gs PresenceCarte;
+	internal static Tableaux.PresenceCarte PresenceCarte;
 
 	[FixedAddressValueType]
-	internal static a.gt PositionCarte;
+	internal static Tableaux.PositionCarte PositionCarte;
 
 	[FixedAddressValueType]
 	internal static byte NombreDeCarte;
 
 	[FixedAddressValueType]
-	internal static a.gu TabFiltreDMM;
+	internal static Tableaux.TabFiltreDMM TabFiltreDMM;
 
 	[FixedAddressValueType]
-	internal static a.gv TabEntDMM;
+	internal static Tableaux.TabEntDMM TabEntDMM;
 
 	[FixedAddressValueType]
-	internal static a.gw TabEntTempsReel;
+	internal static Tableaux.TabEntTempsReel TabEntTempsReel;
 
 	[FixedAddressValueType]
-	internal static a.gx TabEntGraphe;
+	internal static Tableaux.TabEntGraphe TabEntGraphe;
 
 	[FixedAddressValueType]
-	internal static a.gy AncienneValGraphGabarit;
+	internal static Tableaux.AncienneValGraphGabarit AncienneValGraphGabarit;
 
 	[FixedAddressValueType]
-	internal static a.gz AncienneValeurGraphique;
+	internal static Tableaux.AncienneValeurGraphique AncienneValeurGraphique;
 
 	[FixedAddressValueType]
 	internal static ushort ValGraLogOrGraphe;
@@ -2365,13 +2365,13 @@ internal partial class Module1
 	internal static ushort AncienValLogGraphe;
 
 	[FixedAddressValueType]
-	internal static a.ha DernPenteGraphe;
+	internal static Tableaux.DernPenteGraphe DernPenteGraphe;
 
 	[FixedAddressValueType]
-	internal static a.hb TabMaxGraphe;
+	internal static Tableaux.TabMaxGraphe TabMaxGraphe;
 
 	[FixedAddressValueType]
-	internal static a.hc TabMinGraphe;
+	internal static Tableaux.TabMinGraphe TabMinGraphe;
 
 	[FixedAddressValueType]
 	internal static sbyte cNombreLogInt;
@@ -2383,10 +2383,10 @@ internal partial class Module1
 	internal unsafe static ushort* LecLogique;
 
 	[FixedAddressValueType]
-	internal static a.hd TabLecEntree;
+	internal static Tableaux.TabLecEntree TabLecEntree;
 
 	[FixedAddressValueType]
-	internal static a.he TabLecAvantCalcul;
+	internal static Tableaux.TabLecAvantCalcul TabLecAvantCalcul;
 
 	[FixedAddressValueType]
 	internal static tOn_Off OnOffGraOk;
@@ -2401,13 +2401,13 @@ internal partial class Module1
 	internal static double cMaxFenetre;
 
 	[FixedAddressValueType]
-	internal static a.hf TabGabarit;
+	internal static Tableaux.TabGabarit TabGabarit;
 
 	[FixedAddressValueType]
-	internal static a.hg TabCycRef;
+	internal static Tableaux.TabCycRef TabCycRef;
 
 	[FixedAddressValueType]
-	internal static a.hh TabCyclique;
+	internal static Tableaux.TabCyclique TabCyclique;
 
 	[FixedAddressValueType]
 	internal static short VraiLongueurCyc;
@@ -2428,7 +2428,7 @@ internal partial class Module1
 	internal static sbyte Debug_DAS1600;
 
 	[FixedAddressValueType]
-	internal static a.hi ConfigBELDANIX;
+	internal static Tableaux.ConfigBELDANIX ConfigBELDANIX;
 
 	[FixedAddressValueType]
 	internal unsafe static tReticEcran* ConfRetic;
@@ -2791,10 +2791,10 @@ internal partial class Module1
 	internal static sbyte SansUnite;
 
 	[FixedAddressValueType]
-	internal static a.hk M_FoncThermo;
+	internal static Tableaux.M_FoncThermo M_FoncThermo;
 
 	[FixedAddressValueType]
-	internal static a.hl TabFormat;
+	internal static Tableaux.TabFormat TabFormat;
 
 	[FixedAddressValueType]
 	internal static double doubleValue57;
@@ -2824,718 +2824,718 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe108;
 
 	[FixedAddressValueType]
-	internal static a.kr M_InverseCouleur;
+	internal static Tableaux.M_InverseCouleur M_InverseCouleur;
 
 	[FixedAddressValueType]
-	internal static a.ks M_ExportBitmap;
+	internal static Tableaux.M_ExportBitmap M_ExportBitmap;
 
 	[FixedAddressValueType]
-	internal static a.kt M_Impression;
+	internal static Tableaux.M_Impression M_Impression;
 
 	[FixedAddressValueType]
-	internal static a.ku M_DataVoie_droit;
+	internal static Tableaux.M_DataVoie_droit M_DataVoie_droit;
 
 	[FixedAddressValueType]
-	internal static a.kv M_DataVoie_gauche;
+	internal static Tableaux.M_DataVoie_gauche M_DataVoie_gauche;
 
 	[FixedAddressValueType]
-	internal static a.kw M_click_voie_droit;
+	internal static Tableaux.M_click_voie_droit M_click_voie_droit;
 
 	[FixedAddressValueType]
-	internal static a.kx M_click_voie_gauche;
+	internal static Tableaux.M_click_voie_gauche M_click_voie_gauche;
 
 	[FixedAddressValueType]
-	internal static a.ky M_DAS20_PT100;
+	internal static Tableaux.M_DAS20_PT100 M_DAS20_PT100;
 
 	[FixedAddressValueType]
-	internal static a.kz M_DAS20_Imprim;
+	internal static Tableaux.M_DAS20_Imprim M_DAS20_Imprim;
 
 	[FixedAddressValueType]
-	internal static a.la M_DAS20_4VOIE;
+	internal static Tableaux.M_DAS20_4VOIE M_DAS20_4VOIE;
 
 	[FixedAddressValueType]
-	internal static a.lb M_DAS20_2VOIE;
+	internal static Tableaux.M_DAS20_2VOIE M_DAS20_2VOIE;
 
 	[FixedAddressValueType]
-	internal static a.lc M_AddIP;
+	internal static Tableaux.M_AddIP M_AddIP;
 
 	[FixedAddressValueType]
-	internal static a.ld M_PlusieurIP;
+	internal static Tableaux.M_PlusieurIP M_PlusieurIP;
 
 	[FixedAddressValueType]
-	internal static a.le M_UnseulIP;
+	internal static Tableaux.M_UnseulIP M_UnseulIP;
 
 	[FixedAddressValueType]
-	internal static a.lf M_Effacement;
+	internal static Tableaux.M_Effacement M_Effacement;
 
 	[FixedAddressValueType]
-	internal static a.lg M_OpenConnexion;
+	internal static Tableaux.M_OpenConnexion M_OpenConnexion;
 
 	[FixedAddressValueType]
-	internal static a.lh M_SaveConnexion;
+	internal static Tableaux.M_SaveConnexion M_SaveConnexion;
 
 	[FixedAddressValueType]
-	internal static a.li M_GR_CollerDans;
+	internal static Tableaux.M_GR_CollerDans M_GR_CollerDans;
 
 	[FixedAddressValueType]
-	internal static a.lj M_GR_Coller;
+	internal static Tableaux.M_GR_Coller M_GR_Coller;
 
 	[FixedAddressValueType]
-	internal static a.lk M_GR_Copier;
+	internal static Tableaux.M_GR_Copier M_GR_Copier;
 
 	[FixedAddressValueType]
-	internal static a.ll M_GR_Type;
+	internal static Tableaux.M_GR_Type M_GR_Type;
 
 	[FixedAddressValueType]
-	internal static a.lm M_GR_Filtre;
+	internal static Tableaux.M_GR_Filtre M_GR_Filtre;
 
 	[FixedAddressValueType]
-	internal static a.ln M_GR_Position;
+	internal static Tableaux.M_GR_Position M_GR_Position;
 
 	[FixedAddressValueType]
-	internal static a.lo M_GR_Zero;
+	internal static Tableaux.M_GR_Zero M_GR_Zero;
 
 	[FixedAddressValueType]
-	internal static a.lp M_GR_Calibre;
+	internal static Tableaux.M_GR_Calibre M_GR_Calibre;
 
 	[FixedAddressValueType]
-	internal static a.lq M_GR_Validation;
+	internal static Tableaux.M_GR_Validation M_GR_Validation;
 
 	[FixedAddressValueType]
-	internal static a.lr M_GR_NomVoie;
+	internal static Tableaux.M_GR_NomVoie M_GR_NomVoie;
 
 	[FixedAddressValueType]
-	internal static a.ls M_GR_Voie;
+	internal static Tableaux.M_GR_Voie M_GR_Voie;
 
 	[FixedAddressValueType]
-	internal static a.lt M_BarreMenu;
+	internal static Tableaux.M_BarreMenu M_BarreMenu;
 
 	[FixedAddressValueType]
-	internal static a.lu M_TabDesVoie;
+	internal static Tableaux.M_TabDesVoie M_TabDesVoie;
 
 	[FixedAddressValueType]
-	internal static a.lv M_Visu_Record;
+	internal static Tableaux.M_Visu_Record M_Visu_Record;
 
 	[FixedAddressValueType]
-	internal static a.lw M_Scope;
+	internal static Tableaux.M_Scope M_Scope;
 
 	[FixedAddressValueType]
-	internal static a.lx M_Papier;
+	internal static Tableaux.M_Papier M_Papier;
 
 	[FixedAddressValueType]
-	internal static a.ly M_Init_Ret;
+	internal static Tableaux.M_Init_Ret M_Init_Ret;
 
 	[FixedAddressValueType]
-	internal static a.lz M_Position_Ret;
+	internal static Tableaux.M_Position_Ret M_Position_Ret;
 
 	[FixedAddressValueType]
-	internal static a.ma M_Position_Voie;
+	internal static Tableaux.M_Position_Voie M_Position_Voie;
 
 	[FixedAddressValueType]
-	internal static a.mb M_Position_VLog;
+	internal static Tableaux.M_Position_VLog M_Position_VLog;
 
 	[FixedAddressValueType]
-	internal static a.mc M_VL_EnDehors;
+	internal static Tableaux.M_VL_EnDehors M_VL_EnDehors;
 
 	[FixedAddressValueType]
-	internal static a.md M_VoieLog;
+	internal static Tableaux.M_VoieLog M_VoieLog;
 
 	[FixedAddressValueType]
-	internal static a.me M_VL_Position;
+	internal static Tableaux.M_VL_Position M_VL_Position;
 
 	[FixedAddressValueType]
-	internal static a.mf M_ValidVL;
+	internal static Tableaux.M_ValidVL M_ValidVL;
 
 	[FixedAddressValueType]
-	internal static a.mg M_NumRet;
+	internal static Tableaux.M_NumRet M_NumRet;
 
 	[FixedAddressValueType]
-	internal static a.mh M_Hauteur;
+	internal static Tableaux.M_Hauteur M_Hauteur;
 
 	[FixedAddressValueType]
-	internal static a.mi M_NbRet;
+	internal static Tableaux.M_NbRet M_NbRet;
 
 	[FixedAddressValueType]
-	internal static a.mj M_CoulReticule;
+	internal static Tableaux.M_CoulReticule M_CoulReticule;
 
 	[FixedAddressValueType]
-	internal static a.mk M_Reticule;
+	internal static Tableaux.M_Reticule M_Reticule;
 
 	[FixedAddressValueType]
-	internal static a.ml M_SplitVer;
+	internal static Tableaux.M_SplitVer M_SplitVer;
 
 	[FixedAddressValueType]
-	internal static a.mm M_SplitHor;
+	internal static Tableaux.M_SplitHor M_SplitHor;
 
 	[FixedAddressValueType]
-	internal static a.mn M_Graphique1;
+	internal static Tableaux.M_Graphique1 M_Graphique1;
 
 	[FixedAddressValueType]
-	internal static a.mo M_Numerique;
+	internal static Tableaux.M_Numerique M_Numerique;
 
 	[FixedAddressValueType]
-	internal static a.mp M_Graphique;
+	internal static Tableaux.M_Graphique M_Graphique;
 
 	[FixedAddressValueType]
-	internal static a.mq M_Counter;
+	internal static Tableaux.M_Counter M_Counter;
 
 	[FixedAddressValueType]
-	internal static a.mr M_Pontcomplet;
+	internal static Tableaux.M_Pontcomplet M_Pontcomplet;
 
 	[FixedAddressValueType]
-	internal static a.ms M_Demipont;
+	internal static Tableaux.M_Demipont M_Demipont;
 
 	[FixedAddressValueType]
-	internal static a.mt M_Jauge;
+	internal static Tableaux.M_Jauge M_Jauge;
 
 	[FixedAddressValueType]
-	internal static a.mu M_Annotation;
+	internal static Tableaux.M_Annotation M_Annotation;
 
 	[FixedAddressValueType]
-	internal static a.mv M_OptionEPA;
+	internal static Tableaux.M_OptionEPA M_OptionEPA;
 
 	[FixedAddressValueType]
-	internal static a.mw M_Modifier;
+	internal static Tableaux.M_Modifier M_Modifier;
 
 	[FixedAddressValueType]
-	internal static a.mx M_FormatFixe;
+	internal static Tableaux.M_FormatFixe M_FormatFixe;
 
 	[FixedAddressValueType]
-	internal static a.my M_FormatExp;
+	internal static Tableaux.M_FormatExp M_FormatExp;
 
 	[FixedAddressValueType]
-	internal static a.mz M_FormatISO;
+	internal static Tableaux.M_FormatISO M_FormatISO;
 
 	[FixedAddressValueType]
-	internal static a.na M_Format;
+	internal static Tableaux.M_Format M_Format;
 
 	[FixedAddressValueType]
-	internal static a.nb M_ChangeRecorderSoftware;
+	internal static Tableaux.M_ChangeRecorderSoftware M_ChangeRecorderSoftware;
 
 	[FixedAddressValueType]
-	internal static a.nc M_SetUpNotCompatible;
+	internal static Tableaux.M_SetUpNotCompatible M_SetUpNotCompatible;
 
 	[FixedAddressValueType]
-	internal static a.nd M_UniteLongFicM;
+	internal static Tableaux.M_UniteLongFicM M_UniteLongFicM;
 
 	[FixedAddressValueType]
-	internal static a.ne M_UniteLongFicK;
+	internal static Tableaux.M_UniteLongFicK M_UniteLongFicK;
 
 	[FixedAddressValueType]
-	internal static a.nf M_LongFic_Nolimit;
+	internal static Tableaux.M_LongFic_Nolimit M_LongFic_Nolimit;
 
 	[FixedAddressValueType]
-	internal static a.ng M_LongFic;
+	internal static Tableaux.M_LongFic M_LongFic;
 
 	[FixedAddressValueType]
-	internal static a.nh M_MixteDisque;
+	internal static Tableaux.M_MixteDisque M_MixteDisque;
 
 	[FixedAddressValueType]
-	internal static a.ni M_MixteMemoire;
+	internal static Tableaux.M_MixteMemoire M_MixteMemoire;
 
 	[FixedAddressValueType]
-	internal static a.nj M_SansMixte;
+	internal static Tableaux.M_SansMixte M_SansMixte;
 
 	[FixedAddressValueType]
-	internal static a.nk M_BinarySecure;
+	internal static Tableaux.M_BinarySecure M_BinarySecure;
 
 	[FixedAddressValueType]
-	internal static a.nl M_FicTexte;
+	internal static Tableaux.M_FicTexte M_FicTexte;
 
 	[FixedAddressValueType]
-	internal static a.nm M_FicBinaire;
+	internal static Tableaux.M_FicBinaire M_FicBinaire;
 
 	[FixedAddressValueType]
-	internal static a.nn M_TraceFin;
+	internal static Tableaux.M_TraceFin M_TraceFin;
 
 	[FixedAddressValueType]
-	internal static a.no M_ChangConfig;
+	internal static Tableaux.M_ChangConfig M_ChangConfig;
 
 	[FixedAddressValueType]
-	internal static a.np M_Rearm;
+	internal static Tableaux.M_Rearm M_Rearm;
 
 	[FixedAddressValueType]
-	internal static a.nq M_Arret;
+	internal static Tableaux.M_Arret M_Arret;
 
 	[FixedAddressValueType]
-	internal static a.nr M_InhibTrigger;
+	internal static Tableaux.M_InhibTrigger M_InhibTrigger;
 
 	[FixedAddressValueType]
-	internal static a.ns M_PreTrigger;
+	internal static Tableaux.M_PreTrigger M_PreTrigger;
 
 	[FixedAddressValueType]
-	internal static a.nt M_Niveau;
+	internal static Tableaux.M_Niveau M_Niveau;
 
 	[FixedAddressValueType]
-	internal static a.nu M_Front;
+	internal static Tableaux.M_Front M_Front;
 
 	[FixedAddressValueType]
-	internal static a.nv M_DeclenchPente;
+	internal static Tableaux.M_DeclenchPente M_DeclenchPente;
 
 	[FixedAddressValueType]
-	internal static a.nw M_DeclenchOR;
+	internal static Tableaux.M_DeclenchOR M_DeclenchOR;
 
 	[FixedAddressValueType]
-	internal static a.nx M_DeclenchAND;
+	internal static Tableaux.M_DeclenchAND M_DeclenchAND;
 
 	[FixedAddressValueType]
-	internal static a.ny M_DeclenchAnal;
+	internal static Tableaux.M_DeclenchAnal M_DeclenchAnal;
 
 	[FixedAddressValueType]
-	internal static a.nz M_DeclenchLogique;
+	internal static Tableaux.M_DeclenchLogique M_DeclenchLogique;
 
 	[FixedAddressValueType]
-	internal static a.oa M_AttenteDate;
+	internal static Tableaux.M_AttenteDate M_AttenteDate;
 
 	[FixedAddressValueType]
-	internal static a.ob M_AttenteDelai;
+	internal static Tableaux.M_AttenteDelai M_AttenteDelai;
 
 	[FixedAddressValueType]
-	internal static a.oc M_DeclSeuil;
+	internal static Tableaux.M_DeclSeuil M_DeclSeuil;
 
 	[FixedAddressValueType]
-	internal static a.od M_Niveau_moins;
+	internal static Tableaux.M_Niveau_moins M_Niveau_moins;
 
 	[FixedAddressValueType]
-	internal static a.oe M_Niveau_plus;
+	internal static Tableaux.M_Niveau_plus M_Niveau_plus;
 
 	[FixedAddressValueType]
-	internal static a.of M_Front_moins;
+	internal static Tableaux.M_Front_moins M_Front_moins;
 
 	[FixedAddressValueType]
-	internal static a.og M_Front_plus;
+	internal static Tableaux.M_Front_plus M_Front_plus;
 
 	[FixedAddressValueType]
-	internal static a.oh M_TriggerSeuil2;
+	internal static Tableaux.M_TriggerSeuil2 M_TriggerSeuil2;
 
 	[FixedAddressValueType]
-	internal static a.oi M_TriggerSeuil1;
+	internal static Tableaux.M_TriggerSeuil1 M_TriggerSeuil1;
 
 	[FixedAddressValueType]
-	internal static a.oj M_LongueurPapier;
+	internal static Tableaux.M_LongueurPapier M_LongueurPapier;
 
 	[FixedAddressValueType]
-	internal static a.ok M_Auto;
+	internal static Tableaux.M_Auto M_Auto;
 
 	[FixedAddressValueType]
-	internal static a.ol M_Attente;
+	internal static Tableaux.M_Attente M_Attente;
 
 	[FixedAddressValueType]
-	internal static a.om M_Declencheur;
+	internal static Tableaux.M_Declencheur M_Declencheur;
 
 	[FixedAddressValueType]
-	internal static a.oo M_Manuel;
+	internal static Tableaux.M_Manuel M_Manuel;
 
 	[FixedAddressValueType]
-	internal static a.op M_NbBloc;
+	internal static Tableaux.M_NbBloc M_NbBloc;
 
 	[FixedAddressValueType]
-	internal static a.oq M_Periode;
+	internal static Tableaux.M_Periode M_Periode;
 
 	[FixedAddressValueType]
-	internal static a.os M_Sans;
+	internal static Tableaux.M_Sans M_Sans;
 
 	[FixedAddressValueType]
-	internal static a.ot M_AvantDecl;
+	internal static Tableaux.M_AvantDecl M_AvantDecl;
 
 	[FixedAddressValueType]
-	internal static a.ou M_Externe;
+	internal static Tableaux.M_Externe M_Externe;
 
 	[FixedAddressValueType]
-	internal static a.ov M_Interne;
+	internal static Tableaux.M_Interne M_Interne;
 
 	[FixedAddressValueType]
-	internal static a.ow M_Vitesse;
+	internal static Tableaux.M_Vitesse M_Vitesse;
 
 	[FixedAddressValueType]
-	internal static a.ox M_Numeric;
+	internal static Tableaux.M_Numeric M_Numeric;
 
 	[FixedAddressValueType]
-	internal static a.oy M_FT;
+	internal static Tableaux.M_FT M_FT;
 
 	[FixedAddressValueType]
-	internal static a.oz M_Gonogo;
+	internal static Tableaux.M_Gonogo M_Gonogo;
 
 	[FixedAddressValueType]
-	internal static a.pa M_File;
+	internal static Tableaux.M_File M_File;
 
 	[FixedAddressValueType]
-	internal static a.pb M_Memory;
+	internal static Tableaux.M_Memory M_Memory;
 
 	[FixedAddressValueType]
-	internal static a.pc M_Direct;
+	internal static Tableaux.M_Direct M_Direct;
 
 	[FixedAddressValueType]
-	internal static a.pd M_ValidLog;
+	internal static Tableaux.M_ValidLog M_ValidLog;
 
 	[FixedAddressValueType]
-	internal static a.pe M_HauteurLogique;
+	internal static Tableaux.M_HauteurLogique M_HauteurLogique;
 
 	[FixedAddressValueType]
-	internal static a.pf M_Haut;
+	internal static Tableaux.M_Haut M_Haut;
 
 	[FixedAddressValueType]
-	internal static a.pg M_Bas;
+	internal static Tableaux.M_Bas M_Bas;
 
 	[FixedAddressValueType]
-	internal static a.ph M_NbVoieLogique;
+	internal static Tableaux.M_NbVoieLogique M_NbVoieLogique;
 
 	[FixedAddressValueType]
-	internal static a.pi M_VoieLogique;
+	internal static Tableaux.M_VoieLogique M_VoieLogique;
 
 	[FixedAddressValueType]
-	internal static a.pj M_NumeroVoieLogique;
+	internal static Tableaux.M_NumeroVoieLogique M_NumeroVoieLogique;
 
 	[FixedAddressValueType]
-	internal static a.pk M_TraceSeuil;
+	internal static Tableaux.M_TraceSeuil M_TraceSeuil;
 
 	[FixedAddressValueType]
-	internal static a.pl M_Seuil2;
+	internal static Tableaux.M_Seuil2 M_Seuil2;
 
 	[FixedAddressValueType]
-	internal static a.pm M_Seuil1;
+	internal static Tableaux.M_Seuil1 M_Seuil1;
 
 	[FixedAddressValueType]
-	internal static a.pn M_Position;
+	internal static Tableaux.M_Position M_Position;
 
 	[FixedAddressValueType]
-	internal static a.po M_Zero;
+	internal static Tableaux.M_Zero M_Zero;
 
 	[FixedAddressValueType]
-	internal static a.pp M_Calibre;
+	internal static Tableaux.M_Calibre M_Calibre;
 
 	[FixedAddressValueType]
-	internal static a.pq M_Exposant;
+	internal static Tableaux.M_Exposant M_Exposant;
 
 	[FixedAddressValueType]
-	internal static a.pr M_Unite;
+	internal static Tableaux.M_Unite M_Unite;
 
 	[FixedAddressValueType]
-	internal static a.ps M_ChangUnite;
+	internal static Tableaux.M_ChangUnite M_ChangUnite;
 
 	[FixedAddressValueType]
-	internal static a.pt M_Fonction;
+	internal static Tableaux.M_Fonction M_Fonction;
 
 	[FixedAddressValueType]
-	internal static a.pu M_SansFiltre;
+	internal static Tableaux.M_SansFiltre M_SansFiltre;
 
 	[FixedAddressValueType]
-	internal static a.pv M_Filtre;
+	internal static Tableaux.M_Filtre M_Filtre;
 
 	[FixedAddressValueType]
-	internal static a.pw M_Compense;
+	internal static Tableaux.M_Compense M_Compense;
 
 	[FixedAddressValueType]
-	internal static a.px M_PT100_4;
+	internal static Tableaux.M_PT100_4 M_PT100_4;
 
 	[FixedAddressValueType]
-	internal static a.py M_PT100_3;
+	internal static Tableaux.M_PT100_3 M_PT100_3;
 
 	[FixedAddressValueType]
-	internal static a.pz M_PT100_2;
+	internal static Tableaux.M_PT100_2 M_PT100_2;
 
 	[FixedAddressValueType]
-	internal static a.qa M_DCRMS1;
+	internal static Tableaux.M_DCRMS1 M_DCRMS1;
 
 	[FixedAddressValueType]
-	internal static a.qb M_DCRMS;
+	internal static Tableaux.M_DCRMS M_DCRMS;
 
 	[FixedAddressValueType]
-	internal static a.qc M_typeEnt_Frequence;
+	internal static Tableaux.M_typeEnt_Frequence M_typeEnt_Frequence;
 
 	[FixedAddressValueType]
-	internal static a.qd M_typeEnt_Therm;
+	internal static Tableaux.M_typeEnt_Therm M_typeEnt_Therm;
 
 	[FixedAddressValueType]
-	internal static a.qe M_typeEnt_PT100;
+	internal static Tableaux.M_typeEnt_PT100 M_typeEnt_PT100;
 
 	[FixedAddressValueType]
-	internal static a.qf M_TypeEnt_Courant;
+	internal static Tableaux.M_TypeEnt_Courant M_TypeEnt_Courant;
 
 	[FixedAddressValueType]
-	internal static a.qg M_TypeEnt_Tens;
+	internal static Tableaux.M_TypeEnt_Tens M_TypeEnt_Tens;
 
 	[FixedAddressValueType]
-	internal static a.qh M_Tens;
+	internal static Tableaux.M_Tens M_Tens;
 
 	[FixedAddressValueType]
-	internal static a.qi M_Type;
+	internal static Tableaux.M_Type M_Type;
 
 	[FixedAddressValueType]
-	internal static a.qj M_Couleur;
+	internal static Tableaux.M_Couleur M_Couleur;
 
 	[FixedAddressValueType]
-	internal static a.qk M_NbPixel;
+	internal static Tableaux.M_NbPixel M_NbPixel;
 
 	[FixedAddressValueType]
-	internal static a.ql M_NomVoie;
+	internal static Tableaux.M_NomVoie M_NomVoie;
 
 	[FixedAddressValueType]
-	internal static a.qm M_Channel;
+	internal static Tableaux.M_Channel M_Channel;
 
 	[FixedAddressValueType]
-	internal static a.qn M_CoulFond;
+	internal static Tableaux.M_CoulFond M_CoulFond;
 
 	[FixedAddressValueType]
-	internal static a.qo M_CarteFonc;
+	internal static Tableaux.M_CarteFonc M_CarteFonc;
 
 	[FixedAddressValueType]
-	internal static a.qp M_Board;
+	internal static Tableaux.M_Board M_Board;
 
 	[FixedAddressValueType]
-	internal static a.qq M_ModifImpossible;
+	internal static Tableaux.M_ModifImpossible M_ModifImpossible;
 
 	[FixedAddressValueType]
-	internal static a.qr M_Attention;
+	internal static Tableaux.M_Attention M_Attention;
 
 	[FixedAddressValueType]
-	internal static a.qs M_SansCarte;
+	internal static Tableaux.M_SansCarte M_SansCarte;
 
 	[FixedAddressValueType]
-	internal static a.qt M_Carte;
+	internal static Tableaux.M_Carte M_Carte;
 
 	[FixedAddressValueType]
-	internal static a.qu M_Recorder;
+	internal static Tableaux.M_Recorder M_Recorder;
 
 	[FixedAddressValueType]
-	internal static a.qv M_Italiano;
+	internal static Tableaux.M_Italiano M_Italiano;
 
 	[FixedAddressValueType]
-	internal static a.qw M_Allemand;
+	internal static Tableaux.M_Allemand M_Allemand;
 
 	[FixedAddressValueType]
-	internal static a.qx M_Anglais;
+	internal static Tableaux.M_Anglais M_Anglais;
 
 	[FixedAddressValueType]
-	internal static a.qy M_Francais;
+	internal static Tableaux.M_Francais M_Francais;
 
 	[FixedAddressValueType]
-	internal static a.qz M_Language;
+	internal static Tableaux.M_Language M_Language;
 
 	[FixedAddressValueType]
-	internal static a.ra M_ForceTrigger;
+	internal static Tableaux.M_ForceTrigger M_ForceTrigger;
 
 	[FixedAddressValueType]
-	internal static a.rb M_Enreg_Off;
+	internal static Tableaux.M_Enreg_Off M_Enreg_Off;
 
 	[FixedAddressValueType]
-	internal static a.rc M_Enreg_On;
+	internal static Tableaux.M_Enreg_On M_Enreg_On;
 
 	[FixedAddressValueType]
-	internal static a.rd M_UseSeframviewer;
+	internal static Tableaux.M_UseSeframviewer M_UseSeframviewer;
 
 	[FixedAddressValueType]
-	internal static a.re M_InstallRensarenView;
+	internal static Tableaux.M_InstallRensarenView M_InstallRensarenView;
 
 	[FixedAddressValueType]
-	internal static a.rf M_LancementREC;
+	internal static Tableaux.M_LancementREC M_LancementREC;
 
 	[FixedAddressValueType]
-	internal static a.rg M_ChoixRecupFichier;
+	internal static Tableaux.M_ChoixRecupFichier M_ChoixRecupFichier;
 
 	[FixedAddressValueType]
-	internal static a.rh M_LancerView;
+	internal static Tableaux.M_LancerView M_LancerView;
 
 	[FixedAddressValueType]
-	internal static a.ri M_Recup_Bloc;
+	internal static Tableaux.M_Recup_Bloc M_Recup_Bloc;
 
 	[FixedAddressValueType]
-	internal static a.rj M_PasDenregistrement;
+	internal static Tableaux.M_PasDenregistrement M_PasDenregistrement;
 
 	[FixedAddressValueType]
-	internal static a.rk M_ErreurEnvoyer;
+	internal static Tableaux.M_ErreurEnvoyer M_ErreurEnvoyer;
 
 	[FixedAddressValueType]
-	internal static a.rl M_RecEnvoyer;
+	internal static Tableaux.M_RecEnvoyer M_RecEnvoyer;
 
 	[FixedAddressValueType]
-	internal static a.rm M_Configuration;
+	internal static Tableaux.M_Configuration M_Configuration;
 
 	[FixedAddressValueType]
-	internal static a.rn M_ArreterREC;
+	internal static Tableaux.M_ArreterREC M_ArreterREC;
 
 	[FixedAddressValueType]
-	internal static a.ro M_EnvoyerConfig;
+	internal static Tableaux.M_EnvoyerConfig M_EnvoyerConfig;
 
 	[FixedAddressValueType]
-	internal static a.rp M_LiaisonError;
+	internal static Tableaux.M_LiaisonError M_LiaisonError;
 
 	[FixedAddressValueType]
-	internal static a.rq M_RemoteOK;
+	internal static Tableaux.M_RemoteOK M_RemoteOK;
 
 	[FixedAddressValueType]
-	internal static a.rr M_ErrorTCPIP;
+	internal static Tableaux.M_ErrorTCPIP M_ErrorTCPIP;
 
 	[FixedAddressValueType]
-	internal static a.rs M_Enregistreur;
+	internal static Tableaux.M_Enregistreur M_Enregistreur;
 
 	[FixedAddressValueType]
-	internal static a.rt M_Recuperation;
+	internal static Tableaux.M_Recuperation M_Recuperation;
 
 	[FixedAddressValueType]
-	internal static a.ru M_AppareilNonConforme;
+	internal static Tableaux.M_AppareilNonConforme M_AppareilNonConforme;
 
 	[FixedAddressValueType]
-	internal static a.rv M_AppareilRepondpas;
+	internal static Tableaux.M_AppareilRepondpas M_AppareilRepondpas;
 
 	[FixedAddressValueType]
-	internal static a.rw M_AdresseRepondpas;
+	internal static Tableaux.M_AdresseRepondpas M_AdresseRepondpas;
 
 	[FixedAddressValueType]
-	internal static a.rx M_Erreur;
+	internal static Tableaux.M_Erreur M_Erreur;
 
 	[FixedAddressValueType]
-	internal static a.ry M_ArretConnection;
+	internal static Tableaux.M_ArretConnection M_ArretConnection;
 
 	[FixedAddressValueType]
-	internal static a.rz M_ButtonConnectArret;
+	internal static Tableaux.M_ButtonConnectArret M_ButtonConnectArret;
 
 	[FixedAddressValueType]
-	internal static a.sa M_ButtonConnectValid;
+	internal static Tableaux.M_ButtonConnectValid M_ButtonConnectValid;
 
 	[FixedAddressValueType]
-	internal static a.sb M_Nb0_255;
+	internal static Tableaux.M_Nb0_255 M_Nb0_255;
 
 	[FixedAddressValueType]
-	internal static a.sc M_ChangeDate;
+	internal static Tableaux.M_ChangeDate M_ChangeDate;
 
 	[FixedAddressValueType]
-	internal static a.sd M_BlocageClavier;
+	internal static Tableaux.M_BlocageClavier M_BlocageClavier;
 
 	[FixedAddressValueType]
-	internal static a.se M_AdrIP;
+	internal static Tableaux.M_AdrIP M_AdrIP;
 
 	[FixedAddressValueType]
-	internal static a.sf M_tool_Label_IP;
+	internal static Tableaux.M_tool_Label_IP M_tool_Label_IP;
 
 	[FixedAddressValueType]
-	internal static a.sg M_tool_Retic;
+	internal static Tableaux.M_tool_Retic M_tool_Retic;
 
 	[FixedAddressValueType]
-	internal static a.sh M_RecuperationEncours;
+	internal static Tableaux.M_RecuperationEncours M_RecuperationEncours;
 
 	[FixedAddressValueType]
-	internal static a.si M_RecupRec;
+	internal static Tableaux.M_RecupRec M_RecupRec;
 
 	[FixedAddressValueType]
-	internal static a.sj M_ConfigSetup;
+	internal static Tableaux.M_ConfigSetup M_ConfigSetup;
 
 	[FixedAddressValueType]
-	internal static a.sk M_DeclenchSetup;
+	internal static Tableaux.M_DeclenchSetup M_DeclenchSetup;
 
 	[FixedAddressValueType]
-	internal static a.sl M_ChannelSetup;
+	internal static Tableaux.M_ChannelSetup M_ChannelSetup;
 
 	[FixedAddressValueType]
-	internal static a.sm M_Version;
+	internal static Tableaux.M_Version M_Version;
 
 	[FixedAddressValueType]
-	internal static a.sn M_Retour;
+	internal static Tableaux.M_Retour M_Retour;
 
 	[FixedAddressValueType]
-	internal static a.so M_Valider;
+	internal static Tableaux.M_Valider M_Valider;
 
 	[FixedAddressValueType]
-	internal static a.sp M_Annuler;
+	internal static Tableaux.M_Annuler M_Annuler;
 
 	[FixedAddressValueType]
-	internal static a.sq M_Outil;
+	internal static Tableaux.M_Outil M_Outil;
 
 	[FixedAddressValueType]
-	internal static a.sr M_Config;
+	internal static Tableaux.M_Config M_Config;
 
 	[FixedAddressValueType]
-	internal static a.ss M_ModifEnCours;
+	internal static Tableaux.M_ModifEnCours M_ModifEnCours;
 
 	[FixedAddressValueType]
-	internal static a.st M_FilterRec;
+	internal static Tableaux.M_FilterRec M_FilterRec;
 
 	[FixedAddressValueType]
-	internal static a.su M_FilterCnf;
+	internal static Tableaux.M_FilterCnf M_FilterCnf;
 
 	[FixedAddressValueType]
-	internal static a.sv M_FileOK;
+	internal static Tableaux.M_FileOK M_FileOK;
 
 	[FixedAddressValueType]
-	internal static a.sw M_ImpossibleOuvrirFic;
+	internal static Tableaux.M_ImpossibleOuvrirFic M_ImpossibleOuvrirFic;
 
 	[FixedAddressValueType]
-	internal static a.sx M_FileErreur;
+	internal static Tableaux.M_FileErreur M_FileErreur;
 
 	[FixedAddressValueType]
-	internal static a.sy M_ToolFTP;
+	internal static Tableaux.M_ToolFTP M_ToolFTP;
 
 	[FixedAddressValueType]
-	internal static a.sz M_Aide;
+	internal static Tableaux.M_Aide M_Aide;
 
 	[FixedAddressValueType]
-	internal static a.ta M_APropos;
+	internal static Tableaux.M_APropos M_APropos;
 
 	[FixedAddressValueType]
-	internal static a.tb M_AideDetaille;
+	internal static Tableaux.M_AideDetaille M_AideDetaille;
 
 	[FixedAddressValueType]
-	internal static a.tc M_RecupConf;
+	internal static Tableaux.M_RecupConf M_RecupConf;
 
 	[FixedAddressValueType]
-	internal static a.td M_CopieConf;
+	internal static Tableaux.M_CopieConf M_CopieConf;
 
 	[FixedAddressValueType]
-	internal static a.te M_SaveFile;
+	internal static Tableaux.M_SaveFile M_SaveFile;
 
 	[FixedAddressValueType]
-	internal static a.tf M_OpenFile;
+	internal static Tableaux.M_OpenFile M_OpenFile;
 
 	[FixedAddressValueType]
-	internal static a.tg M_FileMenu;
+	internal static Tableaux.M_FileMenu M_FileMenu;
 
 	[FixedAddressValueType]
-	internal static a.th TabCalNorm;
+	internal static Tableaux.TabCalNorm TabCalNorm;
 
 	[FixedAddressValueType]
-	internal static a.ti TabMaxZeroJauge;
+	internal static Tableaux.TabMaxZeroJauge TabMaxZeroJauge;
 
 	[FixedAddressValueType]
-	internal static a.tj TabMinZeroJauge;
+	internal static Tableaux.TabMinZeroJauge TabMinZeroJauge;
 
 	[FixedAddressValueType]
-	internal static a.tk TabMaxRangeJauge;
+	internal static Tableaux.TabMaxRangeJauge TabMaxRangeJauge;
 
 	[FixedAddressValueType]
-	internal static a.tl TabMinRangeJauge;
+	internal static Tableaux.TabMinRangeJauge TabMinRangeJauge;
 
 	[FixedAddressValueType]
-	internal static a.tn TabMaxZeroMux;
+	internal static Tableaux.TabMaxZeroMux TabMaxZeroMux;
 
 	[FixedAddressValueType]
-	internal static a.to TabMinZeroMux;
+	internal static Tableaux.TabMinZeroMux TabMinZeroMux;
 
 	[FixedAddressValueType]
-	internal static a.tp TabMaxRangeMux;
+	internal static Tableaux.TabMaxRangeMux TabMaxRangeMux;
 
 	[FixedAddressValueType]
-	internal static a.tq TabMinRangeMux;
+	internal static Tableaux.TabMinRangeMux TabMinRangeMux;
 
 	[FixedAddressValueType]
-	internal static a.tr TabMaxZero;
+	internal static Tableaux.TabMaxZero TabMaxZero;
 
 	[FixedAddressValueType]
-	internal static a.ts TabMinZero;
+	internal static Tableaux.TabMinZero TabMinZero;
 
 	[FixedAddressValueType]
-	internal static a.tt TabMaxRange;
+	internal static Tableaux.TabMaxRange TabMaxRange;
 
 	[FixedAddressValueType]
-	internal static a.tu TabMinRange;
+	internal static Tableaux.TabMinRange TabMinRange;
 
 	[FixedAddressValueType]
-	internal static a.tv CoefGainVraiDerive;
+	internal static Tableaux.CoefGainVraiDerive CoefGainVraiDerive;
 
 	[FixedAddressValueType]
-	internal static a.tw CentreGround;
+	internal static Tableaux.CentreGround CentreGround;
 
 	[FixedAddressValueType]
-	internal static a.tx Coeff_RAZ;
+	internal static Tableaux.Coeff_RAZ Coeff_RAZ;
 
 	[FixedAddressValueType]
 	internal static double doubleValue59;
