@@ -168,7 +168,7 @@ public unsafe class VoieTests
 		Module1.InitTabRangeZero();
 		Module1.InitTabFiltreDMM();
 		Module1.InitNombreDigit6();
-		// A window built before its start-up resizes with this configuration (GAPS 9.4).
+		// A window built before its start-up resizes with this configuration.
 		Module1.INIT_VAR_IMPRIMANTE_DEBUT();
 		Form1.CONFIG_DEFAUT();
 	}
