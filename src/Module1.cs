@@ -29,7 +29,7 @@ internal partial class Module1
 	internal static AccessType accessType1;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State progressState1;
+	internal static CrtImplementationDetails.Progress.State progressState1;
 
 	[FixedAddressValueType]
 	internal static double doubleValue2;
@@ -56,16 +56,16 @@ internal partial class Module1
 	internal static YesNoMaybe yesNoMaybe3;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State progressState2;
+	internal static CrtImplementationDetails.Progress.State progressState2;
 
 	[FixedAddressValueType]
 	internal static int intValue2;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State progressState3;
+	internal static CrtImplementationDetails.Progress.State progressState3;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State progressState4;
+	internal static CrtImplementationDetails.Progress.State progressState4;
 
 	[FixedAddressValueType]
 	internal static uint __exit_list_size_app_domain;

@@ -176,7 +176,7 @@ public struct _s__RTTIBaseClassDescriptor2 { }
 public struct m { }
 public struct o { }
 
-internal static class b
+internal static class CrtImplementationDetails
 {
 	internal static class Progress
 	{
