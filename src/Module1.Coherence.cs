@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using Microsoft.Win32;
 
 internal partial class Module1
@@ -19,13 +18,11 @@ internal partial class Module1
 		return strcat_s((sbyte*)_Dest, 128u, _Source);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool finite(double x)
 	{
 		return !double.IsNaN(x) && !double.IsInfinity(x);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool finitef(double x)
 	{
 		return !double.IsNaN(x) && !double.IsInfinity(x);

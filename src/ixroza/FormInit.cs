@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace ixroza
 {
@@ -1348,7 +1347,7 @@ namespace ixroza
 		    }
 
 		    //**********************************************
-		    protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		    protected override void Dispose(bool disposing)
 		    {
 				  // When disposing is true, DisposeComponents releases the designer container,
 				  // which holds the image lists and notifyIcon1. The finally block makes

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace ixroza
 {
@@ -175,7 +174,7 @@ namespace ixroza
 		/// The finally block makes base.Dispose run even if releasing the components throws; the
 		/// finalizer path (disposing false) leaves the components alone.
 		/// </summary>
-		protected override void Dispose( [MarshalAs (UnmanagedType.U1)] bool disposing )
+		protected override void Dispose( bool disposing )
 		{
 			if ( disposing )
 			{
