@@ -667,20 +667,19 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Raw offsets into tReticEcran: 96 shorts from byte 2, 96 heights from byte 194, and byte
-	/// arrays at 578 and 674. The layout must match these offsets.
+	/// Leaves one band over the whole paper height: every band's edges go to 0 and
+	/// VraiHautReticPap, and every channel to band 0.
 	/// </summary>
 	internal static unsafe void RESET_RETICULE(tReticEcran* TabConfRetic)
 	{
-		byte* retic = (byte*)TabConfRetic;
 		for (sbyte b = 0; b < 96; b += 1)
 		{
-			*(short*)(retic + 2 + b * 2) = 0;
-			*(ushort*)(retic + 194 + b * 2) = (ushort)VraiHautReticPap;
-			*(sbyte*)(retic + 578 + b) = 0;
-			*(sbyte*)(retic + 674 + b) = 0;
+			TabConfRetic->Bas[b] = 0;
+			TabConfRetic->Haut[b] = (ushort)VraiHautReticPap;
+			TabConfRetic->NumRetic[b] = 0;
+			TabConfRetic->NumReticLog[b] = 0;
 		}
-		*(sbyte*)retic = 1;
+		TabConfRetic->NbRetic = 1;
 		COHER_RETIC_(TabConfRetic);
 	}
 
@@ -892,13 +891,12 @@ internal partial class Module1
 
 	internal static unsafe void COHER_FORM(tFenetreIHMPosition* Form)
 	{
-		short* position = (short*)Form;
-		if (*position <= 0)
+		if (Form->X <= 0)
 		{
-			*position = 200;
-			position[1] = 200;
-			position[1] = 200;
-			((sbyte*)Form)[4] = unchecked((sbyte)255);
+			Form->X = 200;
+			Form->Y = 200;
+			Form->Y = 200;
+			Form->Etat = -1;
 		}
 	}
 
@@ -906,7 +904,7 @@ internal partial class Module1
 	{
 		sbyte result;
 		// A configuration is accepted only if its first short equals 33.
-		if (*(short*)C != 33)
+		if (C->Validite != 33)
 		{
 			result = 0;
 		}

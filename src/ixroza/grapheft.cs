@@ -76,7 +76,7 @@ namespace ixroza
             *Message = 0;
             // The channel colour is read from a per-entry table in the configuration block,
             // indexed by Entree.
-            Color c_Couleur = Color.FromArgb(Module1.RECUP_COULEUR(*(((int*)SavConf) + 1046 + Entree * 1)));
+            Color c_Couleur = Color.FromArgb(Module1.RECUP_COULEUR(SavConf->Couleur[Entree]));
             SB?.Dispose();
             SB = new SolidBrush(c_Couleur);
             NUMERIQUE = 1;
@@ -109,10 +109,10 @@ namespace ixroza
         public sbyte TST_B_ONOFF_F(sbyte Entree)
         {
             sbyte TST_B_ONOFF_F;
-            TST_B_ONOFF_F = Module1.TST_B_ONOFF(*(tOn_Off*)((byte*)SavConf + 76), Entree);
+            TST_B_ONOFF_F = Module1.TST_B_ONOFF(SavConf->OnOff, Entree);
             // Entries from 72 upward count as off whenever the configuration flag read here is
             // zero, whatever the on/off table says.
-            if ((Entree >= 72) && (*((sbyte*)SavConf + 92) == 0))
+            if ((Entree >= 72) && (SavConf->ValidFonction == 0))
             {
                 TST_B_ONOFF_F = 0;
             }
@@ -243,10 +243,10 @@ namespace ixroza
 
             SolidBrush Str = null;
             float i;
-            Str = new SolidBrush(Color.FromArgb(Module1.RECUP_COULEUR(*(int*)((byte*)SavConf + 12000))));
+            Str = new SolidBrush(Color.FromArgb(Module1.RECUP_COULEUR(SavConf->CouleurFond)));
             gp.FillRectangle(Str, 0, 0, LargeurImage, HauteurImage);
             Str.Dispose();
-            PenBarre = new Pen(Color.FromArgb(Module1.RECUP_COULEUR(*(int*)((byte*)SavConf + 12004))), 1.0f);
+            PenBarre = new Pen(Color.FromArgb(Module1.RECUP_COULEUR(SavConf->CouleurGrille)), 1.0f);
             int nb_tconfig;
 
             float[] dashValuesgriss = null;
@@ -266,14 +266,14 @@ namespace ixroza
 
             PenBarre.DashStyle = DashStyle.Custom;
 
-            for (nb_tconfig = 0; nb_tconfig < *((sbyte*)SavConf + 10512); nb_tconfig++)
+            for (nb_tconfig = 0; nb_tconfig < SavConf->Retic.NbRetic; nb_tconfig++)
             {
 
                 int HBmm, HHmm, YBpix, YHpix, j;
                 sbyte cc;
 
-                HBmm = *((ushort*)SavConf + 5257 + nb_tconfig * 1);
-                HHmm = *((ushort*)SavConf + 5353 + nb_tconfig * 1);
+                HBmm = (ushort)SavConf->Retic.Bas[nb_tconfig];
+                HHmm = SavConf->Retic.Haut[nb_tconfig];
                 // Band heights in millimetres are scaled to pixels over the full paper height; the
                 // product is taken before the division so small bands do not truncate to zero.
                 YBpix = (int)(ScrollY * HBmm / Module1.HautReticPapierTotalmm);
@@ -346,13 +346,13 @@ namespace ixroza
         {
             int nb_tconfig;
 
-            for (nb_tconfig = 0; nb_tconfig < *((sbyte*)SavConf + 10512); nb_tconfig++)
+            for (nb_tconfig = 0; nb_tconfig < SavConf->Retic.NbRetic; nb_tconfig++)
             {
                 int HBmm, HHmm, nb_y, divd, YHpix;
                 sbyte SIGNE_ABS;
 
-                HBmm = *((ushort*)SavConf + 5257 + nb_tconfig * 1);
-                HHmm = *((ushort*)SavConf + 5353 + nb_tconfig * 1);
+                HBmm = (ushort)SavConf->Retic.Bas[nb_tconfig];
+                HHmm = SavConf->Retic.Haut[nb_tconfig];
                 // Only the pixel height of the band picks how many dotted subdivisions it gets;
                 // taller bands get more.
                 YHpix = (int)(ScrollY * (HHmm - HBmm) / Module1.HautReticPapierTotalmm);
