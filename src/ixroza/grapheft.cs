@@ -401,7 +401,7 @@ namespace ixroza
             CALCUL_RET_LIGNE_ET_PIXELH();
         }
 
-        private void cwf()
+        private void Detruire()
         {
             ARRET_GRAPHE();
         }
@@ -410,7 +410,7 @@ namespace ixroza
         {
             if (DisposerGeree)
             {
-                cwf();
+                Detruire();
                 gp?.Dispose();
                 FontBaseDetemps?.Dispose();
                 NewBitmap?.Dispose();
